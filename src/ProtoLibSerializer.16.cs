@@ -1,0 +1,1000 @@
+using Protocol;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class ProtoLibSerializer : TypeModel
+{
+
+    /// <summary>
+    /// Fields go out in ascending number order, 1 to 4 and then 101. The matching Read accepts any
+    /// order.
+    /// </summary>
+    private static void Write(Protocol.Social.PBFriendListResponse obj, ProtoWriter writer)
+    {
+        // Only the exact type is accepted. A derived instance throws instead of being written with
+        // just the base fields, which the reader could not turn back into the derived type.
+        bool flag = obj.GetType() != typeof(Protocol.Social.PBFriendListResponse);
+        if (flag)
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Social.PBFriendListResponse), obj.GetType());
+        }
+        // A null list writes nothing, exactly like an empty list, so the reader cannot tell the
+        // two apart.
+        if (obj.friendList != null)
+        {
+            foreach (Protocol.Social.PBFriend current in obj.friendList)
+            {
+                // Each element gets its own header and length prefix. The tag for field 1 with a
+                // length-delimited payload is (1 << 3) | 2 = 10, one byte.
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                // StartSubItem reserves the length prefix and EndSubItem with the same token fills
+                // it in. Pairs must close in reverse order of opening, or the lengths of outer
+                // items come out wrong.
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+                ProtoLibSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        // The Specified flag, not the value, decides whether the field is sent. A zero with the
+        // flag set is written; a non-zero value with the flag cleared is left out.
+        if (obj.dayTotalCountSpecified)
+        {
+            int num = obj.dayTotalCount;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            // Written as a varint. For example, 300 takes two bytes, while any negative int32 is
+            // sign-extended and takes ten.
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        if (obj.dayCountSpecified)
+        {
+            int num = obj.dayCount;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        if (obj.inviteEventList != null)
+        {
+            foreach (Protocol.Social.PBInviteEvent current2 in obj.inviteEventList)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                SubItemToken token2 = ProtoWriter.StartSubItem(current2, writer);
+                ProtoLibSerializer.Write(current2, writer);
+                ProtoWriter.EndSubItem(token2, writer);
+            }
+        }
+        if (obj.syncResponse != null)
+        {
+            Protocol.Common.PBCommonSyncResponse syncResponse = obj.syncResponse;
+            // Field 101 with a length-delimited payload has tag (101 << 3) | 2 = 810, which needs
+            // two varint bytes. Fields 1 to 15 fit their tag in one byte.
+            ProtoWriter.WriteFieldHeader(101, WireType.String, writer);
+            SubItemToken token3 = ProtoWriter.StartSubItem(syncResponse, writer);
+            ProtoLibSerializer.Write(syncResponse, writer);
+            ProtoWriter.EndSubItem(token3, writer);
+        }
+        // Unknown fields captured by Read are written after all known fields. This lets a
+        // read-then-write round trip keep them even though no branch here handles them.
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads fields into obj when one is given, which merges into it, and otherwise creates the
+    /// instance lazily when the first field arrives. Every field branch repeats the null check
+    /// because any field number may come first. Unknown numbers go to extension data.
+    /// </summary>
+    private static Protocol.Social.PBFriendListResponse Read(Protocol.Social.PBFriendListResponse obj, ProtoReader reader)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the current sub-item or stream, which is the
+        // only way this loop ends. Fields may arrive in any order.
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            bool flag = num == 1;
+            if (flag)
+            {
+                bool flag2 = obj == null;
+                if (flag2)
+                {
+                    Protocol.Social.PBFriendListResponse pBFriendListResponse = new Protocol.Social.PBFriendListResponse();
+                    // The new instance is registered with the reader before any field is read into
+                    // it, the same way in every branch.
+                    ProtoReader.NoteObject(pBFriendListResponse, reader);
+                    obj = pBFriendListResponse;
+                }
+                List<Protocol.Social.PBFriend> list = obj.friendList;
+                if (list == null)
+                {
+                    list = new List<Protocol.Social.PBFriend>();
+                }
+                int fieldNumber = reader.FieldNumber;
+                do
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    // Null is passed so that each list element is read into a fresh instance
+                    // instead of being merged into an earlier one.
+                    Protocol.Social.PBFriend friend = ProtoLibSerializer.Read((Protocol.Social.PBFriend)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    list.Add(friend);
+                }
+                while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else
+            {
+                bool flag3 = num == 2;
+                if (flag3)
+                {
+                    bool flag4 = obj == null;
+                    if (flag4)
+                    {
+                        Protocol.Social.PBFriendListResponse pBFriendListResponse2 = new Protocol.Social.PBFriendListResponse();
+                        ProtoReader.NoteObject(pBFriendListResponse2, reader);
+                        obj = pBFriendListResponse2;
+                    }
+                    // If field 2 appears more than once, the last value wins. The flag is set even
+                    // when the value read is zero, so a later Write sends it again.
+                    obj.dayTotalCount = reader.ReadInt32();
+                    obj.dayTotalCountSpecified = true;
+                }
+                else
+                {
+                    bool flag5 = num == 3;
+                    if (flag5)
+                    {
+                        bool flag6 = obj == null;
+                        if (flag6)
+                        {
+                            Protocol.Social.PBFriendListResponse pBFriendListResponse3 = new Protocol.Social.PBFriendListResponse();
+                            ProtoReader.NoteObject(pBFriendListResponse3, reader);
+                            obj = pBFriendListResponse3;
+                        }
+                        obj.dayCount = reader.ReadInt32();
+                        obj.dayCountSpecified = true;
+                    }
+                    else
+                    {
+                        bool flag7 = num == 4;
+                        if (flag7)
+                        {
+                            bool flag8 = obj == null;
+                            if (flag8)
+                            {
+                                Protocol.Social.PBFriendListResponse pBFriendListResponse4 = new Protocol.Social.PBFriendListResponse();
+                                ProtoReader.NoteObject(pBFriendListResponse4, reader);
+                                obj = pBFriendListResponse4;
+                            }
+                            List<Protocol.Social.PBInviteEvent> list2 = obj.inviteEventList;
+                            if (list2 == null)
+                            {
+                                list2 = new List<Protocol.Social.PBInviteEvent>();
+                            }
+                            int fieldNumber = reader.FieldNumber;
+                            do
+                            {
+                                SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                                Protocol.Social.PBInviteEvent inviteEvent = ProtoLibSerializer.Read((Protocol.Social.PBInviteEvent)null, reader);
+                                ProtoReader.EndSubItem(token2, reader);
+                                list2.Add(inviteEvent);
+                            }
+                            while (reader.TryReadFieldHeader(fieldNumber));
+                        }
+                        else
+                        {
+                            bool flag9 = num == 101;
+                            if (flag9)
+                            {
+                                bool flag10 = obj == null;
+                                if (flag10)
+                                {
+                                    Protocol.Social.PBFriendListResponse pBFriendListResponse5 = new Protocol.Social.PBFriendListResponse();
+                                    ProtoReader.NoteObject(pBFriendListResponse5, reader);
+                                    obj = pBFriendListResponse5;
+                                }
+                                Protocol.Common.PBCommonSyncResponse currentSyncResponse = obj.syncResponse;
+                                SubItemToken token3 = ProtoReader.StartSubItem(reader);
+                                Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse = ProtoLibSerializer.Read(currentSyncResponse, reader);
+                                ProtoReader.EndSubItem(token3, reader);
+                                Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse2 = pBCommonSyncResponse;
+                                // Passing the current sync block into Read makes a second field
+                                // 101 in the same payload merge into the instance already held
+                                // rather than replace it. The result is assigned only when
+                                // non-null, so an existing block is never overwritten with null.
+                                bool flag11 = pBCommonSyncResponse2 != null;
+                                if (flag11)
+                                {
+                                    obj.syncResponse = pBCommonSyncResponse2;
+                                }
+                            }
+                            else
+                            {
+                                bool flag12 = obj == null;
+                                if (flag12)
+                                {
+                                    Protocol.Social.PBFriendListResponse pBFriendListResponse6 = new Protocol.Social.PBFriendListResponse();
+                                    ProtoReader.NoteObject(pBFriendListResponse6, reader);
+                                    obj = pBFriendListResponse6;
+                                }
+                                // Unrecognised field numbers are kept as extension data rather
+                                // than skipped. Write appends them back, so a message passes
+                                // through with fields this code has no branch for.
+                                reader.AppendExtensionData(obj);
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        // Input with no fields at all still yields an empty instance, so this method never returns
+        // null.
+        bool flag13 = obj == null;
+        if (flag13)
+        {
+            Protocol.Social.PBFriendListResponse pBFriendListResponse7 = new Protocol.Social.PBFriendListResponse();
+            ProtoReader.NoteObject(pBFriendListResponse7, reader);
+            obj = pBFriendListResponse7;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// Fields 1 and 3 are written only when their flags are set. The reward is written only when
+    /// non-null.
+    /// </summary>
+    private static void Write(Protocol.Social.PBInviteEvent obj, ProtoWriter writer)
+    {
+        bool flag = obj.GetType() != typeof(Protocol.Social.PBInviteEvent);
+        if (flag)
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Social.PBInviteEvent), obj.GetType());
+        }
+        if (obj.inviteCountSpecified)
+        {
+            int num = obj.inviteCount;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        if (obj.inviteEventReward != null)
+        {
+            Protocol.Reward.PBReward inviteEventReward = obj.inviteEventReward;
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(inviteEventReward, writer);
+            ProtoLibSerializer.Write(inviteEventReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.rewardedSpecified)
+        {
+            bool flag2 = obj.rewarded;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            // Booleans go out as a one-byte varint, 0 or 1, with the same Specified gating as the
+            // integers.
+            ProtoWriter.WriteBoolean(flag2, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Read follows the same pattern as the friend list reader: lazy creation, merge into a given
+    /// obj, and an empty instance for empty input.
+    /// </summary>
+    private static Protocol.Social.PBInviteEvent Read(Protocol.Social.PBInviteEvent obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            bool flag = num == 1;
+            if (flag)
+            {
+                bool flag2 = obj == null;
+                if (flag2)
+                {
+                    Protocol.Social.PBInviteEvent pBInviteEvent = new Protocol.Social.PBInviteEvent();
+                    ProtoReader.NoteObject(pBInviteEvent, reader);
+                    obj = pBInviteEvent;
+                }
+                obj.inviteCount = reader.ReadInt32();
+                obj.inviteCountSpecified = true;
+            }
+            else
+            {
+                bool flag3 = num == 2;
+                if (flag3)
+                {
+                    bool flag4 = obj == null;
+                    if (flag4)
+                    {
+                        Protocol.Social.PBInviteEvent pBInviteEvent2 = new Protocol.Social.PBInviteEvent();
+                        ProtoReader.NoteObject(pBInviteEvent2, reader);
+                        obj = pBInviteEvent2;
+                    }
+                    // The existing reward is passed in so that a repeated field 2 merges into it.
+                    // A null result leaves the current reward in place.
+                    Protocol.Reward.PBReward currentReward = obj.inviteEventReward;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Protocol.Reward.PBReward pBReward = ProtoLibSerializer.Read(currentReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    Protocol.Reward.PBReward pBReward2 = pBReward;
+                    bool flag5 = pBReward2 != null;
+                    if (flag5)
+                    {
+                        obj.inviteEventReward = pBReward2;
+                    }
+                }
+                else
+                {
+                    bool flag6 = num == 3;
+                    if (flag6)
+                    {
+                        bool flag7 = obj == null;
+                        if (flag7)
+                        {
+                            Protocol.Social.PBInviteEvent pBInviteEvent3 = new Protocol.Social.PBInviteEvent();
+                            ProtoReader.NoteObject(pBInviteEvent3, reader);
+                            obj = pBInviteEvent3;
+                        }
+                        // The last occurrence of field 3 decides the value, and the flag is set
+                        // for false as well as true.
+                        obj.rewarded = reader.ReadBoolean();
+                        obj.rewardedSpecified = true;
+                    }
+                    else
+                    {
+                        bool flag8 = obj == null;
+                        if (flag8)
+                        {
+                            Protocol.Social.PBInviteEvent pBInviteEvent4 = new Protocol.Social.PBInviteEvent();
+                            ProtoReader.NoteObject(pBInviteEvent4, reader);
+                            obj = pBInviteEvent4;
+                        }
+                        reader.AppendExtensionData(obj);
+                    }
+                }
+            }
+        }
+        bool flag9 = obj == null;
+        if (flag9)
+        {
+            Protocol.Social.PBInviteEvent pBInviteEvent5 = new Protocol.Social.PBInviteEvent();
+            ProtoReader.NoteObject(pBInviteEvent5, reader);
+            obj = pBInviteEvent5;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// The profile is a nested message under field 1. A null profile sends nothing, and the reader
+    /// then keeps whatever profile the target already had.
+    /// </summary>
+    private static void Write(Protocol.Social.PBInviteFriend obj, ProtoWriter writer)
+    {
+        bool flag = obj.GetType() != typeof(Protocol.Social.PBInviteFriend);
+        if (flag)
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Social.PBInviteFriend), obj.GetType());
+        }
+        if (obj.profile != null)
+        {
+            Protocol.Profile.PBProfile profile = obj.profile;
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(profile, writer);
+            ProtoLibSerializer.Write(profile, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.inviteYnSpecified)
+        {
+            bool flag2 = obj.inviteYn;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(flag2, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static Protocol.Social.PBInviteFriend Read(Protocol.Social.PBInviteFriend obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            bool flag = num == 1;
+            if (flag)
+            {
+                bool flag2 = obj == null;
+                if (flag2)
+                {
+                    Protocol.Social.PBInviteFriend pBInviteFriend = new Protocol.Social.PBInviteFriend();
+                    ProtoReader.NoteObject(pBInviteFriend, reader);
+                    obj = pBInviteFriend;
+                }
+                // Reading into the current profile makes a repeated field 1 merge into one
+                // instance. A null result does not clear an existing profile.
+                Protocol.Profile.PBProfile currentProfile = obj.profile;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                Protocol.Profile.PBProfile pBProfile = ProtoLibSerializer.Read(currentProfile, reader);
+                ProtoReader.EndSubItem(token, reader);
+                Protocol.Profile.PBProfile pBProfile2 = pBProfile;
+                bool flag3 = pBProfile2 != null;
+                if (flag3)
+                {
+                    obj.profile = pBProfile2;
+                }
+            }
+            else
+            {
+                bool flag4 = num == 2;
+                if (flag4)
+                {
+                    bool flag5 = obj == null;
+                    if (flag5)
+                    {
+                        Protocol.Social.PBInviteFriend pBInviteFriend2 = new Protocol.Social.PBInviteFriend();
+                        ProtoReader.NoteObject(pBInviteFriend2, reader);
+                        obj = pBInviteFriend2;
+                    }
+                    obj.inviteYn = reader.ReadBoolean();
+                    obj.inviteYnSpecified = true;
+                }
+                else
+                {
+                    bool flag6 = obj == null;
+                    if (flag6)
+                    {
+                        Protocol.Social.PBInviteFriend pBInviteFriend3 = new Protocol.Social.PBInviteFriend();
+                        ProtoReader.NoteObject(pBInviteFriend3, reader);
+                        obj = pBInviteFriend3;
+                    }
+                    reader.AppendExtensionData(obj);
+                }
+            }
+        }
+        bool flag7 = obj == null;
+        if (flag7)
+        {
+            Protocol.Social.PBInviteFriend pBInviteFriend4 = new Protocol.Social.PBInviteFriend();
+            ProtoReader.NoteObject(pBInviteFriend4, reader);
+            obj = pBInviteFriend4;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// Two repeated sub-message lists come first, then four counters. Each counter is written only
+    /// when its flag is set, so an offset of 0 is still sent when flagged.
+    /// </summary>
+    private static void Write(Protocol.Social.PBInviteFriendListResponse obj, ProtoWriter writer)
+    {
+        bool flag = obj.GetType() != typeof(Protocol.Social.PBInviteFriendListResponse);
+        if (flag)
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Social.PBInviteFriendListResponse), obj.GetType());
+        }
+        if (obj.inviteFriendList != null)
+        {
+            foreach (Protocol.Social.PBInviteFriend current in obj.inviteFriendList)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+                ProtoLibSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        // The event list uses field 2 here, unlike field 4 in the friend list message. Numbers are
+        // per message and cannot be copied between them.
+        if (obj.inviteEventList != null)
+        {
+            foreach (Protocol.Social.PBInviteEvent current2 in obj.inviteEventList)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token2 = ProtoWriter.StartSubItem(current2, writer);
+                ProtoLibSerializer.Write(current2, writer);
+                ProtoWriter.EndSubItem(token2, writer);
+            }
+        }
+        if (obj.totalCountSpecified)
+        {
+            int num = obj.totalCount;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        if (obj.inviteCountSpecified)
+        {
+            int num = obj.inviteCount;
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        if (obj.limitSpecified)
+        {
+            int num = obj.limit;
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        if (obj.offsetSpecified)
+        {
+            int num = obj.offset;
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static Protocol.Social.PBInviteFriendListResponse Read(Protocol.Social.PBInviteFriendListResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            bool flag = num == 1;
+            if (flag)
+            {
+                bool flag2 = obj == null;
+                if (flag2)
+                {
+                    Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse = new Protocol.Social.PBInviteFriendListResponse();
+                    ProtoReader.NoteObject(pBInviteFriendListResponse, reader);
+                    obj = pBInviteFriendListResponse;
+                }
+                List<Protocol.Social.PBInviteFriend> list = obj.inviteFriendList;
+                if (list == null)
+                {
+                    list = new List<Protocol.Social.PBInviteFriend>();
+                }
+                // Consecutive entries of field 1 are consumed together. A later non-adjacent run
+                // is read again through this branch.
+                int fieldNumber = reader.FieldNumber;
+                do
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    Protocol.Social.PBInviteFriend inviteFriend = ProtoLibSerializer.Read((Protocol.Social.PBInviteFriend)null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    list.Add(inviteFriend);
+                }
+                while (reader.TryReadFieldHeader(fieldNumber));
+            }
+            else
+            {
+                bool flag3 = num == 2;
+                if (flag3)
+                {
+                    bool flag4 = obj == null;
+                    if (flag4)
+                    {
+                        Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse2 = new Protocol.Social.PBInviteFriendListResponse();
+                        ProtoReader.NoteObject(pBInviteFriendListResponse2, reader);
+                        obj = pBInviteFriendListResponse2;
+                    }
+                    List<Protocol.Social.PBInviteEvent> list2 = obj.inviteEventList;
+                    if (list2 == null)
+                    {
+                        list2 = new List<Protocol.Social.PBInviteEvent>();
+                    }
+                    // Reads consecutive field 2 entries as invite events. Each one is built from
+                    // null, so elements are never shared or merged.
+                    int fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        Protocol.Social.PBInviteEvent inviteEvent = ProtoLibSerializer.Read((Protocol.Social.PBInviteEvent)null, reader);
+                        ProtoReader.EndSubItem(token2, reader);
+                        list2.Add(inviteEvent);
+                    }
+                    while (reader.TryReadFieldHeader(fieldNumber));
+                }
+                else
+                {
+                    bool flag5 = num == 3;
+                    if (flag5)
+                    {
+                        bool flag6 = obj == null;
+                        if (flag6)
+                        {
+                            Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse3 = new Protocol.Social.PBInviteFriendListResponse();
+                            ProtoReader.NoteObject(pBInviteFriendListResponse3, reader);
+                            obj = pBInviteFriendListResponse3;
+                        }
+                        // totalCount, inviteCount, limit and offset each keep the last value read,
+                        // and their flags are set even for zero.
+                        obj.totalCount = reader.ReadInt32();
+                        obj.totalCountSpecified = true;
+                    }
+                    else
+                    {
+                        bool flag7 = num == 4;
+                        if (flag7)
+                        {
+                            bool flag8 = obj == null;
+                            if (flag8)
+                            {
+                                Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse4 = new Protocol.Social.PBInviteFriendListResponse();
+                                ProtoReader.NoteObject(pBInviteFriendListResponse4, reader);
+                                obj = pBInviteFriendListResponse4;
+                            }
+                            obj.inviteCount = reader.ReadInt32();
+                            obj.inviteCountSpecified = true;
+                        }
+                        else
+                        {
+                            bool flag9 = num == 5;
+                            if (flag9)
+                            {
+                                bool flag10 = obj == null;
+                                if (flag10)
+                                {
+                                    Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse5 = new Protocol.Social.PBInviteFriendListResponse();
+                                    ProtoReader.NoteObject(pBInviteFriendListResponse5, reader);
+                                    obj = pBInviteFriendListResponse5;
+                                }
+                                obj.limit = reader.ReadInt32();
+                                obj.limitSpecified = true;
+                            }
+                            else
+                            {
+                                bool flag11 = num == 6;
+                                if (flag11)
+                                {
+                                    bool flag12 = obj == null;
+                                    if (flag12)
+                                    {
+                                        Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse6 = new Protocol.Social.PBInviteFriendListResponse();
+                                        ProtoReader.NoteObject(pBInviteFriendListResponse6, reader);
+                                        obj = pBInviteFriendListResponse6;
+                                    }
+                                    obj.offset = reader.ReadInt32();
+                                    obj.offsetSpecified = true;
+                                }
+                                else
+                                {
+                                    bool flag13 = obj == null;
+                                    if (flag13)
+                                    {
+                                        Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse7 = new Protocol.Social.PBInviteFriendListResponse();
+                                        ProtoReader.NoteObject(pBInviteFriendListResponse7, reader);
+                                        obj = pBInviteFriendListResponse7;
+                                    }
+                                    reader.AppendExtensionData(obj);
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        bool flag14 = obj == null;
+        if (flag14)
+        {
+            Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse8 = new Protocol.Social.PBInviteFriendListResponse();
+            ProtoReader.NoteObject(pBInviteFriendListResponse8, reader);
+            obj = pBInviteFriendListResponse8;
+        }
+        return obj;
+    }
+
+    private static void Write(Protocol.Social.PBInviteFriendResponse obj, ProtoWriter writer)
+    {
+        bool flag = obj.GetType() != typeof(Protocol.Social.PBInviteFriendResponse);
+        if (flag)
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Social.PBInviteFriendResponse), obj.GetType());
+        }
+        // The flag alone does not guarantee output. A flagged but null message writes no field, so
+        // a reader sees it as absent.
+        if (obj.messageSpecified)
+        {
+            string text = obj.message;
+            bool flag2 = text != null;
+            if (flag2)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                // Written as a length-prefixed string under tag (1 << 3) | 2 = 10.
+                ProtoWriter.WriteString(text, writer);
+            }
+        }
+        if (obj.inviteCountSpecified)
+        {
+            int num = obj.inviteCount;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        if (obj.rewardedSpecified)
+        {
+            bool flag3 = obj.rewarded;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(flag3, writer);
+        }
+        // In this message the event list is field 4, with the boolean results after it at 5, 6 and
+        // 7.
+        if (obj.inviteEventList != null)
+        {
+            foreach (Protocol.Social.PBInviteEvent current in obj.inviteEventList)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+                ProtoLibSerializer.Write(current, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        if (obj.resultSpecified)
+        {
+            bool flag4 = obj.result;
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(flag4, writer);
+        }
+        if (obj.resultYnSpecified)
+        {
+            bool flag5 = obj.resultYn;
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(flag5, writer);
+        }
+        if (obj.testSpecified)
+        {
+            bool flag6 = obj.test;
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(flag6, writer);
+        }
+        if (obj.syncResponse != null)
+        {
+            Protocol.Common.PBCommonSyncResponse syncResponse = obj.syncResponse;
+            ProtoWriter.WriteFieldHeader(101, WireType.String, writer);
+            SubItemToken token2 = ProtoWriter.StartSubItem(syncResponse, writer);
+            ProtoLibSerializer.Write(syncResponse, writer);
+            ProtoWriter.EndSubItem(token2, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Same merge and lazy-creation rules as the other readers. Eight known numbers are handled,
+    /// and everything else is kept as extension data.
+    /// </summary>
+    private static Protocol.Social.PBInviteFriendResponse Read(Protocol.Social.PBInviteFriendResponse obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            bool flag = num == 1;
+            if (flag)
+            {
+                bool flag2 = obj == null;
+                if (flag2)
+                {
+                    Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse = new Protocol.Social.PBInviteFriendResponse();
+                    ProtoReader.NoteObject(pBInviteFriendResponse, reader);
+                    obj = pBInviteFriendResponse;
+                }
+                // The null check keeps any message already on obj. The flag is set whenever field
+                // 1 appears, whether or not a value was assigned.
+                string text = reader.ReadString();
+                bool flag3 = text != null;
+                if (flag3)
+                {
+                    obj.message = text;
+                }
+                // Setting the flag here means a later Write sends the message back as long as the
+                // string is non-null.
+                obj.messageSpecified = true;
+            }
+            else
+            {
+                bool flag4 = num == 2;
+                if (flag4)
+                {
+                    bool flag5 = obj == null;
+                    if (flag5)
+                    {
+                        Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse2 = new Protocol.Social.PBInviteFriendResponse();
+                        ProtoReader.NoteObject(pBInviteFriendResponse2, reader);
+                        obj = pBInviteFriendResponse2;
+                    }
+                    obj.inviteCount = reader.ReadInt32();
+                    obj.inviteCountSpecified = true;
+                }
+                else
+                {
+                    bool flag6 = num == 3;
+                    if (flag6)
+                    {
+                        bool flag7 = obj == null;
+                        if (flag7)
+                        {
+                            Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse3 = new Protocol.Social.PBInviteFriendResponse();
+                            ProtoReader.NoteObject(pBInviteFriendResponse3, reader);
+                            obj = pBInviteFriendResponse3;
+                        }
+                        obj.rewarded = reader.ReadBoolean();
+                        obj.rewardedSpecified = true;
+                    }
+                    else
+                    {
+                        bool flag8 = num == 4;
+                        if (flag8)
+                        {
+                            bool flag9 = obj == null;
+                            if (flag9)
+                            {
+                                Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse4 = new Protocol.Social.PBInviteFriendResponse();
+                                ProtoReader.NoteObject(pBInviteFriendResponse4, reader);
+                                obj = pBInviteFriendResponse4;
+                            }
+                            List<Protocol.Social.PBInviteEvent> list = obj.inviteEventList;
+                            if (list == null)
+                            {
+                                list = new List<Protocol.Social.PBInviteEvent>();
+                            }
+                            // Consecutive field 4 entries are read in one pass, each into a new
+                            // instance.
+                            int fieldNumber = reader.FieldNumber;
+                            do
+                            {
+                                SubItemToken token = ProtoReader.StartSubItem(reader);
+                                Protocol.Social.PBInviteEvent inviteEvent = ProtoLibSerializer.Read((Protocol.Social.PBInviteEvent)null, reader);
+                                ProtoReader.EndSubItem(token, reader);
+                                list.Add(inviteEvent);
+                            }
+                            while (reader.TryReadFieldHeader(fieldNumber));
+                        }
+                        else
+                        {
+                            bool flag10 = num == 5;
+                            if (flag10)
+                            {
+                                bool flag11 = obj == null;
+                                if (flag11)
+                                {
+                                    Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse5 = new Protocol.Social.PBInviteFriendResponse();
+                                    ProtoReader.NoteObject(pBInviteFriendResponse5, reader);
+                                    obj = pBInviteFriendResponse5;
+                                }
+                                // Fields 5, 6 and 7 are booleans. Each keeps its last value, and
+                                // its flag is set for false too.
+                                obj.result = reader.ReadBoolean();
+                                obj.resultSpecified = true;
+                            }
+                            else
+                            {
+                                bool flag12 = num == 6;
+                                if (flag12)
+                                {
+                                    bool flag13 = obj == null;
+                                    if (flag13)
+                                    {
+                                        Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse6 = new Protocol.Social.PBInviteFriendResponse();
+                                        ProtoReader.NoteObject(pBInviteFriendResponse6, reader);
+                                        obj = pBInviteFriendResponse6;
+                                    }
+                                    obj.resultYn = reader.ReadBoolean();
+                                    obj.resultYnSpecified = true;
+                                }
+                                else
+                                {
+                                    bool flag14 = num == 7;
+                                    if (flag14)
+                                    {
+                                        bool flag15 = obj == null;
+                                        if (flag15)
+                                        {
+                                            Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse7 = new Protocol.Social.PBInviteFriendResponse();
+                                            ProtoReader.NoteObject(pBInviteFriendResponse7, reader);
+                                            obj = pBInviteFriendResponse7;
+                                        }
+                                        obj.test = reader.ReadBoolean();
+                                        obj.testSpecified = true;
+                                    }
+                                    else
+                                    {
+                                        bool flag16 = num == 101;
+                                        if (flag16)
+                                        {
+                                            bool flag17 = obj == null;
+                                            if (flag17)
+                                            {
+                                                Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse8 = new Protocol.Social.PBInviteFriendResponse();
+                                                ProtoReader.NoteObject(pBInviteFriendResponse8, reader);
+                                                obj = pBInviteFriendResponse8;
+                                            }
+                                            // A repeated field 101 merges into the existing sync
+                                            // block. The block is replaced only by a non-null
+                                            // result.
+                                            Protocol.Common.PBCommonSyncResponse currentSyncResponse = obj.syncResponse;
+                                            SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                                            Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse = ProtoLibSerializer.Read(currentSyncResponse, reader);
+                                            ProtoReader.EndSubItem(token2, reader);
+                                            Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse2 = pBCommonSyncResponse;
+                                            bool flag18 = pBCommonSyncResponse2 != null;
+                                            if (flag18)
+                                            {
+                                                obj.syncResponse = pBCommonSyncResponse2;
+                                            }
+                                        }
+                                        else
+                                        {
+                                            bool flag19 = obj == null;
+                                            if (flag19)
+                                            {
+                                                Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse9 = new Protocol.Social.PBInviteFriendResponse();
+                                                ProtoReader.NoteObject(pBInviteFriendResponse9, reader);
+                                                obj = pBInviteFriendResponse9;
+                                            }
+                                            reader.AppendExtensionData(obj);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        bool flag20 = obj == null;
+        if (flag20)
+        {
+            Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse10 = new Protocol.Social.PBInviteFriendResponse();
+            ProtoReader.NoteObject(pBInviteFriendResponse10, reader);
+            obj = pBInviteFriendResponse10;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// The numbering differs from the invite response: result is 4 here but 5 there, resultYn is 5
+    /// here but 6, and test is 6 here but 7. Only the sync block shares field 101.
+    /// </summary>
+    private static void Write(Protocol.Social.PBSendFriendPointResponse obj, ProtoWriter writer)
+    {
+        bool flag = obj.GetType() != typeof(Protocol.Social.PBSendFriendPointResponse);
+        if (flag)
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Social.PBSendFriendPointResponse), obj.GetType());
+        }
+        // As in the invite response, a flagged but null message writes nothing.
+        if (obj.messageSpecified)
+        {
+            string text = obj.message;
+            bool flag2 = text != null;
+            if (flag2)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                ProtoWriter.WriteString(text, writer);
+            }
+        }
+        // The two day counters use fields 2 and 3. They are sent only when flagged, even when
+        // zero.
+        if (obj.dayTotalCountSpecified)
+        {
+            int num = obj.dayTotalCount;
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        if (obj.dayCountSpecified)
+        {
+            int num = obj.dayCount;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(num, writer);
+        }
+        // The three booleans follow at 4 to 6, each gated by its own flag.
+        if (obj.resultSpecified)
+        {
+            bool flag3 = obj.result;
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(flag3, writer);
+        }
+        if (obj.resultYnSpecified)
+        {
+            bool flag4 = obj.resultYn;
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(flag4, writer);
+        }
+        if (obj.testSpecified)
+        {
+            bool flag5 = obj.test;
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(flag5, writer);
+        }
+        // The sync block uses the shared number 101, tag 810 on the wire, written last before
+        // extension data.
+        if (obj.syncResponse != null)
+        {
+            Protocol.Common.PBCommonSyncResponse syncResponse = obj.syncResponse;
+            ProtoWriter.WriteFieldHeader(101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(syncResponse, writer);
+            ProtoLibSerializer.Write(syncResponse, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        // Unknown fields from an earlier read are written back here, after the sync block.
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+}
