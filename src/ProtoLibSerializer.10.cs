@@ -71,14 +71,14 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance.gachaIdSpecified) {
             int gachaId = instance.gachaId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gachaId, writer);
         }
         if (instance.productIdSpecified) {
             int productId = instance.productId;
             // Example: productId 300 with header 0x10 encodes as 0x10 0xAC 0x02, because 300
             // splits into the 7-bit groups 0x2C and 0x02.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(productId, writer);
         }
         // A repeated message field is written unpacked, with one header per element. A null list
@@ -97,7 +97,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         if (instance.nextAvailableChallengeYmdtSpecified) {
             // An int64 varint takes up to ten bytes. The value is passed through unchanged.
             long nextAvailable = instance.nextAvailableChallengeYmdt;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(nextAvailable, writer);
         }
         // Message fields have no Specified flag. Null alone decides whether field 5 is omitted.
@@ -110,12 +110,12 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance.currentTodayChallengeCountSpecified) {
             int todayCount = instance.currentTodayChallengeCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(todayCount, writer);
         }
         if (instance.challengeLimitCountSpecified) {
             int limitCount = instance.challengeLimitCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(limitCount, writer);
         }
         // Extension data kept from an earlier read is appended after all known fields, so unknown
@@ -239,12 +239,12 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance.productIdSpecified) {
             int productId = instance.productId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(productId, writer);
         }
         if (instance.challengeAssetTypeSpecified) {
             Protocol.Common.PBAssetType assetType = instance.challengeAssetType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Each asset type maps to an explicit wire number from 1 to 8, and none of them uses
             // 0. Any value outside the listed members throws rather than writing an unlisted
             // number.
@@ -291,12 +291,12 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         // to ten bytes on the wire.
         if (instance.challengePriceSpecified) {
             int challengePrice = instance.challengePrice;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(challengePrice, writer);
         }
         if (instance.reChallengePriceSpecified) {
             int reChallengePrice = instance.reChallengePrice;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(reChallengePrice, writer);
         }
         // A string field needs both its Specified flag and a non-null value. If it is Specified
@@ -324,18 +324,18 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance.nextAvailableChallengeYmdtSpecified) {
             long nextAvailable = instance.nextAvailableChallengeYmdt;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(nextAvailable, writer);
         }
         if (instance.currentTodayChallengeCountSpecified) {
             int todayCount = instance.currentTodayChallengeCount;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(todayCount, writer);
         }
         if (instance.challengeLimitCountSpecified) {
             int limitCount = instance.challengeLimitCount;
             // Field 10 as a varint has header (10 << 3) | 0 = 0x50.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(limitCount, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
@@ -520,7 +520,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         System.Collections.Generic.List<int> itemList = instance.recommendItemList;
         if (null != itemList) {
             foreach (int item in itemList) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(item, writer);
             }
         }
@@ -564,7 +564,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // HasSubValue stays true until the packed block's length is used up. An empty
                     // block (length 0) adds nothing.
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                         itemList.Add(reader.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
@@ -602,7 +602,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance.isNewItemSpecified) {
             bool isNewItem = instance.isNewItem;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(isNewItem, writer);
         }
         if (instance.ownerSpecified) {
@@ -614,7 +614,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance.itemTypeSpecified) {
             Protocol.Common.PBItemType itemType = instance.itemType;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             // Item types number from 0, unlike asset types, which start at 1. Because presence
             // follows itemTypeSpecified, PB_ITEM_TYPE_TITLE is still written explicitly as 0.
             switch (itemType) {

@@ -4,25 +4,15 @@ using System;
 using System.Collections.Generic;
 using Protocol;
 using Protocol.Battle;
-using Protocol.BattleResult;
 using Protocol.Common;
-using Protocol.Friend;
 using Protocol.Home;
-using Protocol.Inbox;
-using Protocol.Inventory;
-using Protocol.Map;
 using Protocol.Profile;
 using Protocol.Quest;
 using Protocol.Reward;
-using Protocol.Rune;
 using Protocol.Shop;
 using Protocol.Smartpopup;
 using Protocol.Social;
 using Protocol.Stage;
-using Protocol.Story;
-using Protocol.Tencross;
-using Protocol.Titlecall;
-using Protocol.Trial;
 using Protocol.Tutorial;
 public sealed partial class ProtoLibSerializer : TypeModel {
 /// <summary>
@@ -211,7 +201,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each element is read with null, so every item is a fresh instance rather
                     // than a merge into the previous one.
-                    PBSmartpopupContent item = Read(null, source);
+                    PBSmartpopupContent item = Read((PBSmartpopupContent)null, source);
                     ProtoReader.EndSubItem(token, source);
                     list2.Add(item);
                 } while (source.TryReadFieldHeader(num));
@@ -271,7 +261,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 {
                     List<PBReward> list4 = list3;
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
-                    PBReward item2 = Read(null, source);
+                    PBReward item2 = Read((PBReward)null, source);
                     ProtoReader.EndSubItem(token2, source);
                     list4.Add(item2);
                 } while (source.TryReadFieldHeader(num));
@@ -435,7 +425,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 {
                     List<PBReward> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PBReward item = Read(null, source);
+                    PBReward item = Read((PBReward)null, source);
                     ProtoReader.EndSubItem(token, source);
                     list2.Add(item);
                 } while (source.TryReadFieldHeader(num));
@@ -831,7 +821,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each popup goes through the full PBSmartpopup reader, including its nested
                     // lists and unknown-field capture.
-                    PBSmartpopup item = Read(null, source);
+                    PBSmartpopup item = Read((PBSmartpopup)null, source);
                     ProtoReader.EndSubItem(token, source);
                     list2.Add(item);
                 } while (source.TryReadFieldHeader(num));

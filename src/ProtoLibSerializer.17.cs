@@ -2,65 +2,14 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 using Protocol;
-using Protocol.Action;
-using Protocol.AdhocEvent;
-using Protocol.Album;
-using Protocol.Alliance;
-using Protocol.Analysis;
-using Protocol.Attend;
-using Protocol.Avatar;
-using Protocol.BattleField;
-using Protocol.BattleInfo;
-using Protocol.Chat;
 using Protocol.Common;
-using Protocol.Corps;
-using Protocol.Coupon;
-using Protocol.CrossResource;
-using Protocol.CrossWidget;
-using Protocol.Dungeon;
-using Protocol.Equipment;
 using Protocol.Event;
-using Protocol.Eventmall;
-using Protocol.Fashion;
-using Protocol.Friend;
-using Protocol.GuideMission;
-using Protocol.Guild;
-using Protocol.Mail;
-using Protocol.MultiProfile;
-using Protocol.MultiRaid;
-using Protocol.Multi;
-using Protocol.Multiprofile;
-using Protocol.Pet;
-using Protocol.Pieceshop;
-using Protocol.Present;
-using Protocol.Present2;
-using Protocol.Purchase;
-using Protocol.Purchase2;
 using Protocol.Quest;
-using Protocol.Raid;
-using Protocol.Ranking;
-using Protocol.Recommend;
 using Protocol.RuleSet;
-using Protocol.Shared;
 using Protocol.Shop;
-using Protocol.Shopevent;
-using Protocol.Skill;
 using Protocol.Social;
 using Protocol.Stage;
-using Protocol.Story;
-using Protocol.Tame;
-using Protocol.Title;
-using Protocol.Tower;
-using Protocol.Trade;
-using Protocol.Training;
-using Protocol.Unit;
 using Protocol.User;
-using Protocol.Version;
-using Protocol.Videoad;
-using Protocol.Visual;
-using Protocol.Weaponshop;
-using Protocol.Widget;
-using Protocol.Wish;
 using ProtoBuf;
 
 public sealed partial class ProtoLibSerializer : TypeModel
@@ -236,7 +185,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		if (instance.stageIdSpecified)
 		{
 			int stageId = instance.stageId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Int32 values are written as plain varints. A stageId of 300 takes two bytes, while
 			// any negative number takes ten.
 			ProtoWriter.WriteInt32(stageId, writer);
@@ -244,14 +193,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		if (instance.stageTypeSpecified)
 		{
 			PBStageType pBStageType = instance.stageType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			// Only the twelve named stage types are written. Any other enum value throws here
 			// instead of sending a number.
 			switch (pBStageType)
 			{
 			case PBStageType.STAGE:
 			case PBStageType.MULTI:
-			case PBStageType.BOSS:
+			case PBStageType.COIN:
 			case PBStageType.TOWER:
 			case PBStageType.TOWER_SCHEDULE:
 			case PBStageType.EVENT:
@@ -271,7 +220,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		if (instance.battleTypeSpecified)
 		{
 			PBBattleType pBBattleType = instance.battleType;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			// The same rule applies to battle type: only PVP and BOSS are written, and any other
 			// value throws.
 			switch (pBBattleType)
@@ -288,7 +237,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		if (instance.helperCountSpecified)
 		{
 			int helperCount = instance.helperCount;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(helperCount, writer);
 		}
 		if (instance.sceneNameSpecified)
@@ -305,32 +254,32 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		if (instance.limitTeamRankSpecified)
 		{
 			int limitTeamRank = instance.limitTeamRank;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(limitTeamRank, writer);
 		}
 		if (instance.currentOpenYmdtSpecified)
 		{
 			// The Ymdt fields are written as 64-bit varints.
 			long currentOpenYmdt = instance.currentOpenYmdt;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(currentOpenYmdt, writer);
 		}
 		if (instance.currentCloseYmdtSpecified)
 		{
 			long currentCloseYmdt = instance.currentCloseYmdt;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(currentCloseYmdt, writer);
 		}
 		if (instance.nextOpenYmdtSpecified)
 		{
 			long nextOpenYmdt = instance.nextOpenYmdt;
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(nextOpenYmdt, writer);
 		}
 		if (instance.nextCloseYmdtSpecified)
 		{
 			long nextCloseYmdt = instance.nextCloseYmdt;
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(nextCloseYmdt, writer);
 		}
 		// Each reward rule gets its own field-11 header and length prefix, so the list is not
@@ -353,13 +302,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		if (instance.resetPriceSpecified)
 		{
 			int resetPrice = instance.resetPrice;
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(resetPrice, writer);
 		}
 		if (instance.eventStageSpecified)
 		{
 			bool eventStage = instance.eventStage;
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(eventStage, writer);
 		}
 		// Extension data kept from an earlier Read is written after all known fields.
@@ -415,7 +364,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					stageType = PBStageType.MULTI;
 					break;
 				case 3:
-					stageType = PBStageType.BOSS;
+					stageType = PBStageType.COIN;
 					break;
 				case 4:
 					stageType = PBStageType.TOWER;
@@ -668,13 +617,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		if (instance.stageIdSpecified)
 		{
 			int stageId = instance.stageId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(stageId, writer);
 		}
 		if (instance.priceSpecified)
 		{
 			int price = instance.price;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(price, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);

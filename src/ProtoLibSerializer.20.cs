@@ -41,7 +41,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	/// value's type must agree, and nothing checks that until this cast runs. The method only
 	/// writes to dest and neither flushes nor closes it, so the writer stays with the caller.
 	/// </summary>
-	protected internal void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		// There is no default branch. A negative key, or one above 269, matches no case, so the
 		// call returns without writing a byte and without raising an error. A caller that expects

@@ -502,7 +502,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 					token = ProtoReader.StartSubItem(reader);
 					// Each element is read into a fresh instance, because null is passed, and
 					// added in wire order.
-					instance = Read(null, reader);
+					instance = Read((global::Protocol.Reward.PBReward)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list2.Add(instance);
 				}
@@ -616,7 +616,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 				{
 					List<global::Protocol.Reward.PBReward> list3 = list;
 					token = ProtoReader.StartSubItem(reader);
-					instance = Read(null, reader);
+					instance = Read((global::Protocol.Reward.PBReward)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list3.Add(instance);
 				}

@@ -6,7 +6,7 @@ using Protocol.Character;
 /// A TypeModel whose per-type Write and Read pairs define the wire layout. Enum members map to
 /// fixed wire numbers in both directions, and any number or member outside a table throws.
 /// </summary>
-public sealed class ProtoLibSerializer : TypeModel {
+public sealed partial class ProtoLibSerializer : TypeModel {
     private static void Write(PBCharacterTrainingTotalStatus obj, ProtoWriter writer) {
         // Only the exact type is accepted. A subclass would lose any members this method doesn't
         // write, so it is rejected rather than written as the base type.
@@ -22,194 +22,194 @@ public sealed class ProtoLibSerializer : TypeModel {
             // whichever direction lacks it.
             switch(obj.trainingStatType) {
                 case PBStatType.PROCESS_COMPRESSION:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 case PBStatType.PROCESS_SIMULATION:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 case PBStatType.PROCESS_IMAGE_LOADING_FROM_HDD:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 case PBStatType.PROCESS_PRODUCE_USER_LOAD:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 case PBStatType.PROCESS_PRODUCE_SERVER_LOAD:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 case PBStatType.PROCESS_PRODUCE_IMAGE_COUNT:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 case PBStatType.PROCESS_DRAWING_IMAGE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(7, writer);
                     break;
                 case PBStatType.PROCESS_CREATE_FILE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 case PBStatType.PROCESS_CREATE_SIGNAL:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(9, writer);
                     break;
                 case PBStatType.PROCESS_CONNECT_USER:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(10, writer);
                     break;
                 case PBStatType.PROCESS_CONVERT_USER:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(11, writer);
                     break;
                 case PBStatType.PROCESS_DISTRIBUTED_LOAD:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(12, writer);
                     break;
                 case PBStatType.PROCESS_PRODCUTION_LOAD_REDUCE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(13, writer);
                     break;
                 case PBStatType.PROCESS_COST_REDUCE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(14, writer);
                     break;
                 case PBStatType.PROCESS_MATERIAL_ACQUISITION_TIME_REDUCE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(15, writer);
                     break;
                 case PBStatType.PROCESS_LIFE_TIME_SIGNAL:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(16, writer);
                     break;
                 case PBStatType.PROCESS_LIFE_TIME_FILE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(17, writer);
                     break;
                 case PBStatType.PROCESS_LIFE_TIME_USER:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(18, writer);
                     break;
                 case PBStatType.PROCESS_REAL_REVENUE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(19, writer);
                     break;
                 case PBStatType.PROCESS_ADVERTISEMENT:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(20, writer);
                     break;
                 case PBStatType.PROCESS_CONVERSION_RATE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(21, writer);
                     break;
                 case PBStatType.PROCESS_PRODUCE_SERVER:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(22, writer);
                     break;
                 case PBStatType.PROCESS_PRODUCE_USER:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(23, writer);
                     break;
                 case PBStatType.PROCESS_PRODUCE_NORMAL_USER:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(24, writer);
                     break;
                 case PBStatType.PROCESS_PRODUCE_EXCEPT_USER:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(25, writer);
                     break;
                 case PBStatType.PROCESS_REMAIN_EXCEPT_USER:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(26, writer);
                     break;
                 case PBStatType.PROCESS_WIDTH_SIZE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(27, writer);
                     break;
                 case PBStatType.PROCESS_HEIGTH_SIZE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(28, writer);
                     break;
                 case PBStatType.PROCESS_AD_RATE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(29, writer);
                     break;
                 case PBStatType.PROCESS_REMAIN_USER_RATE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(30, writer);
                     break;
                 case PBStatType.PROCESS_STOP_USER_RATE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(31, writer);
                     break;
                 case PBStatType.PROCESS_FILE_AD_RATE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(32, writer);
                     break;
                 case PBStatType.PROCESS_IMAFIL_CONVERION:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(33, writer);
                     break;
                 case PBStatType.PROCESS_PRODUCE_LOAD:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(34, writer);
                     break;
                 case PBStatType.PROCESS_PRODUCE_SPEED:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(35, writer);
                     break;
                 case PBStatType.PROCESS_REAL_REVENUE_DOWN:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(36, writer);
                     break;
                 case PBStatType.CHANNING_REACTION:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(37, writer);
                     break;
                 // Worked example: HAPPYEND becomes header byte 0x08 (field 1, varint), then 202 as
                 // the varint bytes 0xCA 0x01. Values up to 127 take one byte, so 37 and below
                 // encode in a single byte.
                 case PBStatType.CHANNING_INCREASE_REACTION_24E:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(101, writer);
                     break;
                 case PBStatType.CHANNING_INCREASE_REACTION_48E:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(102, writer);
                     break;
                 case PBStatType.CHANNING_INCREASE_REACTION_72E:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(103, writer);
                     break;
                 case PBStatType.CHANNING_REACTION_TIME:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(104, writer);
                     break;
                 case PBStatType.COH_REACTION_CHANNING:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(105, writer);
                     break;
                 case PBStatType.AC_REACTION_CHANNING:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(106, writer);
                     break;
                 case PBStatType.CHING_COHESION_REACTION_TIME:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(107, writer);
                     break;
                 case PBStatType.FUCK:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(201, writer);
                     break;
                 case PBStatType.HAPPYEND:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(202, writer);
                     break;
                 case PBStatType.RMALAND:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(203, writer);
                     break;
                 default:
@@ -458,31 +458,31 @@ public sealed class ProtoLibSerializer : TypeModel {
                 // is a valid value (TC_COMPRESSION), and 1 means TC_SIMULATION, not compression.
                 // Converting between the two enums by integer would shift every value by one.
                 case PBTrainingCapsuleType.TC_COMPRESSION:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 case PBTrainingCapsuleType.TC_SIMULATION:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 case PBTrainingCapsuleType.TC_IMAGE_LOADING_FROM_HDD:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                 case PBTrainingCapsuleType.TC_PRODUCE_SERVER_LOAD:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 case PBTrainingCapsuleType.TC_DRAWING_IMAGE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(4, writer);
                     break;
                 case PBTrainingCapsuleType.TC_REMAIN_EXCEPT_USER:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(5, writer);
                     break;
                 case PBTrainingCapsuleType.TC_FILE_AD_RATE:
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(6, writer);
                     break;
                 default:
@@ -493,7 +493,7 @@ public sealed class ProtoLibSerializer : TypeModel {
         }
         // Headers for fields 2, 3 and 4 as varints are the bytes 0x10, 0x18 and 0x20.
         if (obj.capsuleGradeSpecified) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // WriteInt32 uses plain varint, not zigzag. A value from 0 to 127 takes one byte, but
             // any negative value is sign-extended to 10 bytes.
             ProtoWriter.WriteInt32(obj.capsuleGrade, writer);
@@ -501,11 +501,11 @@ public sealed class ProtoLibSerializer : TypeModel {
         // amount and maxAmount are written independently, and nothing here relates one to the
         // other.
         if (obj.amountSpecified) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.amount, writer);
         }
         if (obj.maxAmountSpecified) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.maxAmount, writer);
         }
         
@@ -622,7 +622,7 @@ public sealed class ProtoLibSerializer : TypeModel {
     /// so the header must already have been read by the caller.
     /// </summary>
     private static void Write(PBAiType obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             // DEFAULT is wire value 0, and 0–7 are the only accepted values.
             case PBAiType.DEFAULT: ProtoWriter.WriteInt32(0, writer); break;
@@ -663,7 +663,7 @@ public sealed class ProtoLibSerializer : TypeModel {
     /// Read.
     /// </summary>
     private static void Write(PBAssetType obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case PBAssetType.ASSET_GOLD: ProtoWriter.WriteInt32(1, writer); break;
             case PBAssetType.ASSET_DIA: ProtoWriter.WriteInt32(2, writer); break;
@@ -699,7 +699,7 @@ public sealed class ProtoLibSerializer : TypeModel {
     /// Only two values exist: BY_ME is 0 and BY_OTHER is 1.
     /// </summary>
     private static void Write(PBAttackDownType obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case PBAttackDownType.PBAttackOdwnType_BY_ME: ProtoWriter.WriteInt32(0, writer); break;
             case PBAttackDownType.PBAttackOdwnType_BY_OTHER: ProtoWriter.WriteInt32(1, writer); break;
@@ -724,7 +724,7 @@ public sealed class ProtoLibSerializer : TypeModel {
     /// Badge display types are 1 and 2. No member maps to 0.
     /// </summary>
     private static void Write(PBBadgeDisplayType obj, ProtoWriter writer) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (obj) {
             case PBBadgeDisplayType.PBBadgeDisplayType_GRADE: ProtoWriter.WriteInt32(1, writer); break;
             case PBBadgeDisplayType.PBBadgeDisplayType_TITLE: ProtoWriter.WriteInt32(2, writer); break;

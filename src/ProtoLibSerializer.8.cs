@@ -245,7 +245,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(protoReader_p);
                         // Passing null makes each element a fresh instance. Elements are appended
                         // in wire order.
-                        Protocol.Asset.PBAssetStatus item = Read(null, protoReader_p);
+                        Protocol.Asset.PBAssetStatus item = Read((Protocol.Asset.PBAssetStatus)null, protoReader_p);
                         ProtoReader.EndSubItem(token, protoReader_p);
                         targetList.Add(item);
                     }
@@ -272,7 +272,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     {
                         global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> targetList = exceedAssetStatusList;
                         SubItemToken token2 = ProtoReader.StartSubItem(protoReader_p);
-                        Protocol.Asset.PBAssetStatus item = Read(null, protoReader_p);
+                        Protocol.Asset.PBAssetStatus item = Read((Protocol.Asset.PBAssetStatus)null, protoReader_p);
                         ProtoReader.EndSubItem(token2, protoReader_p);
                         targetList.Add(item);
                     }
@@ -300,7 +300,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     {
                         global::System.Collections.Generic.List<Protocol.Badge.PBMenuBadge> targetList = menuBadgeList;
                         SubItemToken token3 = ProtoReader.StartSubItem(protoReader_p);
-                        Protocol.Badge.PBMenuBadge item = Read(null, protoReader_p);
+                        Protocol.Badge.PBMenuBadge item = Read((Protocol.Badge.PBMenuBadge)null, protoReader_p);
                         ProtoReader.EndSubItem(token3, protoReader_p);
                         targetList.Add(item);
                     }
@@ -328,7 +328,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     {
                         global::System.Collections.Generic.List<Protocol.Event.PBEvent> targetList = eventList;
                         SubItemToken token4 = ProtoReader.StartSubItem(protoReader_p);
-                        Protocol.Event.PBEvent item = Read(null, protoReader_p);
+                        Protocol.Event.PBEvent item = Read((Protocol.Event.PBEvent)null, protoReader_p);
                         ProtoReader.EndSubItem(token4, protoReader_p);
                         targetList.Add(item);
                     }

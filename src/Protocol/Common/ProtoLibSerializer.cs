@@ -1,9 +1,8 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using Protocol;
+using Protocol.Common;
 
-namespace Protocol.Common
-{
 	public sealed partial class ProtoLibSerializer : TypeModel
 	{
         /// <summary>
@@ -1357,4 +1356,3 @@ namespace Protocol.Common
             }
         }
 	}
-}

@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using ProtoBuf;
+using Protocol.Common;
+
+namespace Protocol.BattlePlay
+{
+    public class PBBattlePlayEndMessage : IExtensible
+    {
+        private IExtension extensionObject;
+
+        public bool success;
+        public bool successSpecified;
+        public int clearTime;
+        public bool clearTimeSpecified;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+    public class PBBattlePlayEndRequest : IExtensible
+    {
+        private IExtension extensionObject;
+
+        public int battleId;
+        public bool battleIdSpecified;
+        public int difficulty;
+        public bool difficultySpecified;
+        public long battlePlayNo;
+        public bool battlePlayNoSpecified;
+        public Protocol.Crypto.PBEncryptedMessage encrypted;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+    public class PBBattlePlayEndResponse : IExtensible
+    {
+        private IExtension extensionObject;
+
+        public List<Protocol.Reward.PBReward> rewardList = new List<Protocol.Reward.PBReward>();
+        public PBCommonSyncResponse syncResponse;
+        public Protocol.Battle.PBUserBattleRank userRank;
+        public int gainScore;
+        public bool gainScoreSpecified;
+        public int winSteakScore;
+        public bool winSteakScoreSpecified;
+        public Protocol.Battle.PBUserBattleStatus battleStatus;
+        public string bossName;
+        public bool bossNameSpecified;
+        public int acquireCoin;
+        public bool acquireCoinSpecified;
+        public int acquireBonusCoin;
+        public bool acquireBonusCoinSpecified;
+        public int acquireDiamond;
+        public bool acquireDiamondSpecified;
+        public int acquireBonusDiamond;
+        public bool acquireBonusDiamondSpecified;
+        public List<Protocol.Reward.PBReward> clearEventReward = new List<Protocol.Reward.PBReward>();
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+    public class PBBattlePlayStartRequest : IExtensible
+    {
+        private IExtension extensionObject;
+
+        public int battleId;
+        public bool battleIdSpecified;
+        public PBStageType pvpType;
+        public bool pvpTypeSpecified;
+        public int difficulty;
+        public bool difficultySpecified;
+        public string opponentUserId;
+        public bool opponentUserIdSpecified;
+        public List<Protocol.Play.PBPlayCharacter> characterList = new List<Protocol.Play.PBPlayCharacter>();
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+    public class PBBattlePlayStartResponse : IExtensible
+    {
+        private IExtension extensionObject;
+
+        public long battlePlayNo;
+        public bool battlePlayNoSpecified;
+        public Protocol.Crypto.PBRSAKey pubKey;
+        public PBCommonSyncResponse syncResponse;
+        public Protocol.Battle.PBUserBattleRank userRank;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}
