@@ -50,6 +50,7 @@ namespace ProtoLib.Tests
         {
             if (type.IsEnum)
             {
+                AssertEnumReadsBack(type);
                 return;
             }
             object filled = Wire.Fill(type, 0);
@@ -58,6 +59,30 @@ namespace ProtoLib.Tests
             Wire.AssertSame(filled, read, type.Name);
             Assert.Equal(Wire.Hex(bytes), Wire.Hex(Wire.Bytes(read)));
             Wire.AssertSame(filled, Wire.Model.DeepClone(filled), type.Name);
+        }
+
+        // Every value that the enum's own Write accepts at the root reads back to the same value.
+        private static void AssertEnumReadsBack(Type type)
+        {
+            Array members = Enum.GetValues(type);
+            IEnumerable<object> values = members.Length > 0 ? members.Cast<object>() : new[] { Enum.ToObject(type, 1) };
+            int accepted = 0;
+            foreach (object value in values.Distinct())
+            {
+                byte[] bytes;
+                try
+                {
+                    bytes = Wire.Bytes(value);
+                }
+                catch (ProtoBuf.ProtoException)
+                {
+                    continue;
+                }
+                accepted++;
+                Assert.Equal(value, Wire.Model.Deserialize(new MemoryStream(bytes), null, type));
+                Assert.Equal(value, Wire.Model.DeepClone(value));
+            }
+            Assert.True(accepted > 0, "no value of " + type + " is written");
         }
     }
 }
