@@ -2,13 +2,7 @@ using ProtoBuf;
 
 namespace Protocol.Asset
 {
-    public class PBAssetStatus : IExtensible
+    public class PBAssetStatus : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

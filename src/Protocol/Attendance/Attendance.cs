@@ -2,33 +2,15 @@ using ProtoBuf;
 
 namespace Protocol.Attendance
 {
-    public class PBAttendanceCountReward : IExtensible
+    public class PBAttendanceCountReward : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBAttendanceResponse : IExtensible
+    public class PBAttendanceResponse : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBAttendanceResult : IExtensible
+    public class PBAttendanceResult : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

@@ -4,10 +4,8 @@ using Protocol.Common;
 
 namespace Protocol.Badge
 {
-    public class PBMenuBadge : IExtensible
+    public class PBMenuBadge : Extensible
     {
-        private IExtension extensionObject;
-
         public PBBadgeMenuType menuType;
         public bool menuTypeSpecified;
         public PBBadgeDisplayType displayType;
@@ -16,34 +14,15 @@ namespace Protocol.Badge
         public bool countSpecified;
         public long modDatetime;
         public bool modDatetimeSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBMenuBadgeList : IExtensible
+    public class PBMenuBadgeList : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBMenuBadge> menuBadgeList = new List<PBMenuBadge>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBMenuBadgeListResponse : IExtensible
+    public class PBMenuBadgeListResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBMenuBadge> menuBadgeList = new List<PBMenuBadge>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

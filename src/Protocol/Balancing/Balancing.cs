@@ -3,10 +3,8 @@ using Protocol.Common;
 
 namespace Protocol.Balancing
 {
-    public class PBBalancingEtc : IExtensible
+    public class PBBalancingEtc : Extensible
     {
-        private IExtension extensionObject;
-
         public PBStageRange start;
         public PBStageRange end;
         public int repeat;
@@ -15,27 +13,15 @@ namespace Protocol.Balancing
         public bool balancingSeqSpecified;
         public bool autoPlay;
         public bool autoPlaySpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBStageRange : IExtensible
+    public class PBStageRange : Extensible
     {
-        private IExtension extensionObject;
-
         public PBStageDifficultyType difficulty;
         public bool difficultySpecified;
         public int chapter;
         public bool chapterSpecified;
         public int stage;
         public bool stageSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

@@ -4,39 +4,23 @@ using Protocol.Common;
 
 namespace Protocol.Battle
 {
-    public class PBBattleEntranceCondition : IExtensible
+    public class PBBattleEntranceCondition : Extensible
     {
-        private IExtension extensionObject;
-
         public int interval;
         public bool intervalSpecified;
         public int level;
         public bool levelSpecified;
         public List<string> enterableCharacter = new List<string>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBBattleHomeResponse : IExtensible
+    public class PBBattleHomeResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBBattleMode> modes = new List<PBBattleMode>();
         public Protocol.Asset.PBAssetStatus account;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBBattleMode : IExtensible
+    public class PBBattleMode : Extensible
     {
-        private IExtension extensionObject;
-
         public int battleId;
         public bool battleIdSpecified;
         public PBStageType pvpType;
@@ -64,17 +48,10 @@ namespace Protocol.Battle
         public bool rewardDiamondSpecified;
         public PBBattleType battleType;
         public bool battleTypeSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBBattleOpponent : IExtensible
+    public class PBBattleOpponent : Extensible
     {
-        private IExtension extensionObject;
-
         public string userId;
         public bool userIdSpecified;
         public int characterSeqNo;
@@ -101,46 +78,25 @@ namespace Protocol.Battle
         public bool leagueTypeSpecified;
         public int leagueGrade;
         public bool leagueGradeSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBBattleOpponentList : IExtensible
+    public class PBBattleOpponentList : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBBattleOpponent> opponentList = new List<PBBattleOpponent>();
         public long lastRefreshDate;
         public bool lastRefreshDateSpecified;
         public bool freeRefreshAvailable;
         public bool freeRefreshAvailableSpecified;
         public PBCommonSyncResponse syncResponse;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBBattleUserCharacterList : IExtensible
+    public class PBBattleUserCharacterList : Extensible
     {
-        private IExtension extensionObject;
-
         public List<Protocol.Character.PBCharacterDetail> characterList = new List<Protocol.Character.PBCharacterDetail>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBUserBattleRank : IExtensible
+    public class PBUserBattleRank : Extensible
     {
-        private IExtension extensionObject;
-
         public string userId;
         public bool userIdSpecified;
         public int characterSeqNo;
@@ -170,29 +126,15 @@ namespace Protocol.Battle
         public bool leagueTypeSpecified;
         public int leagueGrade;
         public bool leagueGradeSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBUserBattleRankListResponse : IExtensible
+    public class PBUserBattleRankListResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBUserBattleRank> ranks = new List<PBUserBattleRank>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBUserBattleStatus : IExtensible
+    public class PBUserBattleStatus : Extensible
     {
-        private IExtension extensionObject;
-
         public int battleId;
         public bool battleIdSpecified;
         public PBStageType pvpType;
@@ -207,10 +149,5 @@ namespace Protocol.Battle
         public bool winTotalCountSpecified;
         public int loseTotalCount;
         public bool loseTotalCountSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

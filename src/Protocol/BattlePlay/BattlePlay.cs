@@ -4,25 +4,16 @@ using Protocol.Common;
 
 namespace Protocol.BattlePlay
 {
-    public class PBBattlePlayEndMessage : IExtensible
+    public class PBBattlePlayEndMessage : Extensible
     {
-        private IExtension extensionObject;
-
         public bool success;
         public bool successSpecified;
         public int clearTime;
         public bool clearTimeSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBBattlePlayEndRequest : IExtensible
+    public class PBBattlePlayEndRequest : Extensible
     {
-        private IExtension extensionObject;
-
         public int battleId;
         public bool battleIdSpecified;
         public int difficulty;
@@ -30,17 +21,10 @@ namespace Protocol.BattlePlay
         public long battlePlayNo;
         public bool battlePlayNoSpecified;
         public Protocol.Crypto.PBEncryptedMessage encrypted;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBBattlePlayEndResponse : IExtensible
+    public class PBBattlePlayEndResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<Protocol.Reward.PBReward> rewardList = new List<Protocol.Reward.PBReward>();
         public PBCommonSyncResponse syncResponse;
         public Protocol.Battle.PBUserBattleRank userRank;
@@ -60,17 +44,10 @@ namespace Protocol.BattlePlay
         public int acquireBonusDiamond;
         public bool acquireBonusDiamondSpecified;
         public List<Protocol.Reward.PBReward> clearEventReward = new List<Protocol.Reward.PBReward>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBBattlePlayStartRequest : IExtensible
+    public class PBBattlePlayStartRequest : Extensible
     {
-        private IExtension extensionObject;
-
         public int battleId;
         public bool battleIdSpecified;
         public PBStageType pvpType;
@@ -80,26 +57,14 @@ namespace Protocol.BattlePlay
         public string opponentUserId;
         public bool opponentUserIdSpecified;
         public List<Protocol.Play.PBPlayCharacter> characterList = new List<Protocol.Play.PBPlayCharacter>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBBattlePlayStartResponse : IExtensible
+    public class PBBattlePlayStartResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public long battlePlayNo;
         public bool battlePlayNoSpecified;
         public Protocol.Crypto.PBRSAKey pubKey;
         public PBCommonSyncResponse syncResponse;
         public Protocol.Battle.PBUserBattleRank userRank;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

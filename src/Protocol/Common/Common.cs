@@ -171,64 +171,36 @@ namespace Protocol.Common
         PBClearMissionTypeLifeEnd = 11,
     }
 
-    public class PBCommonAssetResponse : IExtensible
+    public class PBCommonAssetResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public bool success;
         public bool successSpecified;
         public PBAssetType assetType;
         public bool assetTypeSpecified;
         public long amount;
         public bool amountSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBCommonIntResponse : IExtensible
+    public class PBCommonIntResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public int value;
         public bool valueSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBCommonResponse : IExtensible
+    public class PBCommonResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public bool success;
         public bool successSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBCommonSyncResponse : IExtensible
+    public class PBCommonSyncResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<Protocol.Asset.PBAssetStatus> assetStatusList = new List<Protocol.Asset.PBAssetStatus>();
         public List<Protocol.Asset.PBAssetStatus> exceedAssetStatusList = new List<Protocol.Asset.PBAssetStatus>();
         public List<Protocol.Badge.PBMenuBadge> menuBadgeList = new List<Protocol.Badge.PBMenuBadge>();
         public List<Protocol.Event.PBEvent> eventList = new List<Protocol.Event.PBEvent>();
         public long nowYmdt;
         public bool nowYmdtSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
     public enum PBDamageTendencyType
@@ -327,14 +299,8 @@ namespace Protocol.Common
         defenseTotalPassive1M = 5007,
     }
 
-    public class PBFailureResponse : IExtensible
+    public class PBFailureResponse : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
     public enum PBFormationType

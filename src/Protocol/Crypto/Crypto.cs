@@ -2,43 +2,19 @@ using ProtoBuf;
 
 namespace Protocol.Crypto
 {
-    public class PBEncryptedMessage : IExtensible
+    public class PBEncryptedMessage : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBOriginMessage : IExtensible
+    public class PBOriginMessage : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBRSAKey : IExtensible
+    public class PBRSAKey : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBRSATestRequest : IExtensible
+    public class PBRSATestRequest : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

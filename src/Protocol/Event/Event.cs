@@ -2,13 +2,7 @@ using ProtoBuf;
 
 namespace Protocol.Event
 {
-    public class PBEvent : IExtensible
+    public class PBEvent : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

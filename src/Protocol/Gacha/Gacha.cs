@@ -4,47 +4,26 @@ using Protocol.Common;
 
 namespace Protocol.Gacha
 {
-    public class PBGacha : IExtensible
+    public class PBGacha : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBGachaBanner : IExtensible
+    public class PBGachaBanner : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBGachaChallengeRequest : IExtensible
+    public class PBGachaChallengeRequest : Extensible
     {
-        private IExtension extensionObject;
-
         public int gachaId;
         public bool gachaIdSpecified;
         public int productId;
         public bool productIdSpecified;
         public bool isReChallenge;
         public bool isReChallengeSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBGachaChallengeResponse : IExtensible
+    public class PBGachaChallengeResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public int gachaId;
         public bool gachaIdSpecified;
         public int productId;
@@ -57,17 +36,10 @@ namespace Protocol.Gacha
         public bool currentTodayChallengeCountSpecified;
         public int challengeLimitCount;
         public bool challengeLimitCountSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBGachaProduct : IExtensible
+    public class PBGachaProduct : Extensible
     {
-        private IExtension extensionObject;
-
         public int productId;
         public bool productIdSpecified;
         public PBAssetType challengeAssetType;
@@ -88,31 +60,17 @@ namespace Protocol.Gacha
         public bool currentTodayChallengeCountSpecified;
         public int challengeLimitCount;
         public bool challengeLimitCountSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBGachaRecommendItem : IExtensible
+    public class PBGachaRecommendItem : Extensible
     {
-        private IExtension extensionObject;
-
         public string recommendItemImg;
         public bool recommendItemImgSpecified;
         public List<int> recommendItemList = new List<int>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBGachaReward : IExtensible
+    public class PBGachaReward : Extensible
     {
-        private IExtension extensionObject;
-
         public Protocol.Reward.PBReward reward;
         public bool isNewItem;
         public bool isNewItemSpecified;
@@ -120,17 +78,10 @@ namespace Protocol.Gacha
         public bool ownerSpecified;
         public PBItemType itemType;
         public bool itemTypeSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBGachaTab : IExtensible
+    public class PBGachaTab : Extensible
     {
-        private IExtension extensionObject;
-
         public int tabId;
         public bool tabIdSpecified;
         public string tabImg;
@@ -140,22 +91,10 @@ namespace Protocol.Gacha
         public PBGacha gacha;
         public bool isAvailableChallenge;
         public bool isAvailableChallengeSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBGachaTabListResponse : IExtensible
+    public class PBGachaTabListResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBGachaTab> gachaTabList = new List<PBGachaTab>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

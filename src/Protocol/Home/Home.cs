@@ -4,24 +4,15 @@ using Protocol.Common;
 
 namespace Protocol.Home
 {
-    public class PBAccessEventPopup : IExtensible
+    public class PBAccessEventPopup : Extensible
     {
-        private IExtension extensionObject;
-
         public string title;
         public bool titleSpecified;
         public List<Protocol.Reward.PBReward> rewardList = new List<Protocol.Reward.PBReward>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBFacadeSyncResponse : IExtensible
+    public class PBFacadeSyncResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public string userImageUrl;
         public bool userImageUrlSpecified;
         public string userName;
@@ -46,40 +37,17 @@ namespace Protocol.Home
         public List<Protocol.Character.PBCharacterDeck> specialStageDeckList = new List<Protocol.Character.PBCharacterDeck>();
         public List<Protocol.Character.PBCharacterDeck> pvpStageDeckList = new List<Protocol.Character.PBCharacterDeck>();
         public PBCommonSyncResponse syncResponse;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBGameMessage : IExtensible
+    public class PBGameMessage : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBHomeCheckResponse : IExtensible
+    public class PBHomeCheckResponse : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBMessageRuleSet : IExtensible
+    public class PBMessageRuleSet : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

@@ -2,13 +2,7 @@ using ProtoBuf;
 
 namespace Protocol.Login
 {
-    public class PBLoginResponse : IExtensible
+    public class PBLoginResponse : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

@@ -2,13 +2,7 @@ using ProtoBuf;
 
 namespace Protocol.Profile
 {
-    public class PBProfile : IExtensible
+    public class PBProfile : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

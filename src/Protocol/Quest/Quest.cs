@@ -4,24 +4,15 @@ using Protocol.Common;
 
 namespace Protocol.Quest
 {
-    public class PBQuestClearResponse : IExtensible
+    public class PBQuestClearResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<Protocol.Reward.PBReward> rewardList = new List<Protocol.Reward.PBReward>();
         public PBQuestProgress updatedProgress;
         public PBCommonSyncResponse syncResponse;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBQuestProgress : IExtensible
+    public class PBQuestProgress : Extensible
     {
-        private IExtension extensionObject;
-
         public string questType;
         public bool questTypeSpecified;
         public string title;
@@ -50,36 +41,17 @@ namespace Protocol.Quest
         public bool shortcutKeySpecified;
         public long maxThreshold;
         public bool maxThresholdSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBQuestProgressList : IExtensible
+    public class PBQuestProgressList : Extensible
     {
-        private IExtension extensionObject;
-
         public PBQuestCategoryType category;
         public bool categorySpecified;
         public List<PBQuestProgress> progressList = new List<PBQuestProgress>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBQuestProgressListResponse : IExtensible
+    public class PBQuestProgressListResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBQuestProgressList> progressesList = new List<PBQuestProgressList>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

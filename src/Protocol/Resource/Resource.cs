@@ -4,27 +4,18 @@ using Protocol.Common;
 
 namespace Protocol.Resource
 {
-    public class PBResoueceSimple : IExtensible
+    public class PBResoueceSimple : Extensible
     {
-        private IExtension extensionObject;
-
         public string path;
         public bool pathSpecified;
         public long fileSize;
         public bool fileSizeSpecified;
         public string signature;
         public bool signatureSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBResourcePackageFile : IExtensible
+    public class PBResourcePackageFile : Extensible
     {
-        private IExtension extensionObject;
-
         public string downloadUrl;
         public bool downloadUrlSpecified;
         public bool fullPackage;
@@ -33,46 +24,25 @@ namespace Protocol.Resource
         public bool fileSizeSpecified;
         public string signature;
         public bool signatureSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBResourceUpdateRequest : IExtensible
+    public class PBResourceUpdateRequest : Extensible
     {
-        private IExtension extensionObject;
-
         public long resourceVersion;
         public bool resourceVersionSpecified;
         public PBResolutionType resolutionType;
         public bool resolutionTypeSpecified;
         public string typeCode;
         public bool typeCodeSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBResourceUpdateRequestList : IExtensible
+    public class PBResourceUpdateRequestList : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBResourceUpdateRequest> requestList = new List<PBResourceUpdateRequest>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBResourceUpdateResponse : IExtensible
+    public class PBResourceUpdateResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBResourcePackageFile> packageFileList = new List<PBResourcePackageFile>();
         public long maxResourceVersion;
         public bool maxResourceVersionSpecified;
@@ -85,22 +55,10 @@ namespace Protocol.Resource
         public bool resourceTypeSpecified;
         public bool packageYn;
         public bool packageYnSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBResourceUpdateResponseList : IExtensible
+    public class PBResourceUpdateResponseList : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBResourceUpdateResponse> responseList = new List<PBResourceUpdateResponse>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

@@ -2,29 +2,16 @@ using ProtoBuf;
 
 namespace Protocol.Reward
 {
-    public class PBBarrelReward : IExtensible
+    public class PBBarrelReward : Extensible
     {
-        private IExtension extensionObject;
-
         public int waveNo;
         public bool waveNoSpecified;
         public string pointOrder;
         public bool pointOrderSpecified;
         public PBReward reward;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBReward : IExtensible
+    public class PBReward : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

@@ -2,23 +2,11 @@ using ProtoBuf;
 
 namespace Protocol.Setting
 {
-    public class PBUserPurchaseInfo : IExtensible
+    public class PBUserPurchaseInfo : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBUserSetting : IExtensible
+    public class PBUserSetting : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

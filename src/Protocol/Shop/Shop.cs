@@ -4,40 +4,20 @@ using Protocol.Common;
 
 namespace Protocol.Shop
 {
-    public class PBAssetShop : IExtensible
+    public class PBAssetShop : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBPackageShop : IExtensible
+    public class PBPackageShop : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBShopListResponse : IExtensible
+    public class PBShopListResponse : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBShopProduct : IExtensible
+    public class PBShopProduct : Extensible
     {
-        private IExtension extensionObject;
-
         public int productId;
         public bool productIdSpecified;
         public string billingCode;
@@ -59,17 +39,10 @@ namespace Protocol.Shop
         public bool purchaseLimitCountSpecified;
         public int displayOrder;
         public bool displayOrderSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBShopProductReward : IExtensible
+    public class PBShopProductReward : Extensible
     {
-        private IExtension extensionObject;
-
         public PBRewardType rewardType;
         public bool rewardTypeSpecified;
         public int rewardId;
@@ -80,43 +53,19 @@ namespace Protocol.Shop
         public bool rewardAmountSpecified;
         public int rewardBonusAmount;
         public bool rewardBonusAmountSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBShopPurchaseResponse : IExtensible
+    public class PBShopPurchaseResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBShopPurchaseReward> purchaseRewardList = new List<PBShopPurchaseReward>();
         public PBCommonSyncResponse commonSyncResponse;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBShopPurchaseReward : IExtensible
+    public class PBShopPurchaseReward : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBShopSyncResponse : IExtensible
+    public class PBShopSyncResponse : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

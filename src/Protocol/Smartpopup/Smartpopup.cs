@@ -4,10 +4,8 @@ using Protocol.Common;
 
 namespace Protocol.Smartpopup
 {
-    public class PBSmartpopup : IExtensible
+    public class PBSmartpopup : Extensible
     {
-        private IExtension extensionObject;
-
         public int popupId;
         public bool popupIdSpecified;
         public PBPopupType popupType;
@@ -23,65 +21,32 @@ namespace Protocol.Smartpopup
         public PBSmartpopupHomeNotice homeNotice;
         public string shortcutKey;
         public bool shortcutKeySpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSmartpopupAcceptRewardResponse : IExtensible
+    public class PBSmartpopupAcceptRewardResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<Protocol.Reward.PBReward> rewardList = new List<Protocol.Reward.PBReward>();
         public PBCommonSyncResponse commonSyncResponse;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSmartpopupContent : IExtensible
+    public class PBSmartpopupContent : Extensible
     {
-        private IExtension extensionObject;
-
         public PBSmartpopupContentType contentType;
         public bool contentTypeSpecified;
         public string value;
         public bool valueSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSmartpopupHomeNotice : IExtensible
+    public class PBSmartpopupHomeNotice : Extensible
     {
-        private IExtension extensionObject;
-
         public PBSmartpopupHomeNoticeBadgeType badge;
         public bool badgeSpecified;
         public string message;
         public bool messageSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSmartpopupListResponse : IExtensible
+    public class PBSmartpopupListResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBSmartpopup> popupList = new List<PBSmartpopup>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

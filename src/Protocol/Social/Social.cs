@@ -4,10 +4,8 @@ using Protocol.Common;
 
 namespace Protocol.Social
 {
-    public class PBFriend : IExtensible
+    public class PBFriend : Extensible
     {
-        private IExtension extensionObject;
-
         public Protocol.Profile.PBProfile profile;
         public bool newYn;
         public bool newYnSpecified;
@@ -15,17 +13,10 @@ namespace Protocol.Social
         public bool sendYnSpecified;
         public int rank;
         public bool rankSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBFriendListResponse : IExtensible
+    public class PBFriendListResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBFriend> friendList = new List<PBFriend>();
         public int dayTotalCount;
         public bool dayTotalCountSpecified;
@@ -33,47 +24,26 @@ namespace Protocol.Social
         public bool dayCountSpecified;
         public List<PBInviteEvent> inviteEventList = new List<PBInviteEvent>();
         public PBCommonSyncResponse syncResponse;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBInviteEvent : IExtensible
+    public class PBInviteEvent : Extensible
     {
-        private IExtension extensionObject;
-
         public int inviteCount;
         public bool inviteCountSpecified;
         public Protocol.Reward.PBReward inviteEventReward;
         public bool rewarded;
         public bool rewardedSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBInviteFriend : IExtensible
+    public class PBInviteFriend : Extensible
     {
-        private IExtension extensionObject;
-
         public Protocol.Profile.PBProfile profile;
         public bool inviteYn;
         public bool inviteYnSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBInviteFriendListResponse : IExtensible
+    public class PBInviteFriendListResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBInviteFriend> inviteFriendList = new List<PBInviteFriend>();
         public List<PBInviteEvent> inviteEventList = new List<PBInviteEvent>();
         public int totalCount;
@@ -84,17 +54,10 @@ namespace Protocol.Social
         public bool limitSpecified;
         public int offset;
         public bool offsetSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBInviteFriendResponse : IExtensible
+    public class PBInviteFriendResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public string message;
         public bool messageSpecified;
         public int inviteCount;
@@ -109,17 +72,10 @@ namespace Protocol.Social
         public bool test;
         public bool testSpecified;
         public PBCommonSyncResponse syncResponse;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSendFriendPointResponse : IExtensible
+    public class PBSendFriendPointResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public string message;
         public bool messageSpecified;
         public int dayTotalCount;
@@ -133,10 +89,5 @@ namespace Protocol.Social
         public bool test;
         public bool testSpecified;
         public PBCommonSyncResponse syncResponse;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

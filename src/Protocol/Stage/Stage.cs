@@ -4,10 +4,8 @@ using Protocol.Common;
 
 namespace Protocol.Stage
 {
-    public class PBSpecialStage : IExtensible
+    public class PBSpecialStage : Extensible
     {
-        private IExtension extensionObject;
-
         public int stageId;
         public bool stageIdSpecified;
         public PBStageType stageType;
@@ -33,83 +31,41 @@ namespace Protocol.Stage
         public bool resetPriceSpecified;
         public bool eventStage;
         public bool eventStageSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSpecialStageEntranceResetRequest : IExtensible
+    public class PBSpecialStageEntranceResetRequest : Extensible
     {
-        private IExtension extensionObject;
-
         public int stageId;
         public bool stageIdSpecified;
         public int price;
         public bool priceSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSpecialStageEntranceResetResponse : IExtensible
+    public class PBSpecialStageEntranceResetResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public PBUserSpecialStageStatus status;
         public PBCommonSyncResponse syncResponse;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSpecialStageInfo : IExtensible
+    public class PBSpecialStageInfo : Extensible
     {
-        private IExtension extensionObject;
-
         public PBUserSpecialStageStatus status;
         public PBSpecialStage specialStage;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSpecialStageInfoResponse : IExtensible
+    public class PBSpecialStageInfoResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBSpecialStageInfo> specialStageInfoList = new List<PBSpecialStageInfo>();
         public List<Protocol.RuleSet.PBSpecialStageAdditionalEntranceCostRule> addtionalEntranceCostRuleList = new List<Protocol.RuleSet.PBSpecialStageAdditionalEntranceCostRule>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBSpecialStageStatusResponse : IExtensible
+    public class PBSpecialStageStatusResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBUserSpecialStageStatus> status = new List<PBUserSpecialStageStatus>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBStageFriendHelper : IExtensible
+    public class PBStageFriendHelper : Extensible
     {
-        private IExtension extensionObject;
-
         public string userId;
         public bool userIdSpecified;
         public string displayName;
@@ -123,17 +79,10 @@ namespace Protocol.Stage
         public bool isVirtualSpecified;
         public int rank;
         public bool rankSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBStageFriendStatus : IExtensible
+    public class PBStageFriendStatus : Extensible
     {
-        private IExtension extensionObject;
-
         public string userId;
         public bool userIdSpecified;
         public string displayName;
@@ -149,17 +98,10 @@ namespace Protocol.Stage
         public bool displayStageNoSpecified;
         public int level;
         public bool levelSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBStageHelperInfo : IExtensible
+    public class PBStageHelperInfo : Extensible
     {
-        private IExtension extensionObject;
-
         public bool isMyTeam;
         public bool isMyTeamSpecified;
         public bool isSidekick;
@@ -178,30 +120,16 @@ namespace Protocol.Stage
         public string userId;
         public bool userIdSpecified;
         public Protocol.Character.PBCharacterDetail character;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBStageHelperInfoListResponse : IExtensible
+    public class PBStageHelperInfoListResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBStageFriendHelper> friendHelperList = new List<PBStageFriendHelper>();
         public List<PBStageSidekickHelper> sidekickHelperList = new List<PBStageSidekickHelper>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBStageNormalRecord : IExtensible
+    public class PBStageNormalRecord : Extensible
     {
-        private IExtension extensionObject;
-
         public string userId;
         public bool userIdSpecified;
         public int chapterNo;
@@ -213,17 +141,10 @@ namespace Protocol.Stage
         public PBStageType stageType;
         public bool stageTypeSpecified;
         public List<int> clearMissionList = new List<int>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBStageSidekickHelper : IExtensible
+    public class PBStageSidekickHelper : Extensible
     {
-        private IExtension extensionObject;
-
         public string userId;
         public bool userIdSpecified;
         public string displayName;
@@ -235,17 +156,10 @@ namespace Protocol.Stage
         public bool rankSpecified;
         public string imgUrl;
         public bool imgUrlSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBUserSpecialStageStatus : IExtensible
+    public class PBUserSpecialStageStatus : Extensible
     {
-        private IExtension extensionObject;
-
         public int clearCount;
         public bool clearCountSpecified;
         public int clearFloor;
@@ -254,10 +168,5 @@ namespace Protocol.Stage
         public bool entranceCountSpecified;
         public bool paid;
         public bool paidSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

@@ -4,22 +4,13 @@ using Protocol.Common;
 
 namespace Protocol.Tutorial
 {
-    public class PBTutorialProgressListResponse : IExtensible
+    public class PBTutorialProgressListResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<PBTutorialProgressResponse> progressList = new List<PBTutorialProgressResponse>();
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBTutorialProgressResponse : IExtensible
+    public class PBTutorialProgressResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public string tutorialType;
         public bool tutorialTypeSpecified;
         public long threshold;
@@ -36,32 +27,18 @@ namespace Protocol.Tutorial
         public bool tutorialStartTypeSpecified;
         public long maxThreshold;
         public bool maxThresholdSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBTutorialProgressUpdateResponse : IExtensible
+    public class PBTutorialProgressUpdateResponse : Extensible
     {
-        private IExtension extensionObject;
-
         public List<Protocol.Reward.PBReward> rewardList = new List<Protocol.Reward.PBReward>();
         public PBCommonSyncResponse syncResponse;
         public bool finished;
         public bool finishedSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 
-    public class PBTutorialUpdateRequest : IExtensible
+    public class PBTutorialUpdateRequest : Extensible
     {
-        private IExtension extensionObject;
-
         public string characterId;
         public bool characterIdSpecified;
         public int characterSeqNo;
@@ -70,10 +47,5 @@ namespace Protocol.Tutorial
         public bool tutorialTypeFromClientSpecified;
         public long threshold;
         public bool thresholdSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

@@ -2,10 +2,8 @@ using ProtoBuf;
 
 namespace Protocol.User
 {
-    public class PBUserGameData : IExtensible
+    public class PBUserGameData : Extensible
     {
-        private IExtension extensionObject;
-
         public string userId;
         public bool userIdSpecified;
         public string teamName;
@@ -14,10 +12,5 @@ namespace Protocol.User
         public bool levelSpecified;
         public long experience;
         public bool experienceSpecified;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }

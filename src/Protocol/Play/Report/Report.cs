@@ -2,13 +2,7 @@ using ProtoBuf;
 
 namespace Protocol.Play.Report
 {
-    public class PBPlayResultReport : IExtensible
+    public class PBPlayResultReport : Extensible
     {
-        private IExtension extensionObject;
-
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
     }
 }
