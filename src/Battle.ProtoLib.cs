@@ -21,7 +21,7 @@ private static Protocol.Battle.PBBattleHomeResponse Read(Protocol.Battle.PBBattl
         }
         List<global::Protocol.Battle.PBBattleMode> modes = instance.modes;
         if (modes == null)
-          modes = new List<global::Protocol.Battle.PBBattleMode>();
+          instance.modes = modes = new List<global::Protocol.Battle.PBBattleMode>();
         int field = source.FieldNumber;
         // This is a repeated field that is not packed: each element has its own header and length
         // prefix. The loop keeps reading while the next header has the same field number, and
@@ -439,7 +439,7 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
         }
         List<global::Protocol.RuleSet.PBBattleDifficultyRule> difficultyRuleList = instance.difficultyRuleList;
         if (difficultyRuleList == null)
-          difficultyRuleList = new List<global::Protocol.RuleSet.PBBattleDifficultyRule>();
+          instance.difficultyRuleList = difficultyRuleList = new List<global::Protocol.RuleSet.PBBattleDifficultyRule>();
         // This is the same loop as the modes list in the home response. Consecutive field 14
         // entries are appended, each read into a fresh object.
         int field1 = source.FieldNumber;

@@ -154,7 +154,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 System.Collections.Generic.List<Protocol.Gacha.PBGachaReward> rewardList = instance.gachaRewardList;
                 if (null == rewardList) {
-                    rewardList = new System.Collections.Generic.List<Protocol.Gacha.PBGachaReward>();
+                    instance.gachaRewardList = rewardList = new System.Collections.Generic.List<Protocol.Gacha.PBGachaReward>();
                 }
                 // The current field number is saved so that TryReadFieldHeader continues only
                 // while the next header is still field 3. Any other header stays unread for the
@@ -548,7 +548,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 System.Collections.Generic.List<int> itemList = instance.recommendItemList;
                 if (null == itemList) {
-                    itemList = new System.Collections.Generic.List<int>();
+                    instance.recommendItemList = itemList = new System.Collections.Generic.List<int>();
                 }
                 // The reader accepts both encodings of field 2. Wire type String means a packed
                 // length-delimited block; anything else is a run of single varints. Packed

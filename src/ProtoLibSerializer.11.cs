@@ -224,7 +224,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				// Incoming tab entries are appended to any list already on the instance, so
 				// reading into a populated object adds to it rather than replacing it. Duplicates
 				// are kept.
-				List<global::Protocol.Gacha.PBGachaTab> list = a.gachaTabList ?? new List<global::Protocol.Gacha.PBGachaTab>();
+				List<global::Protocol.Gacha.PBGachaTab> list = a.gachaTabList ??= new List<global::Protocol.Gacha.PBGachaTab>();
 				// The field number is captured so TryReadFieldHeader keeps consuming back-to-back
 				// entries of this same repeated field in one pass. A header for any other field is
 				// left for the outer loop.
@@ -421,7 +421,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBAccessEventPopup2, b);
 					a = pBAccessEventPopup2;
 				}
-				List<global::Protocol.Reward.PBReward> list = a.rewardList ?? new List<global::Protocol.Reward.PBReward>();
+				List<global::Protocol.Reward.PBReward> list = a.rewardList ??= new List<global::Protocol.Reward.PBReward>();
 				int field2 = b.FieldNumber;
 				do
 				{

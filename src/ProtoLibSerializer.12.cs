@@ -24,7 +24,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Protocol.Quest.PBQuestClearResponse(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
                         global::System.Collections.Generic.List<global::Protocol.Reward.PBReward> tmp = obj.rewardList;
-                        if (tmp == null) tmp = new global::System.Collections.Generic.List<global::Protocol.Reward.PBReward>();
+                        if (tmp == null) obj.rewardList = tmp = new global::System.Collections.Generic.List<global::Protocol.Reward.PBReward>();
                         // The field number is saved so the loop below takes every back-to-back
                         // header with the same number in one pass. TryReadFieldHeader moves
                         // forward only on a match, so a different field is left for the outer
@@ -482,7 +482,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Protocol.Quest.PBQuestProgress(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
                         global::System.Collections.Generic.List<global::Protocol.Reward.PBReward> tmp = obj.rewardList;
-                        if (tmp == null) tmp = new global::System.Collections.Generic.List<global::Protocol.Reward.PBReward>();
+                        if (tmp == null) obj.rewardList = tmp = new global::System.Collections.Generic.List<global::Protocol.Reward.PBReward>();
                         // The same run-reading pattern as rewardList in the quest-clear reply
                         // applies here. Runs of field 13 that are split apart by other fields are
                         // each handled on their own visit to this case.
@@ -622,7 +622,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Protocol.Quest.PBQuestProgressList(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
                         global::System.Collections.Generic.List<global::Protocol.Quest.PBQuestProgress> tmp = obj.progressList;
-                        if (tmp == null) tmp = new global::System.Collections.Generic.List<global::Protocol.Quest.PBQuestProgress>();
+                        if (tmp == null) obj.progressList = tmp = new global::System.Collections.Generic.List<global::Protocol.Quest.PBQuestProgress>();
                         // Consecutive field 2 headers are read in one pass. Each record is read
                         // from null, so earlier records are never merged into.
                         int field = reader.FieldNumber;

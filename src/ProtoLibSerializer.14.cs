@@ -114,7 +114,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProduct(), source);
                     List<PBShopProductReward> list = obj.rewardList;
-                    if (list == null) list = new List<PBShopProductReward>();
+                    if (list == null) obj.rewardList = list = new List<PBShopProductReward>();
                     // The field number is captured so the loop keeps reading only matching
                     // repeats.
                     int num18 = source.FieldNumber;
@@ -837,7 +837,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopPurchaseResponse(), source);
                     List<PBShopPurchaseReward> list = obj.purchaseRewardList;
-                    if (list == null) list = new List<PBShopPurchaseReward>();
+                    if (list == null) obj.purchaseRewardList = list = new List<PBShopPurchaseReward>();
                     // This captures field 1 so the loop stops at the first header of a different
                     // field.
                     int num2 = source.FieldNumber;

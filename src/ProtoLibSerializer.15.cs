@@ -188,7 +188,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 List<PBSmartpopupContent> list = obj.contentList;
                 if (list == null)
                 {
-                    list = new List<PBSmartpopupContent>();
+                    obj.contentList = list = new List<PBSmartpopupContent>();
                 }
 
                 // The field number is captured so that TryReadFieldHeader consumes the next header
@@ -253,7 +253,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 List<PBReward> list3 = obj.rewardList;
                 if (list3 == null)
                 {
-                    list3 = new List<PBReward>();
+                    obj.rewardList = list3 = new List<PBReward>();
                 }
 
                 num = source.FieldNumber;
@@ -415,7 +415,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 List<PBReward> list = obj.rewardList;
                 if (list == null)
                 {
-                    list = new List<PBReward>();
+                    obj.rewardList = list = new List<PBReward>();
                 }
 
                 // This works the same way as the other repeated reads: it keeps consuming headers
@@ -811,7 +811,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 List<PBSmartpopup> list = obj.popupList;
                 if (list == null)
                 {
-                    list = new List<PBSmartpopup>();
+                    obj.popupList = list = new List<PBSmartpopup>();
                 }
 
                 num = source.FieldNumber;

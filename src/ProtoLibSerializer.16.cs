@@ -105,7 +105,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<Protocol.Social.PBFriend> list = obj.friendList;
                 if (list == null)
                 {
-                    list = new List<Protocol.Social.PBFriend>();
+                    obj.friendList = list = new List<Protocol.Social.PBFriend>();
                 }
                 int fieldNumber = reader.FieldNumber;
                 do
@@ -166,7 +166,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                             List<Protocol.Social.PBInviteEvent> list2 = obj.inviteEventList;
                             if (list2 == null)
                             {
-                                list2 = new List<Protocol.Social.PBInviteEvent>();
+                                obj.inviteEventList = list2 = new List<Protocol.Social.PBInviteEvent>();
                             }
                             int fieldNumber = reader.FieldNumber;
                             do
@@ -532,7 +532,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<Protocol.Social.PBInviteFriend> list = obj.inviteFriendList;
                 if (list == null)
                 {
-                    list = new List<Protocol.Social.PBInviteFriend>();
+                    obj.inviteFriendList = list = new List<Protocol.Social.PBInviteFriend>();
                 }
                 // Consecutive entries of field 1 are consumed together. A later non-adjacent run
                 // is read again through this branch.
@@ -561,7 +561,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     List<Protocol.Social.PBInviteEvent> list2 = obj.inviteEventList;
                     if (list2 == null)
                     {
-                        list2 = new List<Protocol.Social.PBInviteEvent>();
+                        obj.inviteEventList = list2 = new List<Protocol.Social.PBInviteEvent>();
                     }
                     // Reads consecutive field 2 entries as invite events. Each one is built from
                     // null, so elements are never shared or merged.
@@ -813,7 +813,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                             List<Protocol.Social.PBInviteEvent> list = obj.inviteEventList;
                             if (list == null)
                             {
-                                list = new List<Protocol.Social.PBInviteEvent>();
+                                obj.inviteEventList = list = new List<Protocol.Social.PBInviteEvent>();
                             }
                             // Consecutive field 4 entries are read in one pass, each into a new
                             // instance.

@@ -536,7 +536,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				List<PBSpecialStageRewardRule> rewardRuleList = instance.rewardRuleList;
 				if (rewardRuleList == null)
 				{
-					rewardRuleList = new List<PBSpecialStageRewardRule>();
+					instance.rewardRuleList = rewardRuleList = new List<PBSpecialStageRewardRule>();
 				}
 				// The field number is kept so that any directly following field-11 headers are
 				// taken in this one loop. A later field 11 that is not adjacent enters this case

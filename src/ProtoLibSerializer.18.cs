@@ -32,7 +32,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<Protocol.Stage.PBSpecialStageInfo> specialStageInfoList = a.specialStageInfoList;
                 if (specialStageInfoList == null)
                 {
-                    specialStageInfoList = new List<Protocol.Stage.PBSpecialStageInfo>();
+                    a.specialStageInfoList = specialStageInfoList = new List<Protocol.Stage.PBSpecialStageInfo>();
                 }
                 // The field number is captured so the inner loop can keep taking elements only
                 // while the next header repeats this same number.
@@ -62,7 +62,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<Protocol.RuleSet.PBSpecialStageAdditionalEntranceCostRule> addtionalEntranceCostRuleList = a.addtionalEntranceCostRuleList;
                 if (addtionalEntranceCostRuleList == null)
                 {
-                    addtionalEntranceCostRuleList = new List<Protocol.RuleSet.PBSpecialStageAdditionalEntranceCostRule>();
+                    a.addtionalEntranceCostRuleList = addtionalEntranceCostRuleList = new List<Protocol.RuleSet.PBSpecialStageAdditionalEntranceCostRule>();
                 }
                 // The field number is captured for the same repeated-element loop as field 1.
                 int fieldNumber = b.FieldNumber;
@@ -153,7 +153,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<Protocol.Stage.PBUserSpecialStageStatus> status = a.status;
                 if (status == null)
                 {
-                    status = new List<Protocol.Stage.PBUserSpecialStageStatus>();
+                    a.status = status = new List<Protocol.Stage.PBUserSpecialStageStatus>();
                 }
                 int fieldNumber = b.FieldNumber;
                 do

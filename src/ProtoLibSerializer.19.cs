@@ -269,7 +269,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                         System.Collections.Generic.List<global::Protocol.Reward.PBReward> rewards = obj.rewardList;
                         if (rewards == null)
                         {
-                            rewards = new System.Collections.Generic.List<global::Protocol.Reward.PBReward>();
+                            obj.rewardList = rewards = new System.Collections.Generic.List<global::Protocol.Reward.PBReward>();
                         }
                         // Repeated entries of the same field often sit back to back, so they are
                         // read here in one pass. TryReadFieldHeader consumes the next header only

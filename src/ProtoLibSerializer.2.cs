@@ -155,7 +155,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<PBCharacterDetail> tmp7 = instance.characterList;
                 if (tmp7 == null)
                 {
-                    tmp7 = new List<PBCharacterDetail>();
+                    instance.characterList = tmp7 = new List<PBCharacterDetail>();
                 }
                 // The field number is kept so the do/while can consume consecutive entries with
                 // that number without returning to the outer loop. An entry that comes later,
@@ -348,7 +348,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<PBBattleOpponent> tmp2 = instance.opponentList;
                 if (tmp2 == null)
                 {
-                    tmp2 = new List<PBBattleOpponent>();
+                    instance.opponentList = tmp2 = new List<PBBattleOpponent>();
                 }
                 int num = source.FieldNumber;
                 do
@@ -474,7 +474,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<PBCharacterDetail> tmp2 = instance.characterList;
                 if (tmp2 == null)
                 {
-                    tmp2 = new List<PBCharacterDetail>();
+                    instance.characterList = tmp2 = new List<PBCharacterDetail>();
                 }
                 int num = source.FieldNumber;
                 do
@@ -962,7 +962,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<PBUserBattleRank> tmp2 = instance.ranks;
                 if (tmp2 == null)
                 {
-                    tmp2 = new List<PBUserBattleRank>();
+                    instance.ranks = tmp2 = new List<PBUserBattleRank>();
                 }
                 int num = source.FieldNumber;
                 do

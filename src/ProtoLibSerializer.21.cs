@@ -341,7 +341,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Character.PBCharacterDetail> items = instance.characterDetailList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Character.PBCharacterDetail>();
+                            instance.characterDetailList = items = new List<Protocol.Character.PBCharacterDetail>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -358,7 +358,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Character.PBCharacterDeck> items = instance.characterDeckList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Character.PBCharacterDeck>();
+                            instance.characterDeckList = items = new List<Protocol.Character.PBCharacterDeck>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -375,7 +375,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Stage.PBStageNormalRecord> items = instance.stageNormalRecordList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Stage.PBStageNormalRecord>();
+                            instance.stageNormalRecordList = items = new List<Protocol.Stage.PBStageNormalRecord>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -392,7 +392,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Stage.PBStageFriendStatus> items = instance.stageFriendStatusList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Stage.PBStageFriendStatus>();
+                            instance.stageFriendStatusList = items = new List<Protocol.Stage.PBStageFriendStatus>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -409,7 +409,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Asset.PBAssetStatus> items = instance.assetStatusList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Asset.PBAssetStatus>();
+                            instance.assetStatusList = items = new List<Protocol.Asset.PBAssetStatus>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -441,7 +441,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Badge.PBMenuBadge> items = instance.menuBadgeList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Badge.PBMenuBadge>();
+                            instance.menuBadgeList = items = new List<Protocol.Badge.PBMenuBadge>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -466,7 +466,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Item.PBRune> items = instance.runeList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Item.PBRune>();
+                            instance.runeList = items = new List<Protocol.Item.PBRune>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -494,7 +494,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Smartpopup.PBSmartpopup> items = instance.smartpopupList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Smartpopup.PBSmartpopup>();
+                            instance.smartpopupList = items = new List<Protocol.Smartpopup.PBSmartpopup>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -511,7 +511,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Home.PBAccessEventPopup> items = instance.accessEventPopupList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Home.PBAccessEventPopup>();
+                            instance.accessEventPopupList = items = new List<Protocol.Home.PBAccessEventPopup>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -528,7 +528,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Character.PBCharacterDeck> items = instance.normalStageDeckList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Character.PBCharacterDeck>();
+                            instance.normalStageDeckList = items = new List<Protocol.Character.PBCharacterDeck>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -545,7 +545,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Character.PBCharacterDeck> items = instance.specialStageDeckList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Character.PBCharacterDeck>();
+                            instance.specialStageDeckList = items = new List<Protocol.Character.PBCharacterDeck>();
                         }
                         int listField = reader.FieldNumber;
                         do
@@ -562,7 +562,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<Protocol.Character.PBCharacterDeck> items = instance.pvpStageDeckList;
                         if (items == null)
                         {
-                            items = new List<Protocol.Character.PBCharacterDeck>();
+                            instance.pvpStageDeckList = items = new List<Protocol.Character.PBCharacterDeck>();
                         }
                         int listField = reader.FieldNumber;
                         do

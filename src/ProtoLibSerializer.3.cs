@@ -490,7 +490,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 				list = obj.rewardList;
 				if (list == null)
 				{
-					list = new List<global::Protocol.Reward.PBReward>();
+					obj.rewardList = list = new List<global::Protocol.Reward.PBReward>();
 				}
 				// Consecutive entries with the same field number are read in one pass.
 				// TryReadFieldHeader consumes the next header only if it matches, and otherwise
@@ -609,7 +609,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 				list = obj.clearEventReward;
 				if (list == null)
 				{
-					list = new List<global::Protocol.Reward.PBReward>();
+					obj.clearEventReward = list = new List<global::Protocol.Reward.PBReward>();
 				}
 				field = reader.FieldNumber;
 				do

@@ -247,7 +247,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 characters = request.characterList;
                 if (characters == null)
-                    characters = new global::System.Collections.Generic.List<global::Protocol.Play.PBPlayCharacter>();
+                    request.characterList = characters = new global::System.Collections.Generic.List<global::Protocol.Play.PBPlayCharacter>();
                 // The outer loop has already consumed this field's header, so its number is kept
                 // to let TryReadFieldHeader pull further consecutive entries of the same field
                 // here. A header with any other number is left unread for the outer loop. For
@@ -652,7 +652,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 global::System.Collections.Generic.List<global::Protocol.Item.PBItem> items;
                 items = detail.itemList;
                 if (items == null)
-                    items = new global::System.Collections.Generic.List<global::Protocol.Item.PBItem>();
+                    detail.itemList = items = new global::System.Collections.Generic.List<global::Protocol.Item.PBItem>();
                 // This is 5 here. Only consecutive field 5 headers are taken inside this loop.
                 intValue = reader.FieldNumber;
                 do {
@@ -678,7 +678,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 global::System.Collections.Generic.List<global::Protocol.Character.PBCharacterTrainingTotalStatus> trainingStats;
                 trainingStats = detail.activatedTrainingStatList;
                 if (trainingStats == null)
-                    trainingStats = new global::System.Collections.Generic.List<global::Protocol.Character.PBCharacterTrainingTotalStatus>();
+                    detail.activatedTrainingStatList = trainingStats = new global::System.Collections.Generic.List<global::Protocol.Character.PBCharacterTrainingTotalStatus>();
                 // This is 6 here. A following field 5 header ends this loop and goes back to the
                 // outer loop.
                 intValue = reader.FieldNumber;
@@ -761,7 +761,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 characters = detailList.characterList;
                 if (characters == null)
-                    characters = new global::System.Collections.Generic.List<global::Protocol.Character.PBCharacterDetail>();
+                    detailList.characterList = characters = new global::System.Collections.Generic.List<global::Protocol.Character.PBCharacterDetail>();
                 int fieldNumber;
                 // This is 1 here. Consecutive field 1 entries are read without returning to the
                 // outer loop.

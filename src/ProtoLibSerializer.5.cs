@@ -42,7 +42,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                             List<global::Protocol.Asset.PBAssetStatus> list = instance.assetStatusList;
                             if (list == null)
                             {
-                                list = new List<global::Protocol.Asset.PBAssetStatus>();
+                                instance.assetStatusList = list = new List<global::Protocol.Asset.PBAssetStatus>();
                             }
                             // Repeated elements are not packed, so each element carries its own
                             // header. TryReadFieldHeader only consumes the next header when it has
@@ -89,7 +89,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<global::Protocol.Character.PBCharacterDetail> list = instance.characterDetailList;
                 if (list == null)
                 {
-                    list = new List<global::Protocol.Character.PBCharacterDetail>();
+                    instance.characterDetailList = list = new List<global::Protocol.Character.PBCharacterDetail>();
                 }
                 int read = source.FieldNumber;
                 do {
@@ -268,7 +268,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<global::Protocol.Character.PBCharacterSimple> list = instance.characterSimpleList;
                 if (list == null)
                 {
-                    list = new List<global::Protocol.Character.PBCharacterSimple>();
+                    instance.characterSimpleList = list = new List<global::Protocol.Character.PBCharacterSimple>();
                 }
                 int read = source.FieldNumber;
                 do {
@@ -605,7 +605,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         List<global::Protocol.Character.PBCharacterTrainingTotalStatus> list = instance.trainingTotalStatusList;
                         if (list == null)
                         {
-                            list = new List<global::Protocol.Character.PBCharacterTrainingTotalStatus>();
+                            instance.trainingTotalStatusList = list = new List<global::Protocol.Character.PBCharacterTrainingTotalStatus>();
                         }
                         int read = source.FieldNumber;
                         do {
@@ -622,7 +622,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     List<global::Protocol.Character.PBTrainingCapsuleStatus> list = instance.trainingCapsuleStatusList;
                     if (list == null)
                     {
-                        list = new List<global::Protocol.Character.PBTrainingCapsuleStatus>();
+                        instance.trainingCapsuleStatusList = list = new List<global::Protocol.Character.PBTrainingCapsuleStatus>();
                     }
                     int read = source.FieldNumber;
                     do {
@@ -639,7 +639,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 List<global::Protocol.Character.PBCharacterTrainingStatus> list = instance.activatedTrainingList;
                 if (list == null)
                 {
-                    list = new List<global::Protocol.Character.PBCharacterTrainingStatus>();
+                    instance.activatedTrainingList = list = new List<global::Protocol.Character.PBCharacterTrainingStatus>();
                 }
                 int read = source.FieldNumber;
                 do {

@@ -230,7 +230,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     if (assetStatusList == null)
                     {
                         global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> createdList = new global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus>();
-                        assetStatusList = createdList;
+                        pbcommonsyncresponse_p.assetStatusList = assetStatusList = createdList;
                     }
                     // The field number is kept so that the loop below reads only consecutive
                     // records of this same field.
@@ -265,7 +265,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     if (exceedAssetStatusList == null)
                     {
                         global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> createdList = new global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus>();
-                        exceedAssetStatusList = createdList;
+                        pbcommonsyncresponse_p.exceedAssetStatusList = exceedAssetStatusList = createdList;
                     }
                     int repeatedField = protoReader_p.FieldNumber;
                     do
@@ -292,7 +292,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     if (menuBadgeList == null)
                     {
                         global::System.Collections.Generic.List<Protocol.Badge.PBMenuBadge> createdList = new global::System.Collections.Generic.List<Protocol.Badge.PBMenuBadge>();
-                        menuBadgeList = createdList;
+                        pbcommonsyncresponse_p.menuBadgeList = menuBadgeList = createdList;
                     }
                     // Menu badges are read with the same consecutive-run loop as field 1.
                     int repeatedField = protoReader_p.FieldNumber;
@@ -320,7 +320,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     if (eventList == null)
                     {
                         global::System.Collections.Generic.List<Protocol.Event.PBEvent> createdList = new global::System.Collections.Generic.List<Protocol.Event.PBEvent>();
-                        eventList = createdList;
+                        pbcommonsyncresponse_p.eventList = eventList = createdList;
                     }
                     // Events are read with the same consecutive-run loop as field 1.
                     int repeatedField = protoReader_p.FieldNumber;

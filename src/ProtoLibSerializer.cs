@@ -295,7 +295,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           }
           List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
           if (pbMenuBadgeList == null)
-            pbMenuBadgeList = new List<global::Protocol.Badge.PBMenuBadge>();
+            a.menuBadgeList = pbMenuBadgeList = new List<global::Protocol.Badge.PBMenuBadge>();
           // Consecutive field-1 records are read in one pass: TryReadFieldHeader consumes the next
           // header only when it carries this same field number. A later field-1 record that is not
           // adjacent comes back through the outer switch.
@@ -367,7 +367,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           }
           List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
           if (pbMenuBadgeList == null)
-            pbMenuBadgeList = new List<global::Protocol.Badge.PBMenuBadge>();
+            a.menuBadgeList = pbMenuBadgeList = new List<global::Protocol.Badge.PBMenuBadge>();
           int fieldNumber1 = b.FieldNumber;
           do
           {
@@ -715,7 +715,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           }
           List<string> stringList = a.enterableCharacter;
           if (stringList == null)
-            stringList = new List<string>();
+            a.enterableCharacter = stringList = new List<string>();
           // Adjacent field-3 strings are gathered in one pass of this loop, as with the badge
           // lists.
           int fieldNumber1 = b.FieldNumber;

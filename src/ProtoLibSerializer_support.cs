@@ -74,7 +74,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     else
                     {
-                        target = new List<Protocol.Tutorial.PBTutorialProgressResponse>();
+                        instance.progressList = target = new List<Protocol.Tutorial.PBTutorialProgressResponse>();
                     }
                     progressList = target;
                     int listField = reader.FieldNumber;
@@ -281,7 +281,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     else
                     {
-                        friendTarget = new List<Protocol.Stage.PBStageFriendHelper>();
+                        instance.friendHelperList = friendTarget = new List<Protocol.Stage.PBStageFriendHelper>();
                     }
                     friendList = friendTarget;
                     int friendField = reader.FieldNumber;
@@ -309,7 +309,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     else
                     {
-                        sidekickTarget = new List<Protocol.Stage.PBStageSidekickHelper>();
+                        instance.sidekickHelperList = sidekickTarget = new List<Protocol.Stage.PBStageSidekickHelper>();
                     }
                     sidekickList = sidekickTarget;
                     int sidekickField = reader.FieldNumber;
@@ -479,7 +479,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     else
                     {
-                        missionTarget = new List<int>();
+                        instance.clearMissionList = missionTarget = new List<int>();
                     }
                     clearMissionList = missionTarget;
                     // Both encodings of this repeated field are accepted: one length-delimited

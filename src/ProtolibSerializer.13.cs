@@ -22,7 +22,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
             // Items are appended to the list already on the instance when there is one. A later,
             // non-adjacent run of field 1 therefore adds to the same list rather than starting
             // over.
-            var tmpList = instanceRef.progressesList ?? new global::System.Collections.Generic.List<global::Protocol.Quest.PBQuestProgressList>();
+            var tmpList = instanceRef.progressesList ??= new global::System.Collections.Generic.List<global::Protocol.Quest.PBQuestProgressList>();
             int fieldNumber = reader.FieldNumber;
             do {
               // StartSubItem and EndSubItem bound one length-delimited element. The element's read
@@ -345,7 +345,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
         {
           case 1:
             if(instanceRef == null) { instanceRef = new global::Protocol.Resource.PBResourceUpdateRequestList(); global::ProtoBuf.ProtoReader.NoteObject(instanceRef, reader); }
-            var tmpList = instanceRef.requestList ?? new global::System.Collections.Generic.List<global::Protocol.Resource.PBResourceUpdateRequest>();
+            var tmpList = instanceRef.requestList ??= new global::System.Collections.Generic.List<global::Protocol.Resource.PBResourceUpdateRequest>();
             int fieldNumber = reader.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -448,7 +448,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
         {
           case 1:
             if(instanceRef == null) { instanceRef = new global::Protocol.Resource.PBResourceUpdateResponse(); global::ProtoBuf.ProtoReader.NoteObject(instanceRef, reader); }
-            var tmpList = instanceRef.packageFileList ?? new global::System.Collections.Generic.List<global::Protocol.Resource.PBResourcePackageFile>();
+            var tmpList = instanceRef.packageFileList ??= new global::System.Collections.Generic.List<global::Protocol.Resource.PBResourcePackageFile>();
             int fieldNumber = reader.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -466,7 +466,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
             if(instanceRef == null) { instanceRef = new global::Protocol.Resource.PBResourceUpdateResponse(); global::ProtoBuf.ProtoReader.NoteObject(instanceRef, reader); }
             // The second list uses separate local names because every case shares one switch
             // scope.
-            var tmpList1 = instanceRef.resourceList ?? new global::System.Collections.Generic.List<global::Protocol.Resource.PBResoueceSimple>();
+            var tmpList1 = instanceRef.resourceList ??= new global::System.Collections.Generic.List<global::Protocol.Resource.PBResoueceSimple>();
             // The field number is captured before the loop because TryReadFieldHeader compares
             // each next header against it.
             int fieldNumber1 = reader.FieldNumber;
@@ -540,7 +540,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
         {
           case 1:
             if(instanceRef == null) { instanceRef = new global::Protocol.Resource.PBResourceUpdateResponseList(); global::ProtoBuf.ProtoReader.NoteObject(instanceRef, reader); }
-            var tmpList = instanceRef.responseList ?? new global::System.Collections.Generic.List<global::Protocol.Resource.PBResourceUpdateResponse>();
+            var tmpList = instanceRef.responseList ??= new global::System.Collections.Generic.List<global::Protocol.Resource.PBResourceUpdateResponse>();
             int fieldNumber = reader.FieldNumber;
             do {
               global::ProtoBuf.SubItemToken tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);

@@ -59,6 +59,13 @@ namespace ProtoLib.Tests
             Wire.AssertSame(filled, read, type.Name);
             Assert.Equal(Wire.Hex(bytes), Wire.Hex(Wire.Bytes(read)));
             Wire.AssertSame(filled, Wire.Model.DeepClone(filled), type.Name);
+            // Read into an instance whose lists are null: each list the Read creates is kept.
+            object target = Activator.CreateInstance(type);
+            foreach (System.Reflection.FieldInfo field in type.GetFields().Where(field => field.FieldType.IsGenericType))
+            {
+                field.SetValue(target, null);
+            }
+            Wire.AssertSame(filled, Wire.Model.Deserialize(new MemoryStream(bytes), target, type), type.Name);
         }
 
         // Every value that the enum's own Write accepts at the root reads back to the same value.
