@@ -34,16 +34,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Quest.PBQuestClearResponse), instance.GetType());
         }
-        if (instance.rewardList != null)
-        {
-            foreach (Protocol.Reward.PBReward item in instance.rewardList)
-            {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-                Write(item, writer);
-                ProtoWriter.EndSubItem(token, writer);
-            }
-        }
+        WriteItems(1, instance.rewardList, writer, Write);
         if (instance.updatedProgress != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -113,16 +104,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
             ProtoWriter.WriteString(instance.label, writer);
         }
-        if (instance.rewardList != null)
-        {
-            foreach (Protocol.Shop.PBShopProductReward item in instance.rewardList)
-            {
-                ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-                Write(item, writer);
-                ProtoWriter.EndSubItem(token, writer);
-            }
-        }
+        WriteItems(8, instance.rewardList, writer, Write);
         if (instance.remainPurchaseCountSpecified)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
@@ -240,16 +222,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance.priorityOrder, writer);
         }
-        if (instance.contentList != null)
-        {
-            foreach (Protocol.Smartpopup.PBSmartpopupContent item in instance.contentList)
-            {
-                ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-                Write(item, writer);
-                ProtoWriter.EndSubItem(token, writer);
-            }
-        }
+        WriteItems(6, instance.contentList, writer, Write);
         if (instance.exposeTypeSpecified)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
@@ -272,16 +245,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     break;
             }
         }
-        if (instance.rewardList != null)
-        {
-            foreach (Protocol.Reward.PBReward item in instance.rewardList)
-            {
-                ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
-                Write(item, writer);
-                ProtoWriter.EndSubItem(token, writer);
-            }
-        }
+        WriteItems(8, instance.rewardList, writer, Write);
         if (instance.homeNotice != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
@@ -337,89 +301,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     break;
                 case 4:
-                    {
-                        List<Protocol.Character.PBCharacterDetail> items = instance.characterDetailList;
-                        if (items == null)
-                        {
-                            instance.characterDetailList = items = new List<Protocol.Character.PBCharacterDetail>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Character.PBCharacterDetail item = Read((Protocol.Character.PBCharacterDetail)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.characterDetailList ??= new List<Protocol.Character.PBCharacterDetail>(), reader, Read);
                     break;
                 case 5:
-                    {
-                        List<Protocol.Character.PBCharacterDeck> items = instance.characterDeckList;
-                        if (items == null)
-                        {
-                            instance.characterDeckList = items = new List<Protocol.Character.PBCharacterDeck>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Character.PBCharacterDeck item = Read((Protocol.Character.PBCharacterDeck)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.characterDeckList ??= new List<Protocol.Character.PBCharacterDeck>(), reader, Read);
                     break;
                 case 6:
-                    {
-                        List<Protocol.Stage.PBStageNormalRecord> items = instance.stageNormalRecordList;
-                        if (items == null)
-                        {
-                            instance.stageNormalRecordList = items = new List<Protocol.Stage.PBStageNormalRecord>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Stage.PBStageNormalRecord item = Read((Protocol.Stage.PBStageNormalRecord)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.stageNormalRecordList ??= new List<Protocol.Stage.PBStageNormalRecord>(), reader, Read);
                     break;
                 case 7:
-                    {
-                        List<Protocol.Stage.PBStageFriendStatus> items = instance.stageFriendStatusList;
-                        if (items == null)
-                        {
-                            instance.stageFriendStatusList = items = new List<Protocol.Stage.PBStageFriendStatus>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Stage.PBStageFriendStatus item = Read((Protocol.Stage.PBStageFriendStatus)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.stageFriendStatusList ??= new List<Protocol.Stage.PBStageFriendStatus>(), reader, Read);
                     break;
                 case 8:
-                    {
-                        List<Protocol.Asset.PBAssetStatus> items = instance.assetStatusList;
-                        if (items == null)
-                        {
-                            instance.assetStatusList = items = new List<Protocol.Asset.PBAssetStatus>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Asset.PBAssetStatus item = Read((Protocol.Asset.PBAssetStatus)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.assetStatusList ??= new List<Protocol.Asset.PBAssetStatus>(), reader, Read);
                     break;
                 case 9:
                     instance.nowYmdt = reader.ReadInt64();
@@ -437,21 +331,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     break;
                 case 11:
-                    {
-                        List<Protocol.Badge.PBMenuBadge> items = instance.menuBadgeList;
-                        if (items == null)
-                        {
-                            instance.menuBadgeList = items = new List<Protocol.Badge.PBMenuBadge>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Badge.PBMenuBadge item = Read((Protocol.Badge.PBMenuBadge)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.menuBadgeList ??= new List<Protocol.Badge.PBMenuBadge>(), reader, Read);
                     break;
                 case 12:
                     string billingCallbackUrl = reader.ReadString();
@@ -462,21 +342,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     instance.billingCallbackUrlSpecified = true;
                     break;
                 case 13:
-                    {
-                        List<Protocol.Item.PBRune> items = instance.runeList;
-                        if (items == null)
-                        {
-                            instance.runeList = items = new List<Protocol.Item.PBRune>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Item.PBRune item = Read((Protocol.Item.PBRune)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.runeList ??= new List<Protocol.Item.PBRune>(), reader, Read);
                     break;
                 case 14:
                     {
@@ -490,89 +356,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     break;
                 case 15:
-                    {
-                        List<Protocol.Smartpopup.PBSmartpopup> items = instance.smartpopupList;
-                        if (items == null)
-                        {
-                            instance.smartpopupList = items = new List<Protocol.Smartpopup.PBSmartpopup>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Smartpopup.PBSmartpopup item = Read((Protocol.Smartpopup.PBSmartpopup)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.smartpopupList ??= new List<Protocol.Smartpopup.PBSmartpopup>(), reader, Read);
                     break;
                 case 16:
-                    {
-                        List<Protocol.Home.PBAccessEventPopup> items = instance.accessEventPopupList;
-                        if (items == null)
-                        {
-                            instance.accessEventPopupList = items = new List<Protocol.Home.PBAccessEventPopup>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Home.PBAccessEventPopup item = Read((Protocol.Home.PBAccessEventPopup)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.accessEventPopupList ??= new List<Protocol.Home.PBAccessEventPopup>(), reader, Read);
                     break;
                 case 17:
-                    {
-                        List<Protocol.Character.PBCharacterDeck> items = instance.normalStageDeckList;
-                        if (items == null)
-                        {
-                            instance.normalStageDeckList = items = new List<Protocol.Character.PBCharacterDeck>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Character.PBCharacterDeck item = Read((Protocol.Character.PBCharacterDeck)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.normalStageDeckList ??= new List<Protocol.Character.PBCharacterDeck>(), reader, Read);
                     break;
                 case 18:
-                    {
-                        List<Protocol.Character.PBCharacterDeck> items = instance.specialStageDeckList;
-                        if (items == null)
-                        {
-                            instance.specialStageDeckList = items = new List<Protocol.Character.PBCharacterDeck>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Character.PBCharacterDeck item = Read((Protocol.Character.PBCharacterDeck)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.specialStageDeckList ??= new List<Protocol.Character.PBCharacterDeck>(), reader, Read);
                     break;
                 case 19:
-                    {
-                        List<Protocol.Character.PBCharacterDeck> items = instance.pvpStageDeckList;
-                        if (items == null)
-                        {
-                            instance.pvpStageDeckList = items = new List<Protocol.Character.PBCharacterDeck>();
-                        }
-                        int listField = reader.FieldNumber;
-                        do
-                        {
-                            SubItemToken token = ProtoReader.StartSubItem(reader);
-                            Protocol.Character.PBCharacterDeck item = Read((Protocol.Character.PBCharacterDeck)null, reader);
-                            ProtoReader.EndSubItem(token, reader);
-                            items.Add(item);
-                        } while (reader.TryReadFieldHeader(listField));
-                    }
+                    ReadItems(instance.pvpStageDeckList ??= new List<Protocol.Character.PBCharacterDeck>(), reader, Read);
                     break;
                 case 101:
                     {
@@ -596,6 +392,32 @@ public sealed partial class ProtoLibSerializer : TypeModel
             ProtoReader.NoteObject(instance, reader);
         }
         return instance;
+    }
+
+    private static void WriteItems<T>(int field, List<T> items, ProtoWriter writer, System.Action<T, ProtoWriter> write) where T : class
+    {
+        if (items != null)
+        {
+            foreach (T item in items)
+            {
+                ProtoWriter.WriteFieldHeader(field, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+    }
+
+    private static void ReadItems<T>(List<T> items, ProtoReader reader, System.Func<T, ProtoReader, T> read) where T : class
+    {
+        int listField = reader.FieldNumber;
+        do
+        {
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            T item = read(null, reader);
+            ProtoReader.EndSubItem(token, reader);
+            items.Add(item);
+        } while (reader.TryReadFieldHeader(listField));
     }
 
     private static Protocol.Common.PBFactorNameType Read(Protocol.Common.PBFactorNameType value, ProtoReader reader)
