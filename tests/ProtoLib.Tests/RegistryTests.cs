@@ -16,7 +16,7 @@ namespace ProtoLib.Tests
         // The 270 types that the Serialize dispatcher names, in key order.
         public static IEnumerable<object[]> DispatchedTypes()
         {
-            string dispatcher = File.ReadAllText(Path.Combine(SourceDirectory(), "ProtoLibSerializer.20.cs"));
+            string dispatcher = File.ReadAllText(Path.Combine(SourceDirectory(), "ProtoLibSerializer.Serialize.cs"));
             Type anyMessage = typeof(Protocol.Asset.PBAssetStatus);
             foreach (Match match in Regex.Matches(dispatcher, @"Write\(\((Protocol[\w.]+)\)value"))
             {
