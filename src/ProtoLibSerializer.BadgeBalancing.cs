@@ -14,8 +14,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
   {
     // Only the exact type is written; a subclass instance throws, since this writer knows only the
     // fields declared on PBMenuBadge and would drop any a subclass adds.
-    if ((object) ((object) a).GetType() != (object) typeof (global::Protocol.Badge.PBMenuBadge))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadge), ((object) a).GetType());
+    if (a.GetType() != typeof (global::Protocol.Badge.PBMenuBadge))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadge), a.GetType());
     // Each field goes out only when its Specified flag is true: a zero value with the flag set is
     // still written, and a value assigned without setting the flag is dropped.
     if (a.menuTypeSpecified)
@@ -70,7 +70,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) pbBadgeMenuType);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, pbBadgeMenuType);
           break;
       }
     }
@@ -87,7 +87,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) pbBadgeDisplayType);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, pbBadgeDisplayType);
           break;
       }
     }
@@ -109,7 +109,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
     }
     // Unknown fields kept by Read are emitted again after the known ones, so a message passing
     // through keeps fields this model does not declare.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -133,7 +133,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           int num1 = b.ReadInt32();
           global::Protocol.Common.PBBadgeMenuType pbBadgeMenuType = default (global::Protocol.Common.PBBadgeMenuType);
@@ -196,7 +196,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           int num2 = b.ReadInt32();
           global::Protocol.Common.PBBadgeDisplayType pbBadgeDisplayType = default (global::Protocol.Common.PBBadgeDisplayType);
@@ -222,7 +222,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           a.count = b.ReadInt32();
           a.countSpecified = true;
@@ -231,7 +231,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           a.modDatetime = b.ReadInt64();
           a.modDatetimeSpecified = true;
@@ -240,10 +240,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           // Unrecognised field numbers are stored as extension data so Write can reproduce them.
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
@@ -251,7 +251,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (a == null)
     {
       a = new global::Protocol.Badge.PBMenuBadge();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -261,8 +261,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protocol.Badge.PBMenuBadgeList a, ProtoWriter b)
   {
-    if ((object) ((object) a).GetType() != (object) typeof (global::Protocol.Badge.PBMenuBadgeList))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadgeList), ((object) a).GetType());
+    if (a.GetType() != typeof (global::Protocol.Badge.PBMenuBadgeList))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadgeList), a.GetType());
     List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
     if (pbMenuBadgeList != null)
     {
@@ -271,12 +271,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
         // Each badge is a length-delimited sub-message with header (1 << 3) | 2 = 10; StartSubItem
         // and EndSubItem bracket the nested Write so its length prefix can be filled in.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
         Write(current, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static global::Protocol.Badge.PBMenuBadgeList Read(global::Protocol.Badge.PBMenuBadgeList a, ProtoReader b)
@@ -291,7 +291,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Badge.PBMenuBadgeList();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
           if (pbMenuBadgeList == null)
@@ -316,16 +316,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Badge.PBMenuBadgeList();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::Protocol.Badge.PBMenuBadgeList();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -335,20 +335,20 @@ public sealed partial class ProtoLibSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protocol.Badge.PBMenuBadgeListResponse a, ProtoWriter b)
   {
-    if ((object) ((object) a).GetType() != (object) typeof (global::Protocol.Badge.PBMenuBadgeListResponse))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadgeListResponse), ((object) a).GetType());
+    if (a.GetType() != typeof (global::Protocol.Badge.PBMenuBadgeListResponse))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadgeListResponse), a.GetType());
     List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
     if (pbMenuBadgeList != null)
     {
       foreach (global::Protocol.Badge.PBMenuBadge current in pbMenuBadgeList)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
         Write(current, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static global::Protocol.Badge.PBMenuBadgeListResponse Read(global::Protocol.Badge.PBMenuBadgeListResponse a, ProtoReader b)
@@ -363,7 +363,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Badge.PBMenuBadgeListResponse();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
           if (pbMenuBadgeList == null)
@@ -383,16 +383,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Badge.PBMenuBadgeListResponse();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::Protocol.Badge.PBMenuBadgeListResponse();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -403,15 +403,15 @@ public sealed partial class ProtoLibSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protocol.Balancing.PBBalancingEtc a, ProtoWriter b)
   {
-    if ((object) ((object) a).GetType() != (object) typeof (global::Protocol.Balancing.PBBalancingEtc))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Balancing.PBBalancingEtc), ((object) a).GetType());
+    if (a.GetType() != typeof (global::Protocol.Balancing.PBBalancingEtc))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Balancing.PBBalancingEtc), a.GetType());
     global::Protocol.Balancing.PBStageRange pbStageRange1 = a.start;
     if (pbStageRange1 != null)
     {
       // A null range is omitted entirely, unlike an empty range, which still writes the header
       // followed by a zero length byte.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) pbStageRange1, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pbStageRange1, b);
       Write(pbStageRange1, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -419,7 +419,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (pbStageRange2 != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) pbStageRange2, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pbStageRange2, b);
       Write(pbStageRange2, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
@@ -442,7 +442,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
       // The bool goes out as a varint of 0 or 1.
       global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -460,7 +460,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           global::Protocol.Balancing.PBStageRange pbStageRange1 = a.start;
           SubItemToken token1 = ProtoReader.StartSubItem(b);
@@ -478,7 +478,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           global::Protocol.Balancing.PBStageRange pbStageRange2 = a.end;
           SubItemToken token2 = ProtoReader.StartSubItem(b);
@@ -492,7 +492,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           a.repeat = b.ReadInt32();
           a.repeatSpecified = true;
@@ -501,7 +501,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           a.balancingSeq = b.ReadInt32();
           a.balancingSeqSpecified = true;
@@ -510,7 +510,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           a.autoPlay = b.ReadBoolean();
           a.autoPlaySpecified = true;
@@ -519,16 +519,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::Protocol.Balancing.PBBalancingEtc();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -538,8 +538,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protocol.Balancing.PBStageRange a, ProtoWriter b)
   {
-    if ((object) ((object) a).GetType() != (object) typeof (global::Protocol.Balancing.PBStageRange))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Balancing.PBStageRange), ((object) a).GetType());
+    if (a.GetType() != typeof (global::Protocol.Balancing.PBStageRange))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Balancing.PBStageRange), a.GetType());
     if (a.difficultySpecified)
     {
       global::Protocol.Common.PBStageDifficultyType pbStageDifficultyType = a.difficulty;
@@ -554,7 +554,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) pbStageDifficultyType);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, pbStageDifficultyType);
           break;
       }
     }
@@ -570,7 +570,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -588,7 +588,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBStageRange();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           int num1 = b.ReadInt32();
           global::Protocol.Common.PBStageDifficultyType stageDifficultyType = default (global::Protocol.Common.PBStageDifficultyType);
@@ -612,7 +612,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBStageRange();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           a.chapter = b.ReadInt32();
           a.chapterSpecified = true;
@@ -621,7 +621,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBStageRange();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           a.stage = b.ReadInt32();
           a.stageSpecified = true;
@@ -630,16 +630,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Balancing.PBStageRange();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::Protocol.Balancing.PBStageRange();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -650,8 +650,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protocol.Battle.PBBattleEntranceCondition a, ProtoWriter b)
   {
-    if ((object) ((object) a).GetType() != (object) typeof (global::Protocol.Battle.PBBattleEntranceCondition))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Battle.PBBattleEntranceCondition), ((object) a).GetType());
+    if (a.GetType() != typeof (global::Protocol.Battle.PBBattleEntranceCondition))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Battle.PBBattleEntranceCondition), a.GetType());
     if (a.intervalSpecified)
     {
       int num = a.interval;
@@ -675,7 +675,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         global::ProtoBuf.ProtoWriter.WriteString(current, b);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 
   /// <summary>
@@ -692,7 +692,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Battle.PBBattleEntranceCondition();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           a.interval = b.ReadInt32();
           a.intervalSpecified = true;
@@ -701,7 +701,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Battle.PBBattleEntranceCondition();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           a.level = b.ReadInt32();
           a.levelSpecified = true;
@@ -711,7 +711,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Battle.PBBattleEntranceCondition();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
           List<string> stringList = a.enterableCharacter;
           if (stringList == null)
@@ -728,16 +728,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
           if (a == null)
           {
             a = new global::Protocol.Battle.PBBattleEntranceCondition();
-            ProtoReader.NoteObject((object) a, b);
+            ProtoReader.NoteObject(a, b);
           }
-          b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
     {
       a = new global::Protocol.Battle.PBBattleEntranceCondition();
-      ProtoReader.NoteObject((object) a, b);
+      ProtoReader.NoteObject(a, b);
     }
     return a;
   }
@@ -748,15 +748,15 @@ public sealed partial class ProtoLibSerializer : TypeModel
   /// </summary>
   private static void Write(global::Protocol.Battle.PBBattleHomeResponse a, ProtoWriter b)
   {
-    if ((object) ((object) a).GetType() != (object) typeof (global::Protocol.Battle.PBBattleHomeResponse))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Battle.PBBattleHomeResponse), ((object) a).GetType());
+    if (a.GetType() != typeof (global::Protocol.Battle.PBBattleHomeResponse))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Battle.PBBattleHomeResponse), a.GetType());
     List<global::Protocol.Battle.PBBattleMode> pbBattleModeList = a.modes;
     if (pbBattleModeList != null)
     {
       foreach (global::Protocol.Battle.PBBattleMode current in pbBattleModeList)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, b);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
         Write(current, b);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
       }
@@ -766,10 +766,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
     if (pbAssetStatus != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) pbAssetStatus, b);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pbAssetStatus, b);
       Write(pbAssetStatus, b);
       global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
 }

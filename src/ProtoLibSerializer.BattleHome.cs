@@ -64,7 +64,7 @@ private static Protocol.Battle.PBBattleHomeResponse Read(Protocol.Battle.PBBattl
         }
         // Unknown field numbers are kept as extension data so a later Write can send them back out
         // unchanged.
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
         continue;
       }
     }
@@ -79,8 +79,8 @@ private static Protocol.Battle.PBBattleHomeResponse Read(Protocol.Battle.PBBattl
 private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWriter dest){
   // Only the exact type is written. A subclass throws because any extra members it has would have
   // no field numbers here.
-  if (((object) instance).GetType() != typeof (Protocol.Battle.PBBattleMode)){
-    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.Battle.PBBattleMode),((object) instance).GetType());
+  if (instance.GetType() != typeof (Protocol.Battle.PBBattleMode)){
+    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.Battle.PBBattleMode), instance.GetType());
   }
   // Optional scalars are written only when their Specified flag is set, so an unset field and a
   // zero value stay distinct on the wire.
@@ -134,7 +134,7 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
         ProtoBuf.ProtoWriter.WriteInt32(12,dest);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) num2);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, num2);
         break;
     }
   }
@@ -143,7 +143,7 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
   Protocol.Battle.PBBattleEntranceCondition entranceCondition = instance.entranceCondition;
   if (entranceCondition != null){
     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) entranceCondition, dest);
+    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(entranceCondition, dest);
     Write(entranceCondition, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
   }
@@ -160,7 +160,7 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
   global::Protocol.Battle.PBUserBattleStatus userStatus = instance.userStatus;
   if (userStatus != null){
     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) userStatus, dest);
+    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userStatus, dest);
     Write(userStatus, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
   }
@@ -168,7 +168,7 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
   if (rank != null){
     // Fields are written in ascending number order, and numbers 7 and 8 are never written here.
     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) rank, dest);
+    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(rank, dest);
     Write(rank, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
   }
@@ -210,7 +210,7 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
       while (enumerator.MoveNext()) {
         Protocol.RuleSet.PBBattleDifficultyRule current = enumerator.Current;
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
         Write(current, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -219,7 +219,7 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
   global::Protocol.Battle.PBBattleOpponentList opponentList = instance.opponentList;
   if (opponentList != null){
     ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
-    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) opponentList, dest);
+    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(opponentList, dest);
     Write(opponentList, dest);
     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
   }
@@ -247,12 +247,12 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
             ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
         default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)num2);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, num2);
             break;
     }
   }
   // Extension data captured on read is appended after all known fields.
-  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+  ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 
 /// <summary>
@@ -510,7 +510,7 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
           instance = new global::Protocol.Battle.PBBattleMode();
           ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        source.AppendExtensionData(instance);
         continue;
     }
 	// This covers a message with no fields, so callers always get an object back.
@@ -526,8 +526,8 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
 /// Only the exact type is written, as in Write(PBBattleMode). A subclass throws.
 /// </summary>
 private static void Write(Protocol.Battle.PBBattleOpponent instance,ProtoBuf.ProtoWriter dest){
-	if (((object) instance).GetType() != typeof (Protocol.Battle.PBBattleOpponent))
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.Battle.PBBattleOpponent),((object) instance).GetType());
+	if (instance.GetType() != typeof (Protocol.Battle.PBBattleOpponent))
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.Battle.PBBattleOpponent), instance.GetType());
 	// userId needs both its flag and a non-null value. If either is missing, field 1 is left out.
 	if (instance.userIdSpecified){
 		string value = instance.userId;
@@ -628,6 +628,6 @@ private static void Write(Protocol.Battle.PBBattleOpponent instance,ProtoBuf.Pro
 		ProtoBuf.ProtoWriter.WriteInt32(value,dest);
 	}
 	// Unknown fields kept from an earlier read are appended last, after the known fields.
-	ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance,dest);
+	ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 }
 }

@@ -12,8 +12,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         expectedType = typeof(global::Protocol.BattlePlay.PBBattlePlayStartRequest);
         // Only the exact type is accepted. A subclass is rejected through ThrowUnexpectedSubtype
         // before any byte is written, because this method writes only the members listed here.
-        if ((object)((object)request).GetType() != (object)expectedType)
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, ((object)request).GetType());
+        if (request.GetType() != expectedType)
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, request.GetType());
         int intValue;
         global::System.Collections.Generic.List<global::Protocol.Play.PBPlayCharacter> characters;
         global::ProtoBuf.SubItemToken token;
@@ -119,7 +119,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         }
         // Unknown fields captured by Read are appended after the known ones, so they survive a
         // read-then-write round trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)request, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(request, writer);
     }
 
     /// <summary>
@@ -141,7 +141,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 // The instance is created only when the first field arrives, and it is registered
                 // with NoteObject before any value is stored on it. Every branch repeats this
                 // because any field may come first.
-                if ((object)request == null) {
+                if (request == null) {
                     global::Protocol.BattlePlay.PBBattlePlayStartRequest created;
                     created = new global::Protocol.BattlePlay.PBBattlePlayStartRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -153,7 +153,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 2) {
-                if ((object)request == null) {
+                if (request == null) {
                     global::Protocol.BattlePlay.PBBattlePlayStartRequest created;
                     created = new global::Protocol.BattlePlay.PBBattlePlayStartRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -211,7 +211,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 3) {
-                if ((object)request == null) {
+                if (request == null) {
                     global::Protocol.BattlePlay.PBBattlePlayStartRequest created;
                     created = new global::Protocol.BattlePlay.PBBattlePlayStartRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -223,7 +223,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 4) {
-                if ((object)request == null) {
+                if (request == null) {
                     global::Protocol.BattlePlay.PBBattlePlayStartRequest created;
                     created = new global::Protocol.BattlePlay.PBBattlePlayStartRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -239,7 +239,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 5) {
-                if ((object)request == null) {
+                if (request == null) {
                     global::Protocol.BattlePlay.PBBattlePlayStartRequest created;
                     created = new global::Protocol.BattlePlay.PBBattlePlayStartRequest();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -269,7 +269,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             }
             // Field numbers not handled above go to AppendExtensionData, so a later Write can emit
             // them again.
-            if ((object)request == null) {
+            if (request == null) {
                 global::Protocol.BattlePlay.PBBattlePlayStartRequest created;
                 created = new global::Protocol.BattlePlay.PBBattlePlayStartRequest();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -279,7 +279,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         }
         // A message with no fields, such as a zero-length sub-item, still produces a new instance,
         // so this method never returns null.
-        if ((object)request == null) {
+        if (request == null) {
             global::Protocol.BattlePlay.PBBattlePlayStartRequest created;
             created = new global::Protocol.BattlePlay.PBBattlePlayStartRequest();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -299,8 +299,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         global::Protocol.Crypto.PBRSAKey pubKey;
         global::System.Type expectedType;
         expectedType = typeof(global::Protocol.BattlePlay.PBBattlePlayStartResponse);
-        if ((object)((object)response).GetType() != (object)expectedType)
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, ((object)response).GetType());
+        if (response.GetType() != expectedType)
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, response.GetType());
         long battlePlayNo;
         // The value is 64-bit on the wire, so the matching Read must use ReadInt64 to get back the
         // full range.
@@ -332,7 +332,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             Write(userRank, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)response, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(response, writer);
     }
 
     /// <summary>
@@ -348,7 +348,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             global::Protocol.Common.PBCommonSyncResponse syncResponse;
             long battlePlayNo;
             if (field == 1) {
-                if ((object)response == null) {
+                if (response == null) {
                     global::Protocol.BattlePlay.PBBattlePlayStartResponse created;
                     created = new global::Protocol.BattlePlay.PBBattlePlayStartResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -360,7 +360,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 2) {
-                if ((object)response == null) {
+                if (response == null) {
                     global::Protocol.BattlePlay.PBBattlePlayStartResponse created;
                     created = new global::Protocol.BattlePlay.PBBattlePlayStartResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -378,7 +378,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 3) {
-                if ((object)response == null) {
+                if (response == null) {
                     global::Protocol.BattlePlay.PBBattlePlayStartResponse created;
                     created = new global::Protocol.BattlePlay.PBBattlePlayStartResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -393,7 +393,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 4) {
-                if ((object)response == null) {
+                if (response == null) {
                     global::Protocol.BattlePlay.PBBattlePlayStartResponse created;
                     created = new global::Protocol.BattlePlay.PBBattlePlayStartResponse();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -407,7 +407,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     response.userRank = userRank;
                 continue;
             }
-            if ((object)response == null) {
+            if (response == null) {
                 global::Protocol.BattlePlay.PBBattlePlayStartResponse created;
                 created = new global::Protocol.BattlePlay.PBBattlePlayStartResponse();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -415,7 +415,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             }
             reader.AppendExtensionData(response);
         }
-        if ((object)response == null) {
+        if (response == null) {
             global::Protocol.BattlePlay.PBBattlePlayStartResponse created;
             created = new global::Protocol.BattlePlay.PBBattlePlayStartResponse();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -431,8 +431,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
     private static void Write(global::Protocol.Character.PBCharacterDeck deck, global::ProtoBuf.ProtoWriter writer) {
         global::System.Type expectedType;
         expectedType = typeof(global::Protocol.Character.PBCharacterDeck);
-        if ((object)((object)deck).GetType() != (object)expectedType)
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, ((object)deck).GetType());
+        if (deck.GetType() != expectedType)
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, deck.GetType());
         int intValue;
         if (deck.characterSeqNoSpecified) {
             intValue = deck.characterSeqNo;
@@ -444,7 +444,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(intValue, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)deck, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(deck, writer);
     }
 
     /// <summary>
@@ -456,7 +456,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             int intValue;
             if (field == 1) {
-                if ((object)deck == null) {
+                if (deck == null) {
                     global::Protocol.Character.PBCharacterDeck created;
                     created = new global::Protocol.Character.PBCharacterDeck();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -468,7 +468,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 2) {
-                if ((object)deck == null) {
+                if (deck == null) {
                     global::Protocol.Character.PBCharacterDeck created;
                     created = new global::Protocol.Character.PBCharacterDeck();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -479,7 +479,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 deck.orderNoSpecified = true;
                 continue;
             }
-            if ((object)deck == null) {
+            if (deck == null) {
                 global::Protocol.Character.PBCharacterDeck created;
                 created = new global::Protocol.Character.PBCharacterDeck();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -487,7 +487,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             }
             reader.AppendExtensionData(deck);
         }
-        if ((object)deck == null) {
+        if (deck == null) {
             global::Protocol.Character.PBCharacterDeck created;
             created = new global::Protocol.Character.PBCharacterDeck();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -504,8 +504,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         global::Protocol.Character.PBCharacterTrainingTotalStatus trainingStatus;
         global::System.Type expectedType;
         expectedType = typeof(global::Protocol.Character.PBCharacterDetail);
-        if ((object)((object)detail).GetType() != (object)expectedType)
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, ((object)detail).GetType());
+        if (detail.GetType() != expectedType)
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, detail.GetType());
         int intValue;
         if (detail.characterSeqNoSpecified) {
             intValue = detail.characterSeqNo;
@@ -580,7 +580,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 statEnumerator.Dispose();
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)detail, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(detail, writer);
     }
 
     /// <summary>
@@ -592,7 +592,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             int intValue;
             if (field == 1) {
-                if ((object)detail == null) {
+                if (detail == null) {
                     global::Protocol.Character.PBCharacterDetail created;
                     created = new global::Protocol.Character.PBCharacterDetail();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -604,7 +604,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 2) {
-                if ((object)detail == null) {
+                if (detail == null) {
                     global::Protocol.Character.PBCharacterDetail created;
                     created = new global::Protocol.Character.PBCharacterDetail();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -618,7 +618,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 3) {
-                if ((object)detail == null) {
+                if (detail == null) {
                     global::Protocol.Character.PBCharacterDetail created;
                     created = new global::Protocol.Character.PBCharacterDetail();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -630,7 +630,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 4) {
-                if ((object)detail == null) {
+                if (detail == null) {
                     global::Protocol.Character.PBCharacterDetail created;
                     created = new global::Protocol.Character.PBCharacterDetail();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -643,7 +643,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 5) {
-                if ((object)detail == null) {
+                if (detail == null) {
                     global::Protocol.Character.PBCharacterDetail created;
                     created = new global::Protocol.Character.PBCharacterDetail();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -669,7 +669,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             else if (field == 6) {
-                if ((object)detail == null) {
+                if (detail == null) {
                     global::Protocol.Character.PBCharacterDetail created;
                     created = new global::Protocol.Character.PBCharacterDetail();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -694,7 +694,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 } while (reader.TryReadFieldHeader(intValue));
                 continue;
             }
-            if ((object)detail == null) {
+            if (detail == null) {
                 global::Protocol.Character.PBCharacterDetail created;
                 created = new global::Protocol.Character.PBCharacterDetail();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -702,7 +702,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             }
             reader.AppendExtensionData(detail);
         }
-        if ((object)detail == null) {
+        if (detail == null) {
             global::Protocol.Character.PBCharacterDetail created;
             created = new global::Protocol.Character.PBCharacterDetail();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -719,8 +719,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         global::System.Collections.Generic.List<global::Protocol.Character.PBCharacterDetail> characters;
         global::System.Type expectedType;
         expectedType = typeof(global::Protocol.Character.PBCharacterDetailList);
-        if ((object)((object)detailList).GetType() != (object)expectedType)
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, ((object)detailList).GetType());
+        if (detailList.GetType() != expectedType)
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, detailList.GetType());
         characters = detailList.characterList;
         if (characters != null) {
             global::System.Collections.Generic.List<global::Protocol.Character.PBCharacterDetail> list;
@@ -742,7 +742,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 enumerator.Dispose();
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)detailList, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(detailList, writer);
     }
 
     /// <summary>
@@ -753,7 +753,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             global::System.Collections.Generic.List<global::Protocol.Character.PBCharacterDetail> characters;
             if (field == 1) {
-                if ((object)detailList == null) {
+                if (detailList == null) {
                     global::Protocol.Character.PBCharacterDetailList created;
                     created = new global::Protocol.Character.PBCharacterDetailList();
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -778,7 +778,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 } while (reader.TryReadFieldHeader(fieldNumber));
                 continue;
             }
-            if ((object)detailList == null) {
+            if (detailList == null) {
                 global::Protocol.Character.PBCharacterDetailList created;
                 created = new global::Protocol.Character.PBCharacterDetailList();
                 global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -786,7 +786,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             }
             reader.AppendExtensionData(detailList);
         }
-        if ((object)detailList == null) {
+        if (detailList == null) {
             global::Protocol.Character.PBCharacterDetailList created;
             created = new global::Protocol.Character.PBCharacterDetailList();
             global::ProtoBuf.ProtoReader.NoteObject(created, reader);
@@ -804,8 +804,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         global::Protocol.Asset.PBAssetStatus assetStatus;
         global::System.Type expectedType;
         expectedType = typeof(global::Protocol.Character.PBCharacterHomeResponse);
-        if ((object)((object)response).GetType() != (object)expectedType)
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, ((object)response).GetType());
+        if (response.GetType() != expectedType)
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(expectedType, response.GetType());
         details = response.characterDetailList;
         if (details != null) {
             global::System.Collections.Generic.List<global::Protocol.Character.PBCharacterDetail> detailList;
@@ -861,6 +861,6 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 statusEnumerator.Dispose();
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)response, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(response, writer);
     }
 }

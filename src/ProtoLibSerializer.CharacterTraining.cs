@@ -114,14 +114,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass may carry members this writer does not know,
         // so it throws rather than dropping them silently.
-        if (((object)instance).GetType() != typeof(global::Protocol.Character.PBCharacterSimple))
+        if (instance.GetType() != typeof(global::Protocol.Character.PBCharacterSimple))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.Character.PBCharacterSimple), instance.GetType());
         // Presence is driven by the flag, not the value: a flagged 0 is written, and an unflagged
         // nonzero value is not.
         if (instance.characterSeqNoSpecified)
         {
             // field 1 (tag 8) is a varint32.
-            int value = (int)instance.characterSeqNo;
+            int value = instance.characterSeqNo;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // A negative int32 is sign-extended to 64 bits as a varint and takes 10 bytes on the
             // wire.
@@ -142,14 +142,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (instance.characterLevelSpecified)
         {
             // field 3 (tag 24) is a varint32.
-            int value = (int)instance.characterLevel;
+            int value = instance.characterLevel;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (instance.experienceSpecified)
         {
             // field 4 (tag 32) is a varint64.
-            long value = (long)instance.experience;
+            long value = instance.experience;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             // Example: experience 300 under tag 32 gives the bytes 0x20 0xAC 0x02. 300 splits into
             // the 7-bit groups 0x2C and 0x02, low group first, with the continuation bit set on
@@ -229,7 +229,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 
     private static void Write(global::Protocol.Character.PBCharacterSimpleListResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Protocol.Character.PBCharacterSimpleListResponse))
+        if (instance.GetType() != typeof(global::Protocol.Character.PBCharacterSimpleListResponse))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.Character.PBCharacterSimpleListResponse), instance.GetType());
         // A null list and an empty list both write nothing, so a reader cannot tell the two apart.
         if (instance.characterSimpleList != null)
@@ -290,12 +290,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
     /// </summary>
     private static void Write(global::Protocol.Character.PBCharacterTrainingActivateRequest instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Protocol.Character.PBCharacterTrainingActivateRequest))
+        if (instance.GetType() != typeof(global::Protocol.Character.PBCharacterTrainingActivateRequest))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.Character.PBCharacterTrainingActivateRequest), instance.GetType());
         if (instance.characterSeqNoSpecified)
         {
             // field 1 (tag 8) is a varint32.
-            int value = (int)instance.characterSeqNo;
+            int value = instance.characterSeqNo;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
@@ -316,14 +316,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (instance.stepSpecified)
         {
             // field 3 (tag 24) is a varint32.
-            int value = (int)instance.step;
+            int value = instance.step;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (instance.trainingNoSpecified)
         {
             // field 4 (tag 32) is a varint32.
-            int value = (int)instance.trainingNo;
+            int value = instance.trainingNo;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
@@ -412,7 +412,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
     /// </summary>
     private static void Write(global::Protocol.Character.PBCharacterTrainingStatus instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Protocol.Character.PBCharacterTrainingStatus))
+        if (instance.GetType() != typeof(global::Protocol.Character.PBCharacterTrainingStatus))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.Character.PBCharacterTrainingStatus), instance.GetType());
         if (instance.trainingTypeSpecified)
         {
@@ -429,14 +429,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (instance.stepSpecified)
         {
             // field 2 (tag 16) is a varint32.
-            int value = (int)instance.step;
+            int value = instance.step;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (instance.trainingNoSpecified)
         {
             // field 3 (tag 24) is a varint32.
-            int value = (int)instance.trainingNo;
+            int value = instance.trainingNo;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
@@ -508,7 +508,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
     /// </summary>
     private static void Write(global::Protocol.Character.PBCharacterTrainingStatusResponse instance, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Protocol.Character.PBCharacterTrainingStatusResponse))
+        if (instance.GetType() != typeof(global::Protocol.Character.PBCharacterTrainingStatusResponse))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.Character.PBCharacterTrainingStatusResponse), instance.GetType());
         if (instance.activatedTrainingList != null)
         {

@@ -9,7 +9,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would be rejected here rather than written
 		// as its base, which would silently drop whatever state the subclass adds.
-		if (((object) a).GetType() != typeof(global::Protocol.Gacha.PBGachaTab)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.Gacha.PBGachaTab), ((object) a).GetType());
+		if (a.GetType() != typeof(global::Protocol.Gacha.PBGachaTab)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.Gacha.PBGachaTab), a.GetType());
 		// Presence is driven by the Specified flag, not by the value. A zero tabId is still
 		// written when flagged, and any value is omitted when not flagged.
 		if (a.tabIdSpecified)
@@ -171,7 +171,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	}
 	private static void Write(global::Protocol.Gacha.PBGachaTabListResponse a, ProtoWriter b)
 	{
-		if (((object) a).GetType() != typeof(global::Protocol.Gacha.PBGachaTabListResponse)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.Gacha.PBGachaTabListResponse), ((object) a).GetType());
+		if (a.GetType() != typeof(global::Protocol.Gacha.PBGachaTabListResponse)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.Gacha.PBGachaTabListResponse), a.GetType());
 		List<global::Protocol.Gacha.PBGachaTab> list = a.gachaTabList;
 		if (list != null)
 		{
@@ -252,7 +252,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	}
 	private static void Write(global::Protocol.HelloRequest a, ProtoWriter b)
 	{
-		if (((object) a).GetType() != typeof(global::Protocol.HelloRequest)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.HelloRequest), ((object) a).GetType());
+		if (a.GetType() != typeof(global::Protocol.HelloRequest)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.HelloRequest), a.GetType());
 		// HelloRequest has no Specified flag, so a null ping_msg is the only way the field is left
 		// out.
 		string text = a.ping_msg;
@@ -305,7 +305,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	}
 	private static void Write(global::Protocol.HelloResponse a, ProtoWriter b)
 	{
-		if (((object) a).GetType() != typeof(global::Protocol.HelloResponse)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.HelloResponse), ((object) a).GetType());
+		if (a.GetType() != typeof(global::Protocol.HelloResponse)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.HelloResponse), a.GetType());
 		string text = a.pong_msg;
 		if (text != null)
 		{
@@ -355,7 +355,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	}
 	private static void Write(global::Protocol.Home.PBAccessEventPopup a, ProtoWriter b)
 	{
-		if (((object) a).GetType() != typeof(global::Protocol.Home.PBAccessEventPopup)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.Home.PBAccessEventPopup), ((object) a).GetType());
+		if (a.GetType() != typeof(global::Protocol.Home.PBAccessEventPopup)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.Home.PBAccessEventPopup), a.GetType());
 		// A null title is omitted even when titleSpecified is true.
 		if (a.titleSpecified)
 		{
@@ -457,7 +457,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	{
 		// The home sync reply writes its members in field-number order, 1 through 19 and then 101.
 		// The order of the blocks below follows that numbering.
-		if (((object) a).GetType() != typeof(global::Protocol.Home.PBFacadeSyncResponse)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.Home.PBFacadeSyncResponse), ((object) a).GetType());
+		if (a.GetType() != typeof(global::Protocol.Home.PBFacadeSyncResponse)) ProtoLibSerializer.ThrowUnexpectedSubtype(typeof(global::Protocol.Home.PBFacadeSyncResponse), a.GetType());
 		if (a.userImageUrlSpecified)
 		{
 			string text = a.userImageUrl;

@@ -57,7 +57,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::Protocol.Resource.PBResoueceSimple instance, global::ProtoBuf.ProtoWriter writer) {
       // Only the exact type is accepted. A subclass is rejected because its extra members have no
       // field numbers here and would be silently lost.
-      if(((object) instance).GetType() != typeof (global::Protocol.Resource.PBResoueceSimple)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResoueceSimple), ((object) instance).GetType());
+      if(instance.GetType() != typeof (global::Protocol.Resource.PBResoueceSimple)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResoueceSimple), instance.GetType());
       // A field is emitted only when its Specified flag is set. For strings, the value must also
       // be non-null, so a flagged but null string writes nothing.
       if(instance.pathSpecified)
@@ -136,7 +136,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
     /// (4).
     /// </summary>
     private static void Write(global::Protocol.Resource.PBResourcePackageFile instance, global::ProtoBuf.ProtoWriter writer) {
-      if(((object) instance).GetType() != typeof (global::Protocol.Resource.PBResourcePackageFile)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourcePackageFile), ((object) instance).GetType());
+      if(instance.GetType() != typeof (global::Protocol.Resource.PBResourcePackageFile)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourcePackageFile), instance.GetType());
       if(instance.downloadUrlSpecified)
       {
         string value = instance.downloadUrl;
@@ -219,7 +219,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
     /// Writes an update request: resourceVersion (2), resolutionType (3) and typeCode (4).
     /// </summary>
     private static void Write(global::Protocol.Resource.PBResourceUpdateRequest instance, global::ProtoBuf.ProtoWriter writer) {
-      if(((object) instance).GetType() != typeof (global::Protocol.Resource.PBResourceUpdateRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourceUpdateRequest), ((object) instance).GetType());
+      if(instance.GetType() != typeof (global::Protocol.Resource.PBResourceUpdateRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourceUpdateRequest), instance.GetType());
       // This message has no field 1. A field 1 arriving from the wire goes to the default branch
       // and is kept as extension data.
       if(instance.resourceVersionSpecified)
@@ -316,7 +316,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
     
   
     private static void Write(global::Protocol.Resource.PBResourceUpdateRequestList instance, global::ProtoBuf.ProtoWriter writer) {
-      if(((object) instance).GetType() != typeof (global::Protocol.Resource.PBResourceUpdateRequestList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourceUpdateRequestList), ((object) instance).GetType());
+      if(instance.GetType() != typeof (global::Protocol.Resource.PBResourceUpdateRequestList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourceUpdateRequestList), instance.GetType());
       // A null list writes nothing, exactly like an empty one. On read, both come back as no
       // items.
       if(instance.requestList != null) {
@@ -370,7 +370,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
     /// (6), baseUrl (7), resourceType (8) and packageYn (9).
     /// </summary>
     private static void Write(global::Protocol.Resource.PBResourceUpdateResponse instance, global::ProtoBuf.ProtoWriter writer) {
-      if(((object) instance).GetType() != typeof (global::Protocol.Resource.PBResourceUpdateResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourceUpdateResponse), ((object) instance).GetType());
+      if(instance.GetType() != typeof (global::Protocol.Resource.PBResourceUpdateResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourceUpdateResponse), instance.GetType());
       // Field numbers here are 1, 2 and 5 to 9. Fields 3 and 4 are neither read nor written, so
       // incoming data under those numbers is kept as extension data.
       if(instance.packageFileList != null) {
@@ -515,7 +515,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
     
   
     private static void Write(global::Protocol.Resource.PBResourceUpdateResponseList instance, global::ProtoBuf.ProtoWriter writer) {
-      if(((object) instance).GetType() != typeof (global::Protocol.Resource.PBResourceUpdateResponseList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourceUpdateResponseList), ((object) instance).GetType());
+      if(instance.GetType() != typeof (global::Protocol.Resource.PBResourceUpdateResponseList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Resource.PBResourceUpdateResponseList), instance.GetType());
       if(instance.responseList != null) {
         foreach (var value in instance.responseList)
         {
@@ -564,7 +564,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
     /// Writes a wave reward drop: waveNo (1), pointOrder (2) and a nested reward (3).
     /// </summary>
     private static void Write(global::Protocol.Reward.PBBarrelReward instance, global::ProtoBuf.ProtoWriter writer) {
-      if(((object) instance).GetType() != typeof (global::Protocol.Reward.PBBarrelReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Reward.PBBarrelReward), ((object) instance).GetType());
+      if(instance.GetType() != typeof (global::Protocol.Reward.PBBarrelReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype (typeof (global::Protocol.Reward.PBBarrelReward), instance.GetType());
       // waveNo is written as a plain int32 varint. A value of -1 costs ten bytes, while values up
       // to 127 cost one.
       if(instance.waveNoSpecified)

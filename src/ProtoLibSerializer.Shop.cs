@@ -184,9 +184,9 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry fields this writer knows nothing
         // about, so it raises instead of being written partially.
-        if (((object) obj).GetType() != typeof(PBShopProductReward))
+        if (obj.GetType() != typeof(PBShopProductReward))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBShopProductReward), ((object) obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBShopProductReward), obj.GetType());
         }
 
         // Each field is written only when its Specified flag is set. An explicitly set zero still
@@ -432,7 +432,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                 {
                     // A value outside the named members, such as a cast integer, cannot be written
                     // and raises here after the field header is already out.
-                    ProtoWriter.ThrowEnumException(dest, (object) val);
+                    ProtoWriter.ThrowEnumException(dest, val);
                     break;
                 }
             }
@@ -787,9 +787,9 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(PBShopPurchaseResponse obj, ProtoWriter dest)
     {
         // Only the exact type is accepted, for the same reason as the reward writer.
-        if (((object) obj).GetType() != typeof(PBShopPurchaseResponse))
+        if (obj.GetType() != typeof(PBShopPurchaseResponse))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBShopPurchaseResponse), ((object) obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PBShopPurchaseResponse), obj.GetType());
         }
 
         // A null list writes nothing, and an empty list also writes nothing. Each element gets its

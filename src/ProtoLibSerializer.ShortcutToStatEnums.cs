@@ -164,7 +164,7 @@ using Protocol.Common;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Each branch writes the same number it compared against, so the wire value equals the
             // enum's numeric value. Nothing is renumbered.
-            if (value != (PBSmartpopupContentType)0)
+            if (value != 0)
             {
                 if (value != (PBSmartpopupContentType)1)
                 {
@@ -246,7 +246,7 @@ using Protocol.Common;
         private static void Write(PBSmartpopupExposeType value, ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (value != (PBSmartpopupExposeType)0)
+            if (value != 0)
             {
                 if (value != (PBSmartpopupExposeType)1)
                 {
@@ -325,7 +325,7 @@ using Protocol.Common;
         private static void Write(PBSmartpopupHomeNoticeBadgeType value, ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (value != (PBSmartpopupHomeNoticeBadgeType)0)
+            if (value != 0)
             {
                 if (value != (PBSmartpopupHomeNoticeBadgeType)1)
                 {
@@ -502,7 +502,7 @@ using Protocol.Common;
         private static void Write(PBSpeakerLocationType value, ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (value != (PBSpeakerLocationType)0)
+            if (value != 0)
             {
                 if (value != (PBSpeakerLocationType)1)
                 {
@@ -767,7 +767,7 @@ using Protocol.Common;
         private static void Write(PBStageDifficultyType value, ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (value != (PBStageDifficultyType)0)
+            if (value != 0)
             {
                 if (value != (PBStageDifficultyType)1)
                 {

@@ -178,9 +178,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	{
 		// Only the exact type is accepted. A subclass could carry members this method does not
 		// write, so it is rejected.
-		if (((object)instance).GetType() != typeof(PBSpecialStage))
+		if (instance.GetType() != typeof(PBSpecialStage))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStage), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStage), instance.GetType());
 		}
 		if (instance.stageIdSpecified)
 		{
@@ -610,9 +610,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	/// </summary>
 	private static void Write(PBSpecialStageEntranceResetRequest instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(PBSpecialStageEntranceResetRequest))
+		if (instance.GetType() != typeof(PBSpecialStageEntranceResetRequest))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStageEntranceResetRequest), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStageEntranceResetRequest), instance.GetType());
 		}
 		if (instance.stageIdSpecified)
 		{
@@ -697,9 +697,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	/// </summary>
 	private static void Write(PBSpecialStageEntranceResetResponse instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(PBSpecialStageEntranceResetResponse))
+		if (instance.GetType() != typeof(PBSpecialStageEntranceResetResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStageEntranceResetResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStageEntranceResetResponse), instance.GetType());
 		}
 		PBUserSpecialStageStatus status = instance.status;
 		if (status != null)
@@ -795,9 +795,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
 
 	private static void Write(PBSpecialStageInfo instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(PBSpecialStageInfo))
+		if (instance.GetType() != typeof(PBSpecialStageInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStageInfo), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStageInfo), instance.GetType());
 		}
 		PBUserSpecialStageStatus status = instance.status;
 		if (status != null)
@@ -899,9 +899,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
 	/// </summary>
 	private static void Write(PBSpecialStageInfoResponse instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(PBSpecialStageInfoResponse))
+		if (instance.GetType() != typeof(PBSpecialStageInfoResponse))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStageInfoResponse), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(PBSpecialStageInfoResponse), instance.GetType());
 		}
 		List<PBSpecialStageInfo> specialStageInfoList = instance.specialStageInfoList;
 		if (specialStageInfoList != null)

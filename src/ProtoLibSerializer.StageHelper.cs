@@ -108,9 +108,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass would lose any fields this method does not
         // know, so it is rejected through ThrowUnexpectedSubtype.
-        if (((object)a).GetType() != typeof(Protocol.Stage.PBSpecialStageStatusResponse))
+        if (a.GetType() != typeof(Protocol.Stage.PBSpecialStageStatusResponse))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBSpecialStageStatusResponse), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBSpecialStageStatusResponse), a.GetType());
         }
         List<Protocol.Stage.PBUserSpecialStageStatus> status = a.status;
         // A null list writes nothing, and so does an empty list. The reader cannot tell these two
@@ -193,9 +193,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
     /// </summary>
     private static void Write(Protocol.Stage.PBStageFriendHelper a, ProtoWriter b)
     {
-        if (((object)a).GetType() != typeof(Protocol.Stage.PBStageFriendHelper))
+        if (a.GetType() != typeof(Protocol.Stage.PBStageFriendHelper))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBStageFriendHelper), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBStageFriendHelper), a.GetType());
         }
         if (a.userIdSpecified)
         {
@@ -404,9 +404,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
     /// </summary>
     private static void Write(Protocol.Stage.PBStageFriendStatus a, ProtoWriter b)
     {
-        if (((object)a).GetType() != typeof(Protocol.Stage.PBStageFriendStatus))
+        if (a.GetType() != typeof(Protocol.Stage.PBStageFriendStatus))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBStageFriendStatus), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBStageFriendStatus), a.GetType());
         }
         if (a.userIdSpecified)
         {
@@ -661,9 +661,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
     /// </summary>
     private static void Write(Protocol.Stage.PBStageHelperInfo a, ProtoWriter b)
     {
-        if (((object)a).GetType() != typeof(Protocol.Stage.PBStageHelperInfo))
+        if (a.GetType() != typeof(Protocol.Stage.PBStageHelperInfo))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBStageHelperInfo), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBStageHelperInfo), a.GetType());
         }
         // The booleans in fields 1 and 2 are written whenever their flags are set, even when
         // false.
@@ -933,9 +933,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
     /// </summary>
     private static void Write(Protocol.Stage.PBStageHelperInfoListResponse a, ProtoWriter b)
     {
-        if (((object)a).GetType() != typeof(Protocol.Stage.PBStageHelperInfoListResponse))
+        if (a.GetType() != typeof(Protocol.Stage.PBStageHelperInfoListResponse))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBStageHelperInfoListResponse), ((object)a).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.Stage.PBStageHelperInfoListResponse), a.GetType());
         }
         List<Protocol.Stage.PBStageFriendHelper> friendHelperList = a.friendHelperList;
         if (friendHelperList != null)

@@ -21,148 +21,148 @@ int token = source.ReadInt32();
 // plain cast would accept any int.
 switch (token)
 {
-case (int)1:
+case 1:
 result = (Protocol.Common.PBStatType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBStatType)2;
 break;
-case (int)3:
+case 3:
 result = (Protocol.Common.PBStatType)3;
 break;
-case (int)4:
+case 4:
 result = (Protocol.Common.PBStatType)4;
 break;
-case (int)5:
+case 5:
 result = (Protocol.Common.PBStatType)5;
 break;
-case (int)6:
+case 6:
 result = (Protocol.Common.PBStatType)6;
 break;
-case (int)7:
+case 7:
 result = (Protocol.Common.PBStatType)7;
 break;
-case (int)8:
+case 8:
 result = (Protocol.Common.PBStatType)8;
 break;
-case (int)9:
+case 9:
 result = (Protocol.Common.PBStatType)9;
 break;
-case (int)10:
+case 10:
 result = (Protocol.Common.PBStatType)10;
 break;
-case (int)11:
+case 11:
 result = (Protocol.Common.PBStatType)11;
 break;
-case (int)12:
+case 12:
 result = (Protocol.Common.PBStatType)12;
 break;
-case (int)13:
+case 13:
 result = (Protocol.Common.PBStatType)13;
 break;
-case (int)14:
+case 14:
 result = (Protocol.Common.PBStatType)14;
 break;
-case (int)15:
+case 15:
 result = (Protocol.Common.PBStatType)15;
 break;
-case (int)16:
+case 16:
 result = (Protocol.Common.PBStatType)16;
 break;
-case (int)17:
+case 17:
 result = (Protocol.Common.PBStatType)17;
 break;
-case (int)18:
+case 18:
 result = (Protocol.Common.PBStatType)18;
 break;
-case (int)19:
+case 19:
 result = (Protocol.Common.PBStatType)19;
 break;
-case (int)20:
+case 20:
 result = (Protocol.Common.PBStatType)20;
 break;
-case (int)21:
+case 21:
 result = (Protocol.Common.PBStatType)21;
 break;
-case (int)22:
+case 22:
 result = (Protocol.Common.PBStatType)22;
 break;
-case (int)23:
+case 23:
 result = (Protocol.Common.PBStatType)23;
 break;
-case (int)24:
+case 24:
 result = (Protocol.Common.PBStatType)24;
 break;
-case (int)25:
+case 25:
 result = (Protocol.Common.PBStatType)25;
 break;
-case (int)26:
+case 26:
 result = (Protocol.Common.PBStatType)26;
 break;
-case (int)27:
+case 27:
 result = (Protocol.Common.PBStatType)27;
 break;
-case (int)28:
+case 28:
 result = (Protocol.Common.PBStatType)28;
 break;
-case (int)29:
+case 29:
 result = (Protocol.Common.PBStatType)29;
 break;
-case (int)30:
+case 30:
 result = (Protocol.Common.PBStatType)30;
 break;
-case (int)31:
+case 31:
 result = (Protocol.Common.PBStatType)31;
 break;
-case (int)32:
+case 32:
 result = (Protocol.Common.PBStatType)32;
 break;
-case (int)33:
+case 33:
 result = (Protocol.Common.PBStatType)33;
 break;
-case (int)34:
+case 34:
 result = (Protocol.Common.PBStatType)34;
 break;
-case (int)35:
+case 35:
 result = (Protocol.Common.PBStatType)35;
 break;
-case (int)36:
+case 36:
 result = (Protocol.Common.PBStatType)36;
 break;
-case (int)37:
+case 37:
 result = (Protocol.Common.PBStatType)37;
 break;
 // The second block starts at 101. These numbers still fit in a single varint byte.
-case (int)101:
+case 101:
 result = (Protocol.Common.PBStatType)101;
 break;
-case (int)102:
+case 102:
 result = (Protocol.Common.PBStatType)102;
 break;
-case (int)103:
+case 103:
 result = (Protocol.Common.PBStatType)103;
 break;
-case (int)104:
+case 104:
 result = (Protocol.Common.PBStatType)104;
 break;
-case (int)105:
+case 105:
 result = (Protocol.Common.PBStatType)105;
 break;
-case (int)106:
+case 106:
 result = (Protocol.Common.PBStatType)106;
 break;
-case (int)107:
+case 107:
 result = (Protocol.Common.PBStatType)107;
 break;
 // From 128 upward a varint needs two bytes. For example, 201 arrives as 0xC9 0x01 and is decoded
 // to 201 before this match.
-case (int)201:
+case 201:
 result = (Protocol.Common.PBStatType)201;
 break;
-case (int)202:
+case 202:
 result = (Protocol.Common.PBStatType)202;
 break;
-case (int)203:
+case 203:
 result = (Protocol.Common.PBStatType)203;
 break;
 // Any token not listed above ends in the serializer's enum error, which is given the type and the
@@ -188,22 +188,22 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
 case (Protocol.Common.PBStatusEffectType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBStatusEffectType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 case (Protocol.Common.PBStatusEffectType)3:
-ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break;
 case (Protocol.Common.PBStatusEffectType)4:
-ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 break;
 case (Protocol.Common.PBStatusEffectType)5:
-ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 break;
 case (Protocol.Common.PBStatusEffectType)6:
-ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 break;
 // Any value outside 1–6 ends here, including an arbitrary int cast to this enum.
 default:
@@ -222,22 +222,22 @@ Protocol.Common.PBStatusEffectType result = default(Protocol.Common.PBStatusEffe
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)1:
+case 1:
 result = (Protocol.Common.PBStatusEffectType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBStatusEffectType)2;
 break;
-case (int)3:
+case 3:
 result = (Protocol.Common.PBStatusEffectType)3;
 break;
-case (int)4:
+case 4:
 result = (Protocol.Common.PBStatusEffectType)4;
 break;
-case (int)5:
+case 5:
 result = (Protocol.Common.PBStatusEffectType)5;
 break;
-case (int)6:
+case 6:
 result = (Protocol.Common.PBStatusEffectType)6;
 break;
 default:
@@ -256,52 +256,52 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
 case (Protocol.Common.PBStatusType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBStatusType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 case (Protocol.Common.PBStatusType)3:
-ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break;
 case (Protocol.Common.PBStatusType)4:
-ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 break;
 case (Protocol.Common.PBStatusType)5:
-ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 break;
 case (Protocol.Common.PBStatusType)6:
-ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 break;
 case (Protocol.Common.PBStatusType)7:
-ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 break;
 case (Protocol.Common.PBStatusType)8:
-ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 break;
 case (Protocol.Common.PBStatusType)9:
-ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 break;
 case (Protocol.Common.PBStatusType)10:
-ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);
+ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 break;
 case (Protocol.Common.PBStatusType)11:
-ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);
+ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 break;
 case (Protocol.Common.PBStatusType)12:
-ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);
+ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 break;
 case (Protocol.Common.PBStatusType)13:
-ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);
+ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 break;
 case (Protocol.Common.PBStatusType)14:
-ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);
+ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 break;
 case (Protocol.Common.PBStatusType)15:
-ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);
+ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 break;
 case (Protocol.Common.PBStatusType)16:
-ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);
+ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -314,52 +314,52 @@ Protocol.Common.PBStatusType result = default(Protocol.Common.PBStatusType);
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)1:
+case 1:
 result = (Protocol.Common.PBStatusType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBStatusType)2;
 break;
-case (int)3:
+case 3:
 result = (Protocol.Common.PBStatusType)3;
 break;
-case (int)4:
+case 4:
 result = (Protocol.Common.PBStatusType)4;
 break;
-case (int)5:
+case 5:
 result = (Protocol.Common.PBStatusType)5;
 break;
-case (int)6:
+case 6:
 result = (Protocol.Common.PBStatusType)6;
 break;
-case (int)7:
+case 7:
 result = (Protocol.Common.PBStatusType)7;
 break;
-case (int)8:
+case 8:
 result = (Protocol.Common.PBStatusType)8;
 break;
-case (int)9:
+case 9:
 result = (Protocol.Common.PBStatusType)9;
 break;
-case (int)10:
+case 10:
 result = (Protocol.Common.PBStatusType)10;
 break;
-case (int)11:
+case 11:
 result = (Protocol.Common.PBStatusType)11;
 break;
-case (int)12:
+case 12:
 result = (Protocol.Common.PBStatusType)12;
 break;
-case (int)13:
+case 13:
 result = (Protocol.Common.PBStatusType)13;
 break;
-case (int)14:
+case 14:
 result = (Protocol.Common.PBStatusType)14;
 break;
-case (int)15:
+case 15:
 result = (Protocol.Common.PBStatusType)15;
 break;
-case (int)16:
+case 16:
 result = (Protocol.Common.PBStatusType)16;
 break;
 default:
@@ -378,22 +378,22 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
 case (Protocol.Common.PBStoryTellingEffectType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBStoryTellingEffectType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 case (Protocol.Common.PBStoryTellingEffectType)3:
-ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break;
 case (Protocol.Common.PBStoryTellingEffectType)4:
-ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 break;
 case (Protocol.Common.PBStoryTellingEffectType)5:
-ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 break;
 case (Protocol.Common.PBStoryTellingEffectType)6:
-ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -406,22 +406,22 @@ Protocol.Common.PBStoryTellingEffectType result = default(Protocol.Common.PBStor
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)1:
+case 1:
 result = (Protocol.Common.PBStoryTellingEffectType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBStoryTellingEffectType)2;
 break;
-case (int)3:
+case 3:
 result = (Protocol.Common.PBStoryTellingEffectType)3;
 break;
-case (int)4:
+case 4:
 result = (Protocol.Common.PBStoryTellingEffectType)4;
 break;
-case (int)5:
+case 5:
 result = (Protocol.Common.PBStoryTellingEffectType)5;
 break;
-case (int)6:
+case 6:
 result = (Protocol.Common.PBStoryTellingEffectType)6;
 break;
 default:
@@ -439,31 +439,31 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
 case (Protocol.Common.PBStoryTellingExecuteLocationType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBStoryTellingExecuteLocationType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 case (Protocol.Common.PBStoryTellingExecuteLocationType)3:
-ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break;
 case (Protocol.Common.PBStoryTellingExecuteLocationType)4:
-ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 break;
 case (Protocol.Common.PBStoryTellingExecuteLocationType)5:
-ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 break;
 case (Protocol.Common.PBStoryTellingExecuteLocationType)6:
-ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 break;
 case (Protocol.Common.PBStoryTellingExecuteLocationType)7:
-ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);
+ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 break;
 case (Protocol.Common.PBStoryTellingExecuteLocationType)8:
-ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);
+ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 break;
 case (Protocol.Common.PBStoryTellingExecuteLocationType)9:
-ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);
+ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -476,31 +476,31 @@ Protocol.Common.PBStoryTellingExecuteLocationType result = default(Protocol.Comm
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)1:
+case 1:
 result = (Protocol.Common.PBStoryTellingExecuteLocationType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBStoryTellingExecuteLocationType)2;
 break;
-case (int)3:
+case 3:
 result = (Protocol.Common.PBStoryTellingExecuteLocationType)3;
 break;
-case (int)4:
+case 4:
 result = (Protocol.Common.PBStoryTellingExecuteLocationType)4;
 break;
-case (int)5:
+case 5:
 result = (Protocol.Common.PBStoryTellingExecuteLocationType)5;
 break;
-case (int)6:
+case 6:
 result = (Protocol.Common.PBStoryTellingExecuteLocationType)6;
 break;
-case (int)7:
+case 7:
 result = (Protocol.Common.PBStoryTellingExecuteLocationType)7;
 break;
-case (int)8:
+case 8:
 result = (Protocol.Common.PBStoryTellingExecuteLocationType)8;
 break;
-case (int)9:
+case 9:
 result = (Protocol.Common.PBStoryTellingExecuteLocationType)9;
 break;
 default:
@@ -519,10 +519,10 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
 case (Protocol.Common.PBTargetType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBTargetType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -535,10 +535,10 @@ Protocol.Common.PBTargetType result = default(Protocol.Common.PBTargetType);
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)1:
+case 1:
 result = (Protocol.Common.PBTargetType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBTargetType)2;
 break;
 default:
@@ -556,13 +556,13 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
 case (Protocol.Common.PBTendencyType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBTendencyType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 case (Protocol.Common.PBTendencyType)3:
-ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -575,13 +575,13 @@ Protocol.Common.PBTendencyType result = default(Protocol.Common.PBTendencyType);
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)1:
+case 1:
 result = (Protocol.Common.PBTendencyType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBTendencyType)2;
 break;
-case (int)3:
+case 3:
 result = (Protocol.Common.PBTendencyType)3;
 break;
 default:
@@ -602,26 +602,26 @@ switch (value)
 // Zero is still written in full with its header rather than being skipped, so the reader sees
 // field 1 even when the value is 0. For example, 0 goes out as the header byte 0x08 ((1 << 3) | 0
 // for field 1, varint) followed by 0x00.
-case (Protocol.Common.PBTrainingCapsuleType)0:
-ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+case 0:
+ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break;
 case (Protocol.Common.PBTrainingCapsuleType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBTrainingCapsuleType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 case (Protocol.Common.PBTrainingCapsuleType)3:
-ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break;
 case (Protocol.Common.PBTrainingCapsuleType)4:
-ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 break;
 case (Protocol.Common.PBTrainingCapsuleType)5:
-ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);
+ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 break;
 case (Protocol.Common.PBTrainingCapsuleType)6:
-ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);
+ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -636,25 +636,25 @@ switch (token)
 {
 // Zero has to be listed here as well. Otherwise the 0 the writer emits would be rejected on the
 // way back.
-case (int)0:
-result = (Protocol.Common.PBTrainingCapsuleType)0;
+case 0:
+result = 0;
 break;
-case (int)1:
+case 1:
 result = (Protocol.Common.PBTrainingCapsuleType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBTrainingCapsuleType)2;
 break;
-case (int)3:
+case 3:
 result = (Protocol.Common.PBTrainingCapsuleType)3;
 break;
-case (int)4:
+case 4:
 result = (Protocol.Common.PBTrainingCapsuleType)4;
 break;
-case (int)5:
+case 5:
 result = (Protocol.Common.PBTrainingCapsuleType)5;
 break;
-case (int)6:
+case 6:
 result = (Protocol.Common.PBTrainingCapsuleType)6;
 break;
 default:
@@ -671,20 +671,20 @@ private static void Write(Protocol.Common.PBTrainingImgType value, ProtoBuf.Prot
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
-case (Protocol.Common.PBTrainingImgType)0:
-ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+case 0:
+ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break;
 case (Protocol.Common.PBTrainingImgType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBTrainingImgType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 case (Protocol.Common.PBTrainingImgType)3:
-ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break;
 case (Protocol.Common.PBTrainingImgType)4:
-ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -697,19 +697,19 @@ Protocol.Common.PBTrainingImgType result = default(Protocol.Common.PBTrainingImg
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)0:
-result = (Protocol.Common.PBTrainingImgType)0;
+case 0:
+result = 0;
 break;
-case (int)1:
+case 1:
 result = (Protocol.Common.PBTrainingImgType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBTrainingImgType)2;
 break;
-case (int)3:
+case 3:
 result = (Protocol.Common.PBTrainingImgType)3;
 break;
-case (int)4:
+case 4:
 result = (Protocol.Common.PBTrainingImgType)4;
 break;
 default:
@@ -726,14 +726,14 @@ private static void Write(Protocol.Common.PBTrainingType value, ProtoBuf.ProtoWr
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
-case (Protocol.Common.PBTrainingType)0:
-ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+case 0:
+ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break;
 case (Protocol.Common.PBTrainingType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBTrainingType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -746,13 +746,13 @@ Protocol.Common.PBTrainingType result = default(Protocol.Common.PBTrainingType);
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)0:
-result = (Protocol.Common.PBTrainingType)0;
+case 0:
+result = 0;
 break;
-case (int)1:
+case 1:
 result = (Protocol.Common.PBTrainingType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBTrainingType)2;
 break;
 default:
@@ -770,10 +770,10 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
 case (Protocol.Common.PBTutorialStartType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBTutorialStartType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -786,10 +786,10 @@ Protocol.Common.PBTutorialStartType result = default(Protocol.Common.PBTutorialS
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)1:
+case 1:
 result = (Protocol.Common.PBTutorialStartType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBTutorialStartType)2;
 break;
 default:
@@ -807,10 +807,10 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
 case (Protocol.Common.PBUserType)1:
-ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 case (Protocol.Common.PBUserType)2:
-ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 default:
 ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -826,10 +826,10 @@ Protocol.Common.PBUserType result = default(Protocol.Common.PBUserType);
 int token = source.ReadInt32();
 switch (token)
 {
-case (int)1:
+case 1:
 result = (Protocol.Common.PBUserType)1;
 break;
-case (int)2:
+case 2:
 result = (Protocol.Common.PBUserType)2;
 break;
 default:
