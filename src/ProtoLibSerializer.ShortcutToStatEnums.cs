@@ -166,11 +166,11 @@ using Protocol.Common;
             // enum's numeric value. Nothing is renumbered.
             if (value != 0)
             {
-                if (value != (PBSmartpopupContentType)1)
+                if (value != PBSmartpopupContentType.smpContentType_Body)
                 {
-                    if (value != (PBSmartpopupContentType)2)
+                    if (value != PBSmartpopupContentType.smpContentType_Banner)
                     {
-                        if (value != (PBSmartpopupContentType)3)
+                        if (value != PBSmartpopupContentType.smpContentType_Detail)
                         {
                             // This is the only exit for numbers outside 0 to 3, and it receives
                             // the offending value.
@@ -248,11 +248,11 @@ using Protocol.Common;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (value != 0)
             {
-                if (value != (PBSmartpopupExposeType)1)
+                if (value != PBSmartpopupExposeType.ExposeType_Once)
                 {
-                    if (value != (PBSmartpopupExposeType)2)
+                    if (value != PBSmartpopupExposeType.ExposeType_EveryDay)
                     {
-                        if (value != (PBSmartpopupExposeType)3)
+                        if (value != PBSmartpopupExposeType.ExposeType_EveryWeek)
                         {
                             ProtoWriter.ThrowEnumException(writer, value);
                         }
@@ -327,11 +327,11 @@ using Protocol.Common;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (value != 0)
             {
-                if (value != (PBSmartpopupHomeNoticeBadgeType)1)
+                if (value != PBSmartpopupHomeNoticeBadgeType.smpHomeBadgeType_emp)
                 {
-                    if (value != (PBSmartpopupHomeNoticeBadgeType)2)
+                    if (value != PBSmartpopupHomeNoticeBadgeType.smpHomeBadgeType_hotTime)
                     {
-                        if (value != (PBSmartpopupHomeNoticeBadgeType)3)
+                        if (value != PBSmartpopupHomeNoticeBadgeType.smpHomeBadgeType_sale)
                         {
                             ProtoWriter.ThrowEnumException(writer, value);
                         }
@@ -408,15 +408,15 @@ using Protocol.Common;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The chain starts at 1. Only the five numbers tested here are written, and each is
             // written as the same number it was compared with.
-            if (value != (PBSpawnType)1)
+            if (value != PBSpawnType.SPAWN_TYPE_A)
             {
-                if (value != (PBSpawnType)2)
+                if (value != PBSpawnType.SPAWN_TYPE_B)
                 {
-                    if (value != (PBSpawnType)3)
+                    if (value != PBSpawnType.SPAWN_TYPE_C)
                     {
-                        if (value != (PBSpawnType)4)
+                        if (value != PBSpawnType.SPAWN_TYPE_D)
                         {
-                            if (value != (PBSpawnType)5)
+                            if (value != PBSpawnType.SPAWN_TYPE_E)
                             {
                                 ProtoWriter.ThrowEnumException(writer, value);
                             }
@@ -504,29 +504,29 @@ using Protocol.Common;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (value != 0)
             {
-                if (value != (PBSpeakerLocationType)1)
+                if (value != PBSpeakerLocationType.SPEAKER_LOCATION_QUIZ)
                 {
-                    if (value != (PBSpeakerLocationType)2)
+                    if (value != PBSpeakerLocationType.SPEAKER_LOCATION_MIDDLE)
                     {
-                        if (value != (PBSpeakerLocationType)3)
+                        if (value != PBSpeakerLocationType.SPEAKER_LOCATION_RANKING)
                         {
-                            if (value != (PBSpeakerLocationType)4)
+                            if (value != PBSpeakerLocationType.SPEAKER_LOCATION_FINALE)
                             {
                                 // Here 9 is tested between 4 and 5. Each test compares one
                                 // distinct number, so the order only changes how many comparisons
                                 // a value needs, not the result. A 9 is matched on the sixth
                                 // comparison and a 10 on the eleventh.
-                                if (value != (PBSpeakerLocationType)9)
+                                if (value != PBSpeakerLocationType.SPEAKER_LOCATION_SPCL_STAGE_END)
                                 {
-                                    if (value != (PBSpeakerLocationType)5)
+                                    if (value != PBSpeakerLocationType.SPEAKER_LOCATION_BOX_OPEN)
                                     {
-                                        if (value != (PBSpeakerLocationType)6)
+                                        if (value != PBSpeakerLocationType.SPEAKER_LOCATION_JADE)
                                         {
-                                            if (value != (PBSpeakerLocationType)7)
+                                            if (value != PBSpeakerLocationType.SPEAKER_LOCATION_SPCL_STAGE)
                                             {
-                                                if (value != (PBSpeakerLocationType)8)
+                                                if (value != PBSpeakerLocationType.SPEAKER_LOCATION_STAGE_CHALLENGE)
                                                 {
-                                                    if (value != (PBSpeakerLocationType)10)
+                                                    if (value != PBSpeakerLocationType.SPEAKER_LOCATION_STAGE_END)
                                                     {
                                                         ProtoWriter.ThrowEnumException(writer, value);
                                                     }
@@ -688,13 +688,13 @@ using Protocol.Common;
         private static void Write(PBSpecialStageAttributeType value, ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (value != (PBSpecialStageAttributeType)1)
+            if (value != PBSpecialStageAttributeType.SSLT_SKILL)
             {
-                if (value != (PBSpecialStageAttributeType)2)
+                if (value != PBSpecialStageAttributeType.SSLT_FEVER)
                 {
-                    if (value != (PBSpecialStageAttributeType)3)
+                    if (value != PBSpecialStageAttributeType.SSLT_ATT_NUM)
                     {
-                        if (value != (PBSpecialStageAttributeType)4)
+                        if (value != PBSpecialStageAttributeType.SSLT_CHALLENGE)
                         {
                             ProtoWriter.ThrowEnumException(writer, value);
                         }
@@ -769,7 +769,7 @@ using Protocol.Common;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (value != 0)
             {
-                if (value != (PBStageDifficultyType)1)
+                if (value != PBStageDifficultyType.HARD)
                 {
                     ProtoWriter.ThrowEnumException(writer, value);
                 }
@@ -817,29 +817,29 @@ using Protocol.Common;
         private static void Write(PBStageType value, ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (value != (PBStageType)1)
+            if (value != PBStageType.STAGE_MAIN)
             {
-                if (value != (PBStageType)2)
+                if (value != PBStageType.STAGE_ROUTE)
                 {
-                    if (value != (PBStageType)3)
+                    if (value != PBStageType.STAGE_PRIVATE_ROOM)
                     {
-                        if (value != (PBStageType)4)
+                        if (value != PBStageType.TUTORIAL_1)
                         {
-                            if (value != (PBStageType)5)
+                            if (value != PBStageType.TUTORIAL_2)
                             {
-                                if (value != (PBStageType)6)
+                                if (value != PBStageType.RAID_TUTORIAL_1)
                                 {
-                                    if (value != (PBStageType)7)
+                                    if (value != PBStageType.RAID_TUTORIAL_2)
                                     {
-                                        if (value != (PBStageType)8)
+                                        if (value != PBStageType.CHARACTER_TEST)
                                         {
-                                            if (value != (PBStageType)9)
+                                            if (value != PBStageType.ELEMENT_COLLECT)
                                             {
-                                                if (value != (PBStageType)10)
+                                                if (value != PBStageType.ELEMENT_BOSS)
                                                 {
-                                                    if (value != (PBStageType)11)
+                                                    if (value != PBStageType.ELEMENT_RANKING)
                                                     {
-                                                        if (value != (PBStageType)12)
+                                                        if (value != PBStageType.STORY_3_0_0_1)
                                                         {
                                                             ProtoWriter.ThrowEnumException(writer, value);
                                                         }
@@ -1016,95 +1016,95 @@ using Protocol.Common;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The chain is linear. A 203 passes 46 failed comparisons before it matches, and an
             // unknown value is compared against all 47 before the throw.
-            if (value != (PBStatType)1)
+            if (value != PBStatType.PROCESS_COMPRESSION)
             {
-                if (value != (PBStatType)2)
+                if (value != PBStatType.PROCESS_SIMULATION)
                 {
-                    if (value != (PBStatType)3)
+                    if (value != PBStatType.PROCESS_IMAGE_LOADING_FROM_HDD)
                     {
-                        if (value != (PBStatType)4)
+                        if (value != PBStatType.PROCESS_PRODUCE_USER_LOAD)
                         {
-                            if (value != (PBStatType)5)
+                            if (value != PBStatType.PROCESS_PRODUCE_SERVER_LOAD)
                             {
-                                if (value != (PBStatType)6)
+                                if (value != PBStatType.PROCESS_PRODUCE_IMAGE_COUNT)
                                 {
-                                    if (value != (PBStatType)7)
+                                    if (value != PBStatType.PROCESS_DRAWING_IMAGE)
                                     {
-                                        if (value != (PBStatType)8)
+                                        if (value != PBStatType.PROCESS_CREATE_FILE)
                                         {
-                                            if (value != (PBStatType)9)
+                                            if (value != PBStatType.PROCESS_CREATE_SIGNAL)
                                             {
-                                                if (value != (PBStatType)10)
+                                                if (value != PBStatType.PROCESS_CONNECT_USER)
                                                 {
-                                                    if (value != (PBStatType)11)
+                                                    if (value != PBStatType.PROCESS_CONVERT_USER)
                                                     {
-                                                        if (value != (PBStatType)12)
+                                                        if (value != PBStatType.PROCESS_DISTRIBUTED_LOAD)
                                                         {
-                                                            if (value != (PBStatType)13)
+                                                            if (value != PBStatType.PROCESS_PRODCUTION_LOAD_REDUCE)
                                                             {
-                                                                if (value != (PBStatType)14)
+                                                                if (value != PBStatType.PROCESS_COST_REDUCE)
                                                                 {
-                                                                    if (value != (PBStatType)15)
+                                                                    if (value != PBStatType.PROCESS_MATERIAL_ACQUISITION_TIME_REDUCE)
                                                                     {
-                                                                        if (value != (PBStatType)16)
+                                                                        if (value != PBStatType.PROCESS_LIFE_TIME_SIGNAL)
                                                                         {
-                                                                            if (value != (PBStatType)17)
+                                                                            if (value != PBStatType.PROCESS_LIFE_TIME_FILE)
                                                                             {
-                                                                                if (value != (PBStatType)18)
+                                                                                if (value != PBStatType.PROCESS_LIFE_TIME_USER)
                                                                                 {
-                                                                                    if (value != (PBStatType)19)
+                                                                                    if (value != PBStatType.PROCESS_REAL_REVENUE)
                                                                                     {
-                                                                                        if (value != (PBStatType)20)
+                                                                                        if (value != PBStatType.PROCESS_ADVERTISEMENT)
                                                                                         {
-                                                                                            if (value != (PBStatType)21)
+                                                                                            if (value != PBStatType.PROCESS_CONVERSION_RATE)
                                                                                             {
-                                                                                                if (value != (PBStatType)22)
+                                                                                                if (value != PBStatType.PROCESS_PRODUCE_SERVER)
                                                                                                 {
-                                                                                                    if (value != (PBStatType)23)
+                                                                                                    if (value != PBStatType.PROCESS_PRODUCE_USER)
                                                                                                     {
-                                                                                                        if (value != (PBStatType)24)
+                                                                                                        if (value != PBStatType.PROCESS_PRODUCE_NORMAL_USER)
                                                                                                         {
-                                                                                                            if (value != (PBStatType)25)
+                                                                                                            if (value != PBStatType.PROCESS_PRODUCE_EXCEPT_USER)
                                                                                                             {
-                                                                                                                if (value != (PBStatType)26)
+                                                                                                                if (value != PBStatType.PROCESS_REMAIN_EXCEPT_USER)
                                                                                                                 {
-                                                                                                                    if (value != (PBStatType)27)
+                                                                                                                    if (value != PBStatType.PROCESS_WIDTH_SIZE)
                                                                                                                     {
-                                                                                                                        if (value != (PBStatType)28)
+                                                                                                                        if (value != PBStatType.PROCESS_HEIGTH_SIZE)
                                                                                                                         {
-                                                                                                                            if (value != (PBStatType)29)
+                                                                                                                            if (value != PBStatType.PROCESS_AD_RATE)
                                                                                                                             {
-                                                                                                                                if (value != (PBStatType)30)
+                                                                                                                                if (value != PBStatType.PROCESS_REMAIN_USER_RATE)
                                                                                                                                 {
-                                                                                                                                    if (value != (PBStatType)31)
+                                                                                                                                    if (value != PBStatType.PROCESS_STOP_USER_RATE)
                                                                                                                                     {
-                                                                                                                                        if (value != (PBStatType)32)
+                                                                                                                                        if (value != PBStatType.PROCESS_FILE_AD_RATE)
                                                                                                                                         {
-                                                                                                                                            if (value != (PBStatType)33)
+                                                                                                                                            if (value != PBStatType.PROCESS_IMAFIL_CONVERION)
                                                                                                                                             {
-                                                                                                                                                if (value != (PBStatType)34)
+                                                                                                                                                if (value != PBStatType.PROCESS_PRODUCE_LOAD)
                                                                                                                                                 {
-                                                                                                                                                    if (value != (PBStatType)35)
+                                                                                                                                                    if (value != PBStatType.PROCESS_PRODUCE_SPEED)
                                                                                                                                                     {
-                                                                                                                                                        if (value != (PBStatType)36)
+                                                                                                                                                        if (value != PBStatType.PROCESS_REAL_REVENUE_DOWN)
                                                                                                                                                         {
-                                                                                                                                                            if (value != (PBStatType)37)
+                                                                                                                                                            if (value != PBStatType.CHANNING_REACTION)
                                                                                                                                                             {
                                                                                                                                                                 // The second range starts here. Numbers 38 to 100
                                                                                                                                                                 // fail every test in the chain and end at the throw.
-                                                                                                                                                                if (value != (PBStatType)101)
+                                                                                                                                                                if (value != PBStatType.CHANNING_INCREASE_REACTION_24E)
                                                                                                                                                                 {
-                                                                                                                                                                    if (value != (PBStatType)102)
+                                                                                                                                                                    if (value != PBStatType.CHANNING_INCREASE_REACTION_48E)
                                                                                                                                                                     {
-                                                                                                                                                                        if (value != (PBStatType)103)
+                                                                                                                                                                        if (value != PBStatType.CHANNING_INCREASE_REACTION_72E)
                                                                                                                                                                         {
-                                                                                                                                                                            if (value != (PBStatType)104)
+                                                                                                                                                                            if (value != PBStatType.CHANNING_REACTION_TIME)
                                                                                                                                                                             {
-                                                                                                                                                                                if (value != (PBStatType)105)
+                                                                                                                                                                                if (value != PBStatType.COH_REACTION_CHANNING)
                                                                                                                                                                                 {
-                                                                                                                                                                                    if (value != (PBStatType)106)
+                                                                                                                                                                                    if (value != PBStatType.AC_REACTION_CHANNING)
                                                                                                                                                                                     {
-                                                                                                                                                                                        if (value != (PBStatType)107)
+                                                                                                                                                                                        if (value != PBStatType.CHING_COHESION_REACTION_TIME)
                                                                                                                                                                                         {
                                                                                                                                                                                             // From here on the value is cast to int, rather than
                                                                                                                                                                                             // the number being cast to PBStatType. Both forms

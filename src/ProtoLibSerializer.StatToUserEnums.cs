@@ -22,148 +22,148 @@ int token = source.ReadInt32();
 switch (token)
 {
 case 1:
-result = (Protocol.Common.PBStatType)1;
+result = Protocol.Common.PBStatType.PROCESS_COMPRESSION;
 break;
 case 2:
-result = (Protocol.Common.PBStatType)2;
+result = Protocol.Common.PBStatType.PROCESS_SIMULATION;
 break;
 case 3:
-result = (Protocol.Common.PBStatType)3;
+result = Protocol.Common.PBStatType.PROCESS_IMAGE_LOADING_FROM_HDD;
 break;
 case 4:
-result = (Protocol.Common.PBStatType)4;
+result = Protocol.Common.PBStatType.PROCESS_PRODUCE_USER_LOAD;
 break;
 case 5:
-result = (Protocol.Common.PBStatType)5;
+result = Protocol.Common.PBStatType.PROCESS_PRODUCE_SERVER_LOAD;
 break;
 case 6:
-result = (Protocol.Common.PBStatType)6;
+result = Protocol.Common.PBStatType.PROCESS_PRODUCE_IMAGE_COUNT;
 break;
 case 7:
-result = (Protocol.Common.PBStatType)7;
+result = Protocol.Common.PBStatType.PROCESS_DRAWING_IMAGE;
 break;
 case 8:
-result = (Protocol.Common.PBStatType)8;
+result = Protocol.Common.PBStatType.PROCESS_CREATE_FILE;
 break;
 case 9:
-result = (Protocol.Common.PBStatType)9;
+result = Protocol.Common.PBStatType.PROCESS_CREATE_SIGNAL;
 break;
 case 10:
-result = (Protocol.Common.PBStatType)10;
+result = Protocol.Common.PBStatType.PROCESS_CONNECT_USER;
 break;
 case 11:
-result = (Protocol.Common.PBStatType)11;
+result = Protocol.Common.PBStatType.PROCESS_CONVERT_USER;
 break;
 case 12:
-result = (Protocol.Common.PBStatType)12;
+result = Protocol.Common.PBStatType.PROCESS_DISTRIBUTED_LOAD;
 break;
 case 13:
-result = (Protocol.Common.PBStatType)13;
+result = Protocol.Common.PBStatType.PROCESS_PRODCUTION_LOAD_REDUCE;
 break;
 case 14:
-result = (Protocol.Common.PBStatType)14;
+result = Protocol.Common.PBStatType.PROCESS_COST_REDUCE;
 break;
 case 15:
-result = (Protocol.Common.PBStatType)15;
+result = Protocol.Common.PBStatType.PROCESS_MATERIAL_ACQUISITION_TIME_REDUCE;
 break;
 case 16:
-result = (Protocol.Common.PBStatType)16;
+result = Protocol.Common.PBStatType.PROCESS_LIFE_TIME_SIGNAL;
 break;
 case 17:
-result = (Protocol.Common.PBStatType)17;
+result = Protocol.Common.PBStatType.PROCESS_LIFE_TIME_FILE;
 break;
 case 18:
-result = (Protocol.Common.PBStatType)18;
+result = Protocol.Common.PBStatType.PROCESS_LIFE_TIME_USER;
 break;
 case 19:
-result = (Protocol.Common.PBStatType)19;
+result = Protocol.Common.PBStatType.PROCESS_REAL_REVENUE;
 break;
 case 20:
-result = (Protocol.Common.PBStatType)20;
+result = Protocol.Common.PBStatType.PROCESS_ADVERTISEMENT;
 break;
 case 21:
-result = (Protocol.Common.PBStatType)21;
+result = Protocol.Common.PBStatType.PROCESS_CONVERSION_RATE;
 break;
 case 22:
-result = (Protocol.Common.PBStatType)22;
+result = Protocol.Common.PBStatType.PROCESS_PRODUCE_SERVER;
 break;
 case 23:
-result = (Protocol.Common.PBStatType)23;
+result = Protocol.Common.PBStatType.PROCESS_PRODUCE_USER;
 break;
 case 24:
-result = (Protocol.Common.PBStatType)24;
+result = Protocol.Common.PBStatType.PROCESS_PRODUCE_NORMAL_USER;
 break;
 case 25:
-result = (Protocol.Common.PBStatType)25;
+result = Protocol.Common.PBStatType.PROCESS_PRODUCE_EXCEPT_USER;
 break;
 case 26:
-result = (Protocol.Common.PBStatType)26;
+result = Protocol.Common.PBStatType.PROCESS_REMAIN_EXCEPT_USER;
 break;
 case 27:
-result = (Protocol.Common.PBStatType)27;
+result = Protocol.Common.PBStatType.PROCESS_WIDTH_SIZE;
 break;
 case 28:
-result = (Protocol.Common.PBStatType)28;
+result = Protocol.Common.PBStatType.PROCESS_HEIGTH_SIZE;
 break;
 case 29:
-result = (Protocol.Common.PBStatType)29;
+result = Protocol.Common.PBStatType.PROCESS_AD_RATE;
 break;
 case 30:
-result = (Protocol.Common.PBStatType)30;
+result = Protocol.Common.PBStatType.PROCESS_REMAIN_USER_RATE;
 break;
 case 31:
-result = (Protocol.Common.PBStatType)31;
+result = Protocol.Common.PBStatType.PROCESS_STOP_USER_RATE;
 break;
 case 32:
-result = (Protocol.Common.PBStatType)32;
+result = Protocol.Common.PBStatType.PROCESS_FILE_AD_RATE;
 break;
 case 33:
-result = (Protocol.Common.PBStatType)33;
+result = Protocol.Common.PBStatType.PROCESS_IMAFIL_CONVERION;
 break;
 case 34:
-result = (Protocol.Common.PBStatType)34;
+result = Protocol.Common.PBStatType.PROCESS_PRODUCE_LOAD;
 break;
 case 35:
-result = (Protocol.Common.PBStatType)35;
+result = Protocol.Common.PBStatType.PROCESS_PRODUCE_SPEED;
 break;
 case 36:
-result = (Protocol.Common.PBStatType)36;
+result = Protocol.Common.PBStatType.PROCESS_REAL_REVENUE_DOWN;
 break;
 case 37:
-result = (Protocol.Common.PBStatType)37;
+result = Protocol.Common.PBStatType.CHANNING_REACTION;
 break;
 // The second block starts at 101. These numbers still fit in a single varint byte.
 case 101:
-result = (Protocol.Common.PBStatType)101;
+result = Protocol.Common.PBStatType.CHANNING_INCREASE_REACTION_24E;
 break;
 case 102:
-result = (Protocol.Common.PBStatType)102;
+result = Protocol.Common.PBStatType.CHANNING_INCREASE_REACTION_48E;
 break;
 case 103:
-result = (Protocol.Common.PBStatType)103;
+result = Protocol.Common.PBStatType.CHANNING_INCREASE_REACTION_72E;
 break;
 case 104:
-result = (Protocol.Common.PBStatType)104;
+result = Protocol.Common.PBStatType.CHANNING_REACTION_TIME;
 break;
 case 105:
-result = (Protocol.Common.PBStatType)105;
+result = Protocol.Common.PBStatType.COH_REACTION_CHANNING;
 break;
 case 106:
-result = (Protocol.Common.PBStatType)106;
+result = Protocol.Common.PBStatType.AC_REACTION_CHANNING;
 break;
 case 107:
-result = (Protocol.Common.PBStatType)107;
+result = Protocol.Common.PBStatType.CHING_COHESION_REACTION_TIME;
 break;
 // From 128 upward a varint needs two bytes. For example, 201 arrives as 0xC9 0x01 and is decoded
 // to 201 before this match.
 case 201:
-result = (Protocol.Common.PBStatType)201;
+result = Protocol.Common.PBStatType.FUCK;
 break;
 case 202:
-result = (Protocol.Common.PBStatType)202;
+result = Protocol.Common.PBStatType.HAPPYEND;
 break;
 case 203:
-result = (Protocol.Common.PBStatType)203;
+result = Protocol.Common.PBStatType.RMALAND;
 break;
 // Any token not listed above ends in the serializer's enum error, which is given the type and the
 // raw token. A new enum member needs a case here and in the matching writer, or it will not round
@@ -605,22 +605,22 @@ switch (value)
 case 0:
 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break;
-case (Protocol.Common.PBTrainingCapsuleType)1:
+case Protocol.Common.PBTrainingCapsuleType.TC_SIMULATION:
 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
-case (Protocol.Common.PBTrainingCapsuleType)2:
+case Protocol.Common.PBTrainingCapsuleType.TC_IMAGE_LOADING_FROM_HDD:
 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
-case (Protocol.Common.PBTrainingCapsuleType)3:
+case Protocol.Common.PBTrainingCapsuleType.TC_PRODUCE_SERVER_LOAD:
 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break;
-case (Protocol.Common.PBTrainingCapsuleType)4:
+case Protocol.Common.PBTrainingCapsuleType.TC_DRAWING_IMAGE:
 ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 break;
-case (Protocol.Common.PBTrainingCapsuleType)5:
+case Protocol.Common.PBTrainingCapsuleType.TC_REMAIN_EXCEPT_USER:
 ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 break;
-case (Protocol.Common.PBTrainingCapsuleType)6:
+case Protocol.Common.PBTrainingCapsuleType.TC_FILE_AD_RATE:
 ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 break;
 default:
@@ -640,22 +640,22 @@ case 0:
 result = 0;
 break;
 case 1:
-result = (Protocol.Common.PBTrainingCapsuleType)1;
+result = Protocol.Common.PBTrainingCapsuleType.TC_SIMULATION;
 break;
 case 2:
-result = (Protocol.Common.PBTrainingCapsuleType)2;
+result = Protocol.Common.PBTrainingCapsuleType.TC_IMAGE_LOADING_FROM_HDD;
 break;
 case 3:
-result = (Protocol.Common.PBTrainingCapsuleType)3;
+result = Protocol.Common.PBTrainingCapsuleType.TC_PRODUCE_SERVER_LOAD;
 break;
 case 4:
-result = (Protocol.Common.PBTrainingCapsuleType)4;
+result = Protocol.Common.PBTrainingCapsuleType.TC_DRAWING_IMAGE;
 break;
 case 5:
-result = (Protocol.Common.PBTrainingCapsuleType)5;
+result = Protocol.Common.PBTrainingCapsuleType.TC_REMAIN_EXCEPT_USER;
 break;
 case 6:
-result = (Protocol.Common.PBTrainingCapsuleType)6;
+result = Protocol.Common.PBTrainingCapsuleType.TC_FILE_AD_RATE;
 break;
 default:
 source.ThrowEnumException(typeof(Protocol.Common.PBTrainingCapsuleType), token);
@@ -729,10 +729,10 @@ switch (value)
 case 0:
 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break;
-case (Protocol.Common.PBTrainingType)1:
+case Protocol.Common.PBTrainingType.PBTrainingType_Premium:
 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
-case (Protocol.Common.PBTrainingType)2:
+case Protocol.Common.PBTrainingType.PBTrainingType_Happy:
 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 default:
@@ -750,10 +750,10 @@ case 0:
 result = 0;
 break;
 case 1:
-result = (Protocol.Common.PBTrainingType)1;
+result = Protocol.Common.PBTrainingType.PBTrainingType_Premium;
 break;
 case 2:
-result = (Protocol.Common.PBTrainingType)2;
+result = Protocol.Common.PBTrainingType.PBTrainingType_Happy;
 break;
 default:
 source.ThrowEnumException(typeof(Protocol.Common.PBTrainingType), token);
@@ -769,10 +769,10 @@ private static void Write(Protocol.Common.PBTutorialStartType value, ProtoBuf.Pr
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 switch (value)
 {
-case (Protocol.Common.PBTutorialStartType)1:
+case Protocol.Common.PBTutorialStartType.TUTORIAL_START_AND_CLEAR:
 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
-case (Protocol.Common.PBTutorialStartType)2:
+case Protocol.Common.PBTutorialStartType.TUTORIAL_CLEAR_ONLY:
 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 default:
@@ -787,10 +787,10 @@ int token = source.ReadInt32();
 switch (token)
 {
 case 1:
-result = (Protocol.Common.PBTutorialStartType)1;
+result = Protocol.Common.PBTutorialStartType.TUTORIAL_START_AND_CLEAR;
 break;
 case 2:
-result = (Protocol.Common.PBTutorialStartType)2;
+result = Protocol.Common.PBTutorialStartType.TUTORIAL_CLEAR_ONLY;
 break;
 default:
 source.ThrowEnumException(typeof(Protocol.Common.PBTutorialStartType), token);
