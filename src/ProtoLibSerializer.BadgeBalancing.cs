@@ -93,19 +93,17 @@ public sealed partial class ProtoLibSerializer : TypeModel
     }
     if (a.countSpecified)
     {
-      int num = a.count;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
       // WriteInt32 writes a plain varint, not zigzag. A count of 5 is the two bytes 0x18 0x05,
       // where the header is (3 << 3) | 0 = 24. A negative count such as -1 is sign-extended and
       // takes ten bytes after the header.
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      global::ProtoBuf.ProtoWriter.WriteInt32(a.count, b);
     }
     if (a.modDatetimeSpecified)
     {
-      long num = a.modDatetime;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
       // Written as an int64 varint; larger timestamps take more bytes, up to ten.
-      global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
+      global::ProtoBuf.ProtoWriter.WriteInt64(a.modDatetime, b);
     }
     // Unknown fields kept by Read are emitted again after the known ones, so a message passing
     // through keeps fields this model does not declare.
@@ -425,22 +423,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
     }
     if (a.repeatSpecified)
     {
-      int num = a.repeat;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      global::ProtoBuf.ProtoWriter.WriteInt32(a.repeat, b);
     }
     if (a.balancingSeqSpecified)
     {
-      int num = a.balancingSeq;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      global::ProtoBuf.ProtoWriter.WriteInt32(a.balancingSeq, b);
     }
     if (a.autoPlaySpecified)
     {
-      bool flag = a.autoPlay;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
       // The bool goes out as a varint of 0 or 1.
-      global::ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(a.autoPlay, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
@@ -462,12 +457,11 @@ public sealed partial class ProtoLibSerializer : TypeModel
             a = new global::Protocol.Balancing.PBBalancingEtc();
             ProtoReader.NoteObject(a, b);
           }
-          global::Protocol.Balancing.PBStageRange pbStageRange1 = a.start;
           SubItemToken token1 = ProtoReader.StartSubItem(b);
           // The current start range is passed in, so a repeated field-1 record merges into it
           // field by field rather than replacing it, following protocol-buffer merge rules for
           // embedded messages.
-          global::Protocol.Balancing.PBStageRange readRange1 = Read(pbStageRange1, b);
+          global::Protocol.Balancing.PBStageRange readRange1 = Read(a.start, b);
           ProtoReader.EndSubItem(token1, b);
           if (readRange1 != null)
             a.start = readRange1;
@@ -480,9 +474,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
             a = new global::Protocol.Balancing.PBBalancingEtc();
             ProtoReader.NoteObject(a, b);
           }
-          global::Protocol.Balancing.PBStageRange pbStageRange2 = a.end;
           SubItemToken token2 = ProtoReader.StartSubItem(b);
-          global::Protocol.Balancing.PBStageRange readRange2 = Read(pbStageRange2, b);
+          global::Protocol.Balancing.PBStageRange readRange2 = Read(a.end, b);
           ProtoReader.EndSubItem(token2, b);
           if (readRange2 != null)
             a.end = readRange2;
@@ -560,15 +553,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
     }
     if (a.chapterSpecified)
     {
-      int num = a.chapter;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      global::ProtoBuf.ProtoWriter.WriteInt32(a.chapter, b);
     }
     if (a.stageSpecified)
     {
-      int num = a.stage;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      global::ProtoBuf.ProtoWriter.WriteInt32(a.stage, b);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
   }
@@ -654,15 +645,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Battle.PBBattleEntranceCondition), a.GetType());
     if (a.intervalSpecified)
     {
-      int num = a.interval;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      global::ProtoBuf.ProtoWriter.WriteInt32(a.interval, b);
     }
     if (a.levelSpecified)
     {
-      int num = a.level;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+      global::ProtoBuf.ProtoWriter.WriteInt32(a.level, b);
     }
     // One length-prefixed field-3 record goes out per string; an empty list writes nothing, the
     // same as a null list.

@@ -881,9 +881,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		}
 		if (message.successSpecified)
 		{
-			bool flag = message.success;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(flag, writer);
+			ProtoWriter.WriteBoolean(message.success, writer);
 		}
 		if (message.assetTypeSpecified)
 		{
@@ -926,9 +925,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		{
 			// Written as an int64 varint. For example, 300 becomes 0x18 0xAC 0x02, and any
 			// negative amount takes 10 bytes.
-			long num = message.amount;
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num, writer);
+			ProtoWriter.WriteInt64(message.amount, writer);
 		}
 		// Fields that were unknown on read are written back, so such data survives a read and
 		// write through this code.
@@ -975,8 +973,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 							ProtoReader.NoteObject(pBCommonAssetResponse2, reader);
 							message = pBCommonAssetResponse2;
 						}
-						long amount = reader.ReadInt64();
-						message.amount = amount;
+						message.amount = reader.ReadInt64();
 						// Setting the flag makes Write send the field again, even when the amount
 						// read is 0.
 						message.amountSpecified = true;
@@ -1062,8 +1059,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBCommonAssetResponse4, reader);
 					message = pBCommonAssetResponse4;
 				}
-				bool success = reader.ReadBoolean();
-				message.success = success;
+				message.success = reader.ReadBoolean();
 				message.successSpecified = true;
 			}
 		}
@@ -1090,9 +1086,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		}
 		if (message.valueSpecified)
 		{
-			int num = message.value;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(message.value, writer);
 		}
 		ProtoWriter.AppendExtensionData(message, writer);
 	}

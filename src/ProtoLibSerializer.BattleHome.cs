@@ -27,13 +27,12 @@ private static Protocol.Battle.PBBattleHomeResponse Read(Protocol.Battle.PBBattl
         // prefix. The loop keeps reading while the next header has the same field number, and
         // elements are kept in wire order.
         do {
-          List<global::Protocol.Battle.PBBattleMode> modes_0 = modes;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
           // Each element starts from a null instance, so two elements are never merged into one
           // object.
           Protocol.Battle.PBBattleMode modeset_1 = Read((Protocol.Battle.PBBattleMode)null, source);
           ProtoBuf.ProtoReader.EndSubItem(token, source);
-          modes_0.Add(modeset_1);
+          modes.Add(modeset_1);
         }
         while (source.TryReadFieldHeader(field));
         continue;
@@ -43,11 +42,10 @@ private static Protocol.Battle.PBBattleHomeResponse Read(Protocol.Battle.PBBattl
           instance = new global::Protocol.Battle.PBBattleHomeResponse();
           ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        global::Protocol.Asset.PBAssetStatus account = instance.account;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
         // The current account is passed in, so a repeated field 2 merges into the earlier value
         // instead of replacing it.
-        Protocol.Asset.PBAssetStatus assetstatus = Read(account, source);
+        Protocol.Asset.PBAssetStatus assetstatus = Read(instance.account, source);
         ProtoBuf.ProtoReader.EndSubItem(token, source);
         Protocol.Asset.PBAssetStatus var_0 = assetstatus;
         // This break only leaves the switch and the while loop carries on, so a null result keeps
@@ -85,10 +83,9 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
   // Optional scalars are written only when their Specified flag is set, so an unset field and a
   // zero value stay distinct on the wire.
   if (instance.battleIdSpecified){
-    int num1 = instance.battleId;
     // The header is (field << 3) | wire type; field 1 as a varint is the single byte 0x08.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(instance.battleId, dest);
   }
   if (instance.pvpTypeSpecified){
     global::Protocol.Common.PBStageType num2 = instance.pvpType;
@@ -148,14 +145,12 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
   }
   if (instance.openDateSpecified){
-    long num1 = instance.openDate;
     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
+    ProtoBuf.ProtoWriter.WriteInt64(instance.openDate, dest);
   }
   if (instance.closeDateSpecified){
-    long num1 = instance.closeDate;
     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
+    ProtoBuf.ProtoWriter.WriteInt64(instance.closeDate, dest);
   }
   global::Protocol.Battle.PBUserBattleStatus userStatus = instance.userStatus;
   if (userStatus != null){
@@ -224,14 +219,12 @@ private static void Write(Protocol.Battle.PBBattleMode instance,ProtoBuf.ProtoWr
     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
   }
   if (instance.rewardGoldSpecified){
-    int num1 = instance.rewardGold;
     ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(instance.rewardGold, dest);
   }
   if (instance.rewardDiamondSpecified){
-    int num1 = instance.rewardDiamond;
     ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-    ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(instance.rewardDiamond, dest);
   }
   if (instance.battleTypeSpecified){
     global::Protocol.Common.PBBattleType num2 = instance.battleType;
@@ -326,8 +319,7 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
             	source.ThrowEnumException(typeof (global::Protocol.Common.PBStageType), key2);
             	break;
         	}
-        	global::Protocol.Common.PBStageType enumvalue = enumvalue_2;
-        	instance.pvpType = enumvalue;
+        	instance.pvpType = enumvalue_2;
         	instance.pvpTypeSpecified = true;
         continue;
      case 3:
@@ -335,11 +327,10 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
           instance = new global::Protocol.Battle.PBBattleMode();
           ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        global::Protocol.Battle.PBBattleEntranceCondition entranceCondition = instance.entranceCondition;
         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
         // The current entrance condition is passed in, so repeated occurrences merge. A null
         // result only leaves the switch, and the old value stays.
-        Protocol.Battle.PBBattleEntranceCondition batteleentrancecondit = Read(entranceCondition, source);
+        Protocol.Battle.PBBattleEntranceCondition batteleentrancecondit = Read(instance.entranceCondition, source);
         ProtoBuf.ProtoReader.EndSubItem(token2, source);
         Protocol.Battle.PBBattleEntranceCondition var_2 = batteleentrancecondit;
         if (var_2 == null)
@@ -368,9 +359,8 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
           instance = new global::Protocol.Battle.PBBattleMode();
           ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        global::Protocol.Battle.PBUserBattleStatus userStatus = instance.userStatus;
         ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoReader.StartSubItem(source);
-        Protocol.Battle.PBUserBattleStatus userbattlestatus =  Read(userStatus, source);
+        Protocol.Battle.PBUserBattleStatus userbattlestatus =  Read(instance.userStatus, source);
         ProtoBuf.ProtoReader.EndSubItem(token7, source);
         Protocol.Battle.PBUserBattleStatus var_7 = userbattlestatus;
         if (var_7 == null)
@@ -382,9 +372,8 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
           instance = new global::Protocol.Battle.PBBattleMode();
           ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        global::Protocol.Battle.PBUserBattleRank rank = instance.rank;
         ProtoBuf.SubItemToken token9 = ProtoBuf.ProtoReader.StartSubItem(source);
-        Protocol.Battle.PBUserBattleRank userbattlerank = Read(rank, source);
+        Protocol.Battle.PBUserBattleRank userbattlerank = Read(instance.rank, source);
         ProtoBuf.ProtoReader.EndSubItem(token9, source);
         Protocol.Battle.PBUserBattleRank var_9 = userbattlerank;
         if (var_9 == null)
@@ -444,11 +433,10 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
         // entries are appended, each read into a fresh object.
         int field1 = source.FieldNumber;
         do {
-          List<global::Protocol.RuleSet.PBBattleDifficultyRule> rules_0 = difficultyRuleList;
           ProtoBuf.SubItemToken token16 = ProtoBuf.ProtoReader.StartSubItem(source);
           Protocol.RuleSet.PBBattleDifficultyRule battledifficultyrule = Read((Protocol.RuleSet.PBBattleDifficultyRule) null, source);
           ProtoBuf.ProtoReader.EndSubItem(token16, source);
-          rules_0.Add(battledifficultyrule);
+          difficultyRuleList.Add(battledifficultyrule);
         }
         while (source.TryReadFieldHeader(field1));
         continue;
@@ -457,9 +445,8 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
           instance = new global::Protocol.Battle.PBBattleMode();
           ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        global::Protocol.Battle.PBBattleOpponentList opponentList = instance.opponentList;
         ProtoBuf.SubItemToken token17 = ProtoBuf.ProtoReader.StartSubItem(source);
-        Protocol.Battle.PBBattleOpponentList opponentlist = Read(opponentList, source);
+        Protocol.Battle.PBBattleOpponentList opponentlist = Read(instance.opponentList, source);
         ProtoBuf.ProtoReader.EndSubItem(token17, source);
         Protocol.Battle.PBBattleOpponentList var_17 = opponentlist;
         if (var_17 == null)
@@ -500,8 +487,7 @@ private static Protocol.Battle.PBBattleMode Read(Protocol.Battle.PBBattleMode in
             source.ThrowEnumException(typeof (global::Protocol.Common.PBBattleType), key31);
             break;
         }
-        global::Protocol.Common.PBBattleType enumvalue3 = enumvalue_30;
-        instance.battleType = enumvalue3;
+        instance.battleType = enumvalue_30;
         instance.battleTypeSpecified = true;
         continue;
       // Field numbers 7 and 8, and any other number not handled above, are kept as extension data.
@@ -537,21 +523,18 @@ private static void Write(Protocol.Battle.PBBattleOpponent instance,ProtoBuf.Pro
 		}
 	}
 	if (instance.characterSeqNoSpecified){
-		int value = instance.characterSeqNo;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value,dest);
+		ProtoBuf.ProtoWriter.WriteInt32(instance.characterSeqNo,dest);
 	}
 	if (instance.scoreSpecified){
-		long value = instance.score;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,dest);
-		ProtoBuf.ProtoWriter.WriteInt64(value,dest);
+		ProtoBuf.ProtoWriter.WriteInt64(instance.score,dest);
 	}
 	// Score and rank are signed 64-bit varints, so a negative value takes the full 10 bytes on the
 	// wire.
 	if (instance.rankSpecified){
-		long value = instance.rank;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant,dest);
-		ProtoBuf.ProtoWriter.WriteInt64(value,dest);
+		ProtoBuf.ProtoWriter.WriteInt64(instance.rank,dest);
 	}
 	// The single character (field 5) and characterList (field 9) are separate fields, and both can
 	// be present in one message.
@@ -564,9 +547,8 @@ private static void Write(Protocol.Battle.PBBattleOpponent instance,ProtoBuf.Pro
 	}
 	// A bool goes out as a one-byte varint, 0 or 1.
 	if (instance.winSpecified){
-		bool value = instance.win;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant,dest);
-		ProtoBuf.ProtoWriter.WriteBoolean(value,dest);
+		ProtoBuf.ProtoWriter.WriteBoolean(instance.win,dest);
 	}
 	if (instance.displayNameSpecified){
 		string value = instance.displayName;
@@ -597,16 +579,14 @@ private static void Write(Protocol.Battle.PBBattleOpponent instance,ProtoBuf.Pro
 		}
 	
 	if (instance.teamRankSpecified){
-		int value = instance.teamRank;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(10,ProtoBuf.WireType.Variant,dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value,dest);
+		ProtoBuf.ProtoWriter.WriteInt32(instance.teamRank,dest);
 	}
 	if (instance.rankPercentSpecified){
-		double value = instance.rankPercent;
 		// rankPercent takes a fixed 8-byte slot, not a varint. The header is (11 << 3) | 1 = 89
 		// (0x59), and the reader must expect the Fixed64 wire type.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(11,ProtoBuf.WireType.Fixed64,dest);
-		ProtoBuf.ProtoWriter.WriteDouble(value,dest);
+		ProtoBuf.ProtoWriter.WriteDouble(instance.rankPercent,dest);
 	}
 	if (instance.gradeNameSpecified){
 		string value = instance.gradeName;
@@ -623,9 +603,8 @@ private static void Write(Protocol.Battle.PBBattleOpponent instance,ProtoBuf.Pro
 		}
 	}
 	if (instance.leagueGradeSpecified){
-		int value = instance.leagueGrade;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(14,ProtoBuf.WireType.Variant,dest);
-		ProtoBuf.ProtoWriter.WriteInt32(value,dest);
+		ProtoBuf.ProtoWriter.WriteInt32(instance.leagueGrade,dest);
 	}
 	// Unknown fields kept from an earlier read are appended last, after the known fields.
 	ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -89,9 +89,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 // The current character is passed in, so a repeated field 5 merges into the same
                 // object instead of replacing it. The property is assigned only when the nested
                 // read returns an object.
-                PBCharacterDetail tmp3 = instance.character;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                var tmp4 = Read(tmp3, source);
+                var tmp4 = Read(instance.character, source);
                 ProtoReader.EndSubItem(token, source);
                 PBCharacterDetail tmp25 = tmp4;
                 if (tmp25 != null)
@@ -163,13 +162,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 int num = source.FieldNumber;
                 do
                 {
-                    var tmp19 = tmp7;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // default(...) makes each element start from a fresh object, so list elements
                     // never merge into one another.
                     var tmp8 = Read(default(PBCharacterDetail), source);
                     ProtoReader.EndSubItem(token, source);
-                    tmp19.Add(tmp8);
+                    tmp7.Add(tmp8);
                 }
                 while (source.TryReadFieldHeader(num));
                 continue;
@@ -299,16 +297,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         // false flag omits the field whatever the value is.
         if (instance.lastRefreshDateSpecified)
         {
-            long tmp4 = instance.lastRefreshDate;
             // The key byte for field 2 as a varint is (2 << 3) | 0 = 0x10.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp4, dest);
+            ProtoWriter.WriteInt64(instance.lastRefreshDate, dest);
         }
         if (instance.freeRefreshAvailableSpecified)
         {
-            bool tmp5 = instance.freeRefreshAvailable;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(tmp5, dest);
+            ProtoWriter.WriteBoolean(instance.freeRefreshAvailable, dest);
         }
         // This field has no Specified flag. A null sync response simply omits field 4.
         PBCommonSyncResponse tmp6 = instance.syncResponse;
@@ -353,13 +349,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 int num = source.FieldNumber;
                 do
                 {
-                    var tmp3 = tmp2;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each opponent is read into a fresh object and then added, so entries never
                     // merge.
                     var tmp4 = Read(default(PBBattleOpponent), source);
                     ProtoReader.EndSubItem(token, source);
-                    tmp3.Add(tmp4);
+                    tmp2.Add(tmp4);
                 }
                 while (source.TryReadFieldHeader(num));
                 continue;
@@ -398,9 +393,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 // The existing sync response is passed in, so a repeated field 4 merges into it.
                 // It is replaced only by a non-null result.
-                PBCommonSyncResponse tmp8 = instance.syncResponse;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                var tmp9 = Read(tmp8, source);
+                var tmp9 = Read(instance.syncResponse, source);
                 ProtoReader.EndSubItem(token, source);
                 PBCommonSyncResponse tmp10 = tmp9;
                 if (tmp10 != null)
@@ -479,13 +473,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 int num = source.FieldNumber;
                 do
                 {
-                    var tmp3 = tmp2;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each character is read into a fresh object, so repeated entries stay
                     // separate list items.
                     var tmp4 = Read(default(PBCharacterDetail), source);
                     ProtoReader.EndSubItem(token, source);
-                    tmp3.Add(tmp4);
+                    tmp2.Add(tmp4);
                 }
                 while (source.TryReadFieldHeader(num));
                 continue;
@@ -524,8 +517,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         else
         {
-            string tmp1 = instance.userId;
-            tmp1r = tmp1;
+            tmp1r = instance.userId;
             if (tmp1r == null)
             {
             }
@@ -537,48 +529,41 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (instance.characterSeqNoSpecified)
         {
-            int tmp2 = instance.characterSeqNo;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // A negative int32 written as a varint takes 10 bytes, while small non-negative values
             // take 1 byte.
-            ProtoWriter.WriteInt32(tmp2, dest);
+            ProtoWriter.WriteInt32(instance.characterSeqNo, dest);
         }
         if (instance.battleIdSpecified)
         {
-            int tmp3 = instance.battleId;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp3, dest);
+            ProtoWriter.WriteInt32(instance.battleId, dest);
         }
         if (instance.scoreSpecified)
         {
-            long tmp4 = instance.score;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp4, dest);
+            ProtoWriter.WriteInt64(instance.score, dest);
         }
         if (instance.rankSpecified)
         {
-            long tmp5 = instance.rank;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(tmp5, dest);
+            ProtoWriter.WriteInt64(instance.rank, dest);
         }
         if (instance.rankPercentageSpecified)
         {
-            double tmp6 = instance.rankPercentage;
             // The double is always written as 8 bytes after key byte (7 << 3) | 1 = 0x39.
             ProtoWriter.WriteFieldHeader(7, WireType.Fixed64, dest);
-            ProtoWriter.WriteDouble(tmp6, dest);
+            ProtoWriter.WriteDouble(instance.rankPercentage, dest);
         }
         if (instance.winCountSpecified)
         {
-            int tmp7 = instance.winCount;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp7, dest);
+            ProtoWriter.WriteInt32(instance.winCount, dest);
         }
         if (instance.loseCountSpecified)
         {
-            int tmp8 = instance.loseCount;
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp8, dest);
+            ProtoWriter.WriteInt32(instance.loseCount, dest);
         }
         // The nested character has no flag. A null character omits field 10.
         PBCharacterSimple tmp1v = instance.character;
@@ -598,8 +583,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         else
         {
-            string tmp1w = instance.displayName;
-            tmp1r = tmp1w;
+            tmp1r = instance.displayName;
             if (tmp1r == null)
             {
             }
@@ -614,8 +598,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         else
         {
-            string tmp1x = instance.profileImgUrl;
-            tmp1r = tmp1x;
+            tmp1r = instance.profileImgUrl;
             if (tmp1r == null)
             {
             }
@@ -630,8 +613,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         else
         {
-            string tmp1x = instance.gradeName;
-            tmp1r = tmp1x;
+            tmp1r = instance.gradeName;
             if (tmp1r == null)
             {
             }
@@ -643,17 +625,15 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (instance.teamRankSpecified)
         {
-            int tmp16 = instance.teamRank;
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp16, dest);
+            ProtoWriter.WriteInt32(instance.teamRank, dest);
         }
         if (!instance.leagueTypeSpecified)
         {
         }
         else
         {
-            string tmp1x = instance.leagueType;
-            tmp1r = tmp1x;
+            tmp1r = instance.leagueType;
             if (tmp1r == null)
             {
             }
@@ -665,11 +645,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (instance.leagueGradeSpecified)
         {
-            int tmp21 = instance.leagueGrade;
             // Field 16 as a varint has key 16 << 3 = 128, which needs two bytes, 0x80 0x01. Fields
             // 1 to 15 fit in one key byte.
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(tmp21, dest);
+            ProtoWriter.WriteInt32(instance.leagueGrade, dest);
         }
         // Extension data goes out last, so fields this code does not know about survive a round
         // trip.
@@ -797,9 +776,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 // The existing character is passed in, so a repeated field 10 merges into it. It
                 // is assigned only when the result is non-null.
-                PBCharacterSimple tmp3 = instance.character;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                var tmp4 = Read(tmp3, source);
+                var tmp4 = Read(instance.character, source);
                 ProtoReader.EndSubItem(token, source);
                 PBCharacterSimple tmp19 = tmp4;
                 if (tmp19 != null)
@@ -967,13 +945,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 int num = source.FieldNumber;
                 do
                 {
-                    var tmp3 = tmp2;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each rank entry starts from a fresh object, so entries with equal content
                     // remain separate items.
                     var tmp4 = Read(default(PBUserBattleRank), source);
                     ProtoReader.EndSubItem(token, source);
-                    tmp3.Add(tmp4);
+                    tmp2.Add(tmp4);
                 }
                 while (source.TryReadFieldHeader(num));
                 continue;

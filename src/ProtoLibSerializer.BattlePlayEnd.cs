@@ -87,9 +87,8 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 		{
 			// The value is written as a 64-bit varint. A negative value takes 10 bytes on the
 			// wire.
-			long num2 = obj.lastEntranceDate;
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num2, writer);
+			ProtoWriter.WriteInt64(obj.lastEntranceDate, writer);
 		}
 		if (obj.winTotalCountSpecified)
 		{
@@ -192,8 +191,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 			case 5:
 			{
 				if (obj == null) ProtoReader.NoteObject(obj = new global::Protocol.Battle.PBUserBattleStatus(), reader);
-				long field2 = reader.ReadInt64();
-				obj.lastEntranceDate = field2;
+				obj.lastEntranceDate = reader.ReadInt64();
 				obj.lastEntranceDateSpecified = true;
 				break;
 			}
@@ -256,8 +254,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 			case 1:
 			{
 				if (obj == null) ProtoReader.NoteObject(obj = new global::Protocol.BattlePlay.PBBattlePlayEndMessage(), reader);
-				bool success = reader.ReadBoolean();
-				obj.success = success;
+				obj.success = reader.ReadBoolean();
 				obj.successSpecified = true;
 				break;
 			}
@@ -296,9 +293,8 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 		}
 		if (obj.battlePlayNoSpecified)
 		{
-			long num2 = obj.battlePlayNo;
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-			ProtoWriter.WriteInt64(num2, writer);
+			ProtoWriter.WriteInt64(obj.battlePlayNo, writer);
 		}
 		// A null encrypted value writes nothing, so the reader leaves its own value unchanged.
 		if (obj.encrypted != null)
@@ -337,8 +333,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 			case 3:
 			{
 				if (obj == null) ProtoReader.NoteObject(obj = new global::Protocol.BattlePlay.PBBattlePlayEndRequest(), reader);
-				long num3 = reader.ReadInt64();
-				obj.battlePlayNo = num3;
+				obj.battlePlayNo = reader.ReadInt64();
 				obj.battlePlayNoSpecified = true;
 				break;
 			}
@@ -347,9 +342,8 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 				if (obj == null) ProtoReader.NoteObject(obj = new global::Protocol.BattlePlay.PBBattlePlayEndRequest(), reader);
 				// The existing instance is passed in, so a repeated field 4 merges into it rather
 				// than replacing it. A null result keeps the previous value.
-				global::Protocol.Crypto.PBEncryptedMessage encrypted = obj.encrypted;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				global::Protocol.Crypto.PBEncryptedMessage pBEncryptedMessage = Read(encrypted, reader);
+				global::Protocol.Crypto.PBEncryptedMessage pBEncryptedMessage = Read(obj.encrypted, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if (pBEncryptedMessage != null)
 				{
@@ -498,22 +492,20 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 				field = reader.FieldNumber;
 				do
 				{
-					List<global::Protocol.Reward.PBReward> list2 = list;
 					token = ProtoReader.StartSubItem(reader);
 					// Each element is read into a fresh instance, because null is passed, and
 					// added in wire order.
 					instance = Read((global::Protocol.Reward.PBReward)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(instance);
+					list.Add(instance);
 				}
 				while (reader.TryReadFieldHeader(field));
 				break;
 			case 2:
 			{
 				if (obj == null) ProtoReader.NoteObject(obj = new global::Protocol.BattlePlay.PBBattlePlayEndResponse(), reader);
-				global::Protocol.Common.PBCommonSyncResponse syncResponse = obj.syncResponse;
 				token = ProtoReader.StartSubItem(reader);
-				global::Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse = Read(syncResponse, reader);
+				global::Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse = Read(obj.syncResponse, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if (pBCommonSyncResponse != null)
 				{
@@ -524,9 +516,8 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 			case 3:
 			{
 				if (obj == null) ProtoReader.NoteObject(obj = new global::Protocol.BattlePlay.PBBattlePlayEndResponse(), reader);
-				global::Protocol.Battle.PBUserBattleRank userRank = obj.userRank;
 				token = ProtoReader.StartSubItem(reader);
-				global::Protocol.Battle.PBUserBattleRank pBUserBattleRank = Read(userRank, reader);
+				global::Protocol.Battle.PBUserBattleRank pBUserBattleRank = Read(obj.userRank, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if (pBUserBattleRank != null)
 				{
@@ -551,11 +542,10 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 			case 6:
 			{
 				if (obj == null) ProtoReader.NoteObject(obj = new global::Protocol.BattlePlay.PBBattlePlayEndResponse(), reader);
-				global::Protocol.Battle.PBUserBattleStatus battleStatus = obj.battleStatus;
 				token = ProtoReader.StartSubItem(reader);
 				// An existing battleStatus is merged into rather than replaced, matching the other
 				// nested fields.
-				global::Protocol.Battle.PBUserBattleStatus pBUserBattleStatus = Read(battleStatus, reader);
+				global::Protocol.Battle.PBUserBattleStatus pBUserBattleStatus = Read(obj.battleStatus, reader);
 				ProtoReader.EndSubItem(token, reader);
 				if (pBUserBattleStatus != null)
 				{
@@ -614,11 +604,10 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 				field = reader.FieldNumber;
 				do
 				{
-					List<global::Protocol.Reward.PBReward> list3 = list;
 					token = ProtoReader.StartSubItem(reader);
 					instance = Read((global::Protocol.Reward.PBReward)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list3.Add(instance);
+					list.Add(instance);
 				}
 				while (reader.TryReadFieldHeader(field));
 				break;

@@ -66,8 +66,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     {
                         if (instance == null)
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterHomeResponse(), source);
-                        int read = source.ReadInt32();
-                        instance.characterSlotCount = read;
+                        instance.characterSlotCount = source.ReadInt32();
                         // The flag records presence, so a count of 0 read from the wire still
                         // counts as set.
                         instance.characterSlotCountSpecified = true;
@@ -77,8 +76,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 {
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterHomeResponse(), source);
-                    int read = source.ReadInt32();
-                    instance.selectedCharacterSeqNo = read;
+                    instance.selectedCharacterSeqNo = source.ReadInt32();
                     instance.selectedCharacterSeqNoSpecified = true;
                 }
             }
@@ -121,11 +119,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (instance.characterSeqNoSpecified)
         {
             // field 1 (tag 8) is a varint32.
-            int value = instance.characterSeqNo;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // A negative int32 is sign-extended to 64 bits as a varint and takes 10 bytes on the
             // wire.
-            ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.characterSeqNo, dest);
         }
         if (instance.characterIdSpecified)
         {
@@ -142,19 +139,17 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (instance.characterLevelSpecified)
         {
             // field 3 (tag 24) is a varint32.
-            int value = instance.characterLevel;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.characterLevel, dest);
         }
         if (instance.experienceSpecified)
         {
             // field 4 (tag 32) is a varint64.
-            long value = instance.experience;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             // Example: experience 300 under tag 32 gives the bytes 0x20 0xAC 0x02. 300 splits into
             // the 7-bit groups 0x2C and 0x02, low group first, with the continuation bit set on
             // every group but the last.
-            ProtoBuf.ProtoWriter.WriteInt64(value, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.experience, dest);
         }
         // Extension data goes last, after all the known fields above.
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -185,8 +180,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         {
                             if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterSimple(), source);
-                            long read = source.ReadInt64();
-                            instance.experience = read;
+                            instance.experience = source.ReadInt64();
                             instance.experienceSpecified = true;
                         }
                     }
@@ -194,8 +188,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     {
                         if (instance == null)
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterSimple(), source);
-                        int read = source.ReadInt32();
-                        instance.characterLevel = read;
+                        instance.characterLevel = source.ReadInt32();
                         instance.characterLevelSpecified = true;
                     }
                 }
@@ -217,8 +210,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
             {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterSimple(), source);
-                int read = source.ReadInt32();
-                instance.characterSeqNo = read;
+                instance.characterSeqNo = source.ReadInt32();
                 instance.characterSeqNoSpecified = true;
             }
         }
@@ -295,9 +287,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (instance.characterSeqNoSpecified)
         {
             // field 1 (tag 8) is a varint32.
-            int value = instance.characterSeqNo;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.characterSeqNo, dest);
         }
         if (instance.trainingTypeSpecified)
         {
@@ -316,16 +307,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (instance.stepSpecified)
         {
             // field 3 (tag 24) is a varint32.
-            int value = instance.step;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.step, dest);
         }
         if (instance.trainingNoSpecified)
         {
             // field 4 (tag 32) is a varint32.
-            int value = instance.trainingNo;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.trainingNo, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -355,8 +344,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         {
                             if (instance == null)
                                 ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterTrainingActivateRequest(), source);
-                            int read = source.ReadInt32();
-                            instance.trainingNo = read;
+                            instance.trainingNo = source.ReadInt32();
                             instance.trainingNoSpecified = true;
                         }
                     }
@@ -364,8 +352,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     {
                         if (instance == null)
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterTrainingActivateRequest(), source);
-                        int read = source.ReadInt32();
-                        instance.step = read;
+                        instance.step = source.ReadInt32();
                         instance.stepSpecified = true;
                     }
                 }
@@ -396,8 +383,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
             {
                 if (instance == null)
                     ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterTrainingActivateRequest(), source);
-                int read = source.ReadInt32();
-                instance.characterSeqNo = read;
+                instance.characterSeqNo = source.ReadInt32();
                 instance.characterSeqNoSpecified = true;
             }
         }
@@ -429,16 +415,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (instance.stepSpecified)
         {
             // field 2 (tag 16) is a varint32.
-            int value = instance.step;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.step, dest);
         }
         if (instance.trainingNoSpecified)
         {
             // field 3 (tag 24) is a varint32.
-            int value = instance.trainingNo;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.trainingNo, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -465,8 +449,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     {
                         if (instance == null)
                             ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterTrainingStatus(), source);
-                        int read = source.ReadInt32();
-                        instance.trainingNo = read;
+                        instance.trainingNo = source.ReadInt32();
                         instance.trainingNoSpecified = true;
                     }
                 }
@@ -474,8 +457,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 {
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::Protocol.Character.PBCharacterTrainingStatus(), source);
-                    int read = source.ReadInt32();
-                    instance.step = read;
+                    instance.step = source.ReadInt32();
                     instance.stepSpecified = true;
                 }
             }
@@ -585,10 +567,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                             // The existing value is passed in, so a repeated field 4 merges into
                             // the same object instead of replacing it. This follows the protobuf
                             // rule for singular message fields.
-                            global::Protocol.Common.PBCommonSyncResponse read = instance.commonSyncResponse;
                             // field 4 (tag 34) is a message header -> wire type 2
                             ProtoBuf.SubItemToken nestedToken = ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Protocol.Common.PBCommonSyncResponse newRef3 = Read(read, source);
+                            global::Protocol.Common.PBCommonSyncResponse newRef3 = Read(instance.commonSyncResponse, source);
                             ProtoBuf.ProtoReader.EndSubItem(nestedToken , source);
                             // The value is assigned only when the nested read yields an object, so
                             // an existing value is never overwritten with null.

@@ -21,10 +21,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
             {
                 case 1:
                 {
-                    Protocol.Common.PBCommonIntResponse instance = PBCommonIntResponse_p;
                     // The instance is created lazily, on the first field that needs it. A null
                     // argument then costs nothing when the input holds no fields.
-                    if (instance == null)
+                    if (PBCommonIntResponse_p == null)
                     {
                         Protocol.Common.PBCommonIntResponse created = new Protocol.Common.PBCommonIntResponse();
                         // The new object must be noted with the reader before any of its fields
@@ -33,8 +32,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         ProtoReader.NoteObject(created, protoReader_p);
                         PBCommonIntResponse_p = created;
                     }
-                    int value = protoReader_p.ReadInt32();
-                    PBCommonIntResponse_p.value = value;
+                    PBCommonIntResponse_p.value = protoReader_p.ReadInt32();
                     // The flag records that the field was present on the wire. An explicit 0 is
                     // then told apart from an absent value, and Write sends it again.
                     PBCommonIntResponse_p.valueSpecified = true;
@@ -42,8 +40,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
             }
             // Any field number not handled above falls through to here rather than being skipped.
-            Protocol.Common.PBCommonIntResponse pending = PBCommonIntResponse_p;
-            if (pending == null)
+            if (PBCommonIntResponse_p == null)
             {
                 Protocol.Common.PBCommonIntResponse created = new Protocol.Common.PBCommonIntResponse();
                 ProtoReader.NoteObject(created, protoReader_p);
@@ -79,9 +76,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
         // an unflagged true is not.
         if (PBCommonResponse_p.successSpecified)
         {
-            bool success = PBCommonResponse_p.success;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter_p);
-            ProtoWriter.WriteBoolean(success, protoWriter_p);
+            ProtoWriter.WriteBoolean(PBCommonResponse_p.success, protoWriter_p);
         }
         // Extension data goes last, after the known fields. The bytes kept by Read are re-emitted
         // unchanged.
@@ -101,21 +97,18 @@ public sealed partial class ProtoLibSerializer : TypeModel
             {
                 case 1:
                 {
-                    Protocol.Common.PBCommonResponse instance = PBCommonResponse_p;
-                    if (instance == null)
+                    if (PBCommonResponse_p == null)
                     {
                         Protocol.Common.PBCommonResponse created = new Protocol.Common.PBCommonResponse();
                         ProtoReader.NoteObject(created, protoReader_p);
                         PBCommonResponse_p = created;
                     }
-                    bool success = protoReader_p.ReadBoolean();
-                    PBCommonResponse_p.success = success;
+                    PBCommonResponse_p.success = protoReader_p.ReadBoolean();
                     PBCommonResponse_p.successSpecified = true;
                     continue;
                 }
             }
-            Protocol.Common.PBCommonResponse pending = PBCommonResponse_p;
-            if (pending == null)
+            if (PBCommonResponse_p == null)
             {
                 Protocol.Common.PBCommonResponse created = new Protocol.Common.PBCommonResponse();
                 ProtoReader.NoteObject(created, protoReader_p);
@@ -199,9 +192,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
         // nowYmdt is written only when flagged. An unflagged 0 is therefore not sent at all.
         if (pbcommonsyncresponse_p.nowYmdtSpecified)
         {
-            long nowYmdt = pbcommonsyncresponse_p.nowYmdt;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter_p);
-            ProtoWriter.WriteInt64(nowYmdt, protoWriter_p);
+            ProtoWriter.WriteInt64(pbcommonsyncresponse_p.nowYmdt, protoWriter_p);
         }
         ProtoWriter.AppendExtensionData(pbcommonsyncresponse_p, protoWriter_p);
     }
@@ -219,8 +211,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
             {
                 case 1:
                 {
-                    Protocol.Common.PBCommonSyncResponse instance = pbcommonsyncresponse_p;
-                    if (instance == null)
+                    if (pbcommonsyncresponse_p == null)
                     {
                         Protocol.Common.PBCommonSyncResponse created = new Protocol.Common.PBCommonSyncResponse();
                         ProtoReader.NoteObject(created, protoReader_p);
@@ -229,8 +220,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> assetStatusList = pbcommonsyncresponse_p.assetStatusList;
                     if (assetStatusList == null)
                     {
-                        global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> createdList = new global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus>();
-                        pbcommonsyncresponse_p.assetStatusList = assetStatusList = createdList;
+                        pbcommonsyncresponse_p.assetStatusList = assetStatusList = new global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus>();
                     }
                     // The field number is kept so that the loop below reads only consecutive
                     // records of this same field.
@@ -241,21 +231,19 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     // loop.
                     do
                     {
-                        global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> targetList = assetStatusList;
                         SubItemToken token = ProtoReader.StartSubItem(protoReader_p);
                         // Passing null makes each element a fresh instance. Elements are appended
                         // in wire order.
                         Protocol.Asset.PBAssetStatus item = Read((Protocol.Asset.PBAssetStatus)null, protoReader_p);
                         ProtoReader.EndSubItem(token, protoReader_p);
-                        targetList.Add(item);
+                        assetStatusList.Add(item);
                     }
                     while (protoReader_p.TryReadFieldHeader(repeatedField));
                     continue;
                 }
                 case 2:
                 {
-                    Protocol.Common.PBCommonSyncResponse instance = pbcommonsyncresponse_p;
-                    if (instance == null)
+                    if (pbcommonsyncresponse_p == null)
                     {
                         Protocol.Common.PBCommonSyncResponse created = new Protocol.Common.PBCommonSyncResponse();
                         ProtoReader.NoteObject(created, protoReader_p);
@@ -264,25 +252,22 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> exceedAssetStatusList = pbcommonsyncresponse_p.exceedAssetStatusList;
                     if (exceedAssetStatusList == null)
                     {
-                        global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> createdList = new global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus>();
-                        pbcommonsyncresponse_p.exceedAssetStatusList = exceedAssetStatusList = createdList;
+                        pbcommonsyncresponse_p.exceedAssetStatusList = exceedAssetStatusList = new global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus>();
                     }
                     int repeatedField = protoReader_p.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<Protocol.Asset.PBAssetStatus> targetList = exceedAssetStatusList;
                         SubItemToken token2 = ProtoReader.StartSubItem(protoReader_p);
                         Protocol.Asset.PBAssetStatus item = Read((Protocol.Asset.PBAssetStatus)null, protoReader_p);
                         ProtoReader.EndSubItem(token2, protoReader_p);
-                        targetList.Add(item);
+                        exceedAssetStatusList.Add(item);
                     }
                     while (protoReader_p.TryReadFieldHeader(repeatedField));
                     continue;
                 }
                 case 3:
                 {
-                    Protocol.Common.PBCommonSyncResponse instance = pbcommonsyncresponse_p;
-                    if (instance == null)
+                    if (pbcommonsyncresponse_p == null)
                     {
                         Protocol.Common.PBCommonSyncResponse created = new Protocol.Common.PBCommonSyncResponse();
                         ProtoReader.NoteObject(created, protoReader_p);
@@ -291,26 +276,23 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     global::System.Collections.Generic.List<Protocol.Badge.PBMenuBadge> menuBadgeList = pbcommonsyncresponse_p.menuBadgeList;
                     if (menuBadgeList == null)
                     {
-                        global::System.Collections.Generic.List<Protocol.Badge.PBMenuBadge> createdList = new global::System.Collections.Generic.List<Protocol.Badge.PBMenuBadge>();
-                        pbcommonsyncresponse_p.menuBadgeList = menuBadgeList = createdList;
+                        pbcommonsyncresponse_p.menuBadgeList = menuBadgeList = new global::System.Collections.Generic.List<Protocol.Badge.PBMenuBadge>();
                     }
                     // Menu badges are read with the same consecutive-run loop as field 1.
                     int repeatedField = protoReader_p.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<Protocol.Badge.PBMenuBadge> targetList = menuBadgeList;
                         SubItemToken token3 = ProtoReader.StartSubItem(protoReader_p);
                         Protocol.Badge.PBMenuBadge item = Read((Protocol.Badge.PBMenuBadge)null, protoReader_p);
                         ProtoReader.EndSubItem(token3, protoReader_p);
-                        targetList.Add(item);
+                        menuBadgeList.Add(item);
                     }
                     while (protoReader_p.TryReadFieldHeader(repeatedField));
                     continue;
                 }
                 case 4:
                 {
-                    Protocol.Common.PBCommonSyncResponse instance = pbcommonsyncresponse_p;
-                    if (instance == null)
+                    if (pbcommonsyncresponse_p == null)
                     {
                         Protocol.Common.PBCommonSyncResponse created = new Protocol.Common.PBCommonSyncResponse();
                         ProtoReader.NoteObject(created, protoReader_p);
@@ -319,26 +301,23 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     global::System.Collections.Generic.List<Protocol.Event.PBEvent> eventList = pbcommonsyncresponse_p.eventList;
                     if (eventList == null)
                     {
-                        global::System.Collections.Generic.List<Protocol.Event.PBEvent> createdList = new global::System.Collections.Generic.List<Protocol.Event.PBEvent>();
-                        pbcommonsyncresponse_p.eventList = eventList = createdList;
+                        pbcommonsyncresponse_p.eventList = eventList = new global::System.Collections.Generic.List<Protocol.Event.PBEvent>();
                     }
                     // Events are read with the same consecutive-run loop as field 1.
                     int repeatedField = protoReader_p.FieldNumber;
                     do
                     {
-                        global::System.Collections.Generic.List<Protocol.Event.PBEvent> targetList = eventList;
                         SubItemToken token4 = ProtoReader.StartSubItem(protoReader_p);
                         Protocol.Event.PBEvent item = Read((Protocol.Event.PBEvent)null, protoReader_p);
                         ProtoReader.EndSubItem(token4, protoReader_p);
-                        targetList.Add(item);
+                        eventList.Add(item);
                     }
                     while (protoReader_p.TryReadFieldHeader(repeatedField));
                     continue;
                 }
                 case 5:
                 {
-                    Protocol.Common.PBCommonSyncResponse instance = pbcommonsyncresponse_p;
-                    if (instance == null)
+                    if (pbcommonsyncresponse_p == null)
                     {
                         Protocol.Common.PBCommonSyncResponse created = new Protocol.Common.PBCommonSyncResponse();
                         ProtoReader.NoteObject(created, protoReader_p);
@@ -346,14 +325,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     // The server time is read as a signed 64-bit varint, matching WriteInt64 in
                     // Write. It is flagged so that a 0 round-trips.
-                    long nowYmdt = protoReader_p.ReadInt64();
-                    pbcommonsyncresponse_p.nowYmdt = nowYmdt;
+                    pbcommonsyncresponse_p.nowYmdt = protoReader_p.ReadInt64();
                     pbcommonsyncresponse_p.nowYmdtSpecified = true;
                     continue;
                 }
             }
-            Protocol.Common.PBCommonSyncResponse pending = pbcommonsyncresponse_p;
-            if (pending == null)
+            if (pbcommonsyncresponse_p == null)
             {
                 Protocol.Common.PBCommonSyncResponse created = new Protocol.Common.PBCommonSyncResponse();
                 ProtoReader.NoteObject(created, protoReader_p);

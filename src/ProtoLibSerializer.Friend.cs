@@ -41,17 +41,15 @@ public sealed partial class ProtoLibSerializer : TypeModel
         // flag set is written; a non-zero value with the flag cleared is left out.
         if (obj.dayTotalCountSpecified)
         {
-            int num = obj.dayTotalCount;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Written as a varint. For example, 300 takes two bytes, while any negative int32 is
             // sign-extended and takes ten.
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.dayTotalCount, writer);
         }
         if (obj.dayCountSpecified)
         {
-            int num = obj.dayCount;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.dayCount, writer);
         }
         if (obj.inviteEventList != null)
         {
@@ -190,9 +188,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                                     ProtoReader.NoteObject(pBFriendListResponse5, reader);
                                     obj = pBFriendListResponse5;
                                 }
-                                Protocol.Common.PBCommonSyncResponse currentSyncResponse = obj.syncResponse;
                                 SubItemToken token3 = ProtoReader.StartSubItem(reader);
-                                Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse = ProtoLibSerializer.Read(currentSyncResponse, reader);
+                                Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse = ProtoLibSerializer.Read(obj.syncResponse, reader);
                                 ProtoReader.EndSubItem(token3, reader);
                                 Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse2 = pBCommonSyncResponse;
                                 // Passing the current sync block into Read makes a second field
@@ -249,9 +246,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (obj.inviteCountSpecified)
         {
-            int num = obj.inviteCount;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.inviteCount, writer);
         }
         if (obj.inviteEventReward != null)
         {
@@ -263,11 +259,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (obj.rewardedSpecified)
         {
-            bool flag2 = obj.rewarded;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // Booleans go out as a one-byte varint, 0 or 1, with the same Specified gating as the
             // integers.
-            ProtoWriter.WriteBoolean(flag2, writer);
+            ProtoWriter.WriteBoolean(obj.rewarded, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -308,9 +303,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     // The existing reward is passed in so that a repeated field 2 merges into it.
                     // A null result leaves the current reward in place.
-                    Protocol.Reward.PBReward currentReward = obj.inviteEventReward;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    Protocol.Reward.PBReward pBReward = ProtoLibSerializer.Read(currentReward, reader);
+                    Protocol.Reward.PBReward pBReward = ProtoLibSerializer.Read(obj.inviteEventReward, reader);
                     ProtoReader.EndSubItem(token, reader);
                     Protocol.Reward.PBReward pBReward2 = pBReward;
                     bool flag5 = pBReward2 != null;
@@ -381,9 +375,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (obj.inviteYnSpecified)
         {
-            bool flag2 = obj.inviteYn;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag2, writer);
+            ProtoWriter.WriteBoolean(obj.inviteYn, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -405,9 +398,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 // Reading into the current profile makes a repeated field 1 merge into one
                 // instance. A null result does not clear an existing profile.
-                Protocol.Profile.PBProfile currentProfile = obj.profile;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                Protocol.Profile.PBProfile pBProfile = ProtoLibSerializer.Read(currentProfile, reader);
+                Protocol.Profile.PBProfile pBProfile = ProtoLibSerializer.Read(obj.profile, reader);
                 ProtoReader.EndSubItem(token, reader);
                 Protocol.Profile.PBProfile pBProfile2 = pBProfile;
                 bool flag3 = pBProfile2 != null;
@@ -489,27 +481,23 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (obj.totalCountSpecified)
         {
-            int num = obj.totalCount;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.totalCount, writer);
         }
         if (obj.inviteCountSpecified)
         {
-            int num = obj.inviteCount;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.inviteCount, writer);
         }
         if (obj.limitSpecified)
         {
-            int num = obj.limit;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.limit, writer);
         }
         if (obj.offsetSpecified)
         {
-            int num = obj.offset;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.offset, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -686,15 +674,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (obj.inviteCountSpecified)
         {
-            int num = obj.inviteCount;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.inviteCount, writer);
         }
         if (obj.rewardedSpecified)
         {
-            bool flag3 = obj.rewarded;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag3, writer);
+            ProtoWriter.WriteBoolean(obj.rewarded, writer);
         }
         // In this message the event list is field 4, with the boolean results after it at 5, 6 and
         // 7.
@@ -710,21 +696,18 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (obj.resultSpecified)
         {
-            bool flag4 = obj.result;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag4, writer);
+            ProtoWriter.WriteBoolean(obj.result, writer);
         }
         if (obj.resultYnSpecified)
         {
-            bool flag5 = obj.resultYn;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag5, writer);
+            ProtoWriter.WriteBoolean(obj.resultYn, writer);
         }
         if (obj.testSpecified)
         {
-            bool flag6 = obj.test;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag6, writer);
+            ProtoWriter.WriteBoolean(obj.test, writer);
         }
         if (obj.syncResponse != null)
         {
@@ -889,9 +872,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                                             // A repeated field 101 merges into the existing sync
                                             // block. The block is replaced only by a non-null
                                             // result.
-                                            Protocol.Common.PBCommonSyncResponse currentSyncResponse = obj.syncResponse;
                                             SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                                            Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse = ProtoLibSerializer.Read(currentSyncResponse, reader);
+                                            Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse = ProtoLibSerializer.Read(obj.syncResponse, reader);
                                             ProtoReader.EndSubItem(token2, reader);
                                             Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse2 = pBCommonSyncResponse;
                                             bool flag18 = pBCommonSyncResponse2 != null;
@@ -955,34 +937,29 @@ public sealed partial class ProtoLibSerializer : TypeModel
         // zero.
         if (obj.dayTotalCountSpecified)
         {
-            int num = obj.dayTotalCount;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.dayTotalCount, writer);
         }
         if (obj.dayCountSpecified)
         {
-            int num = obj.dayCount;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(obj.dayCount, writer);
         }
         // The three booleans follow at 4 to 6, each gated by its own flag.
         if (obj.resultSpecified)
         {
-            bool flag3 = obj.result;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag3, writer);
+            ProtoWriter.WriteBoolean(obj.result, writer);
         }
         if (obj.resultYnSpecified)
         {
-            bool flag4 = obj.resultYn;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag4, writer);
+            ProtoWriter.WriteBoolean(obj.resultYn, writer);
         }
         if (obj.testSpecified)
         {
-            bool flag5 = obj.test;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag5, writer);
+            ProtoWriter.WriteBoolean(obj.test, writer);
         }
         // The sync block uses the shared number 101, tag 810 on the wire, written last before
         // extension data.

@@ -37,8 +37,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     instance = created;
                 }
                 // A boolean travels as a varint 0 or 1 under field 3, header 0x18.
-                bool isReChallenge = reader.ReadBoolean();
-                instance.isReChallenge = isReChallenge;
+                instance.isReChallenge = reader.ReadBoolean();
                 instance.isReChallengeSpecified = true;
             } else {
                 // An unknown field number does not throw. Its bytes are kept as extension data on
@@ -70,16 +69,14 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.Gacha.PBGachaChallengeResponse), instance.GetType());
         }
         if (instance.gachaIdSpecified) {
-            int gachaId = instance.gachaId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(gachaId, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.gachaId, writer);
         }
         if (instance.productIdSpecified) {
-            int productId = instance.productId;
             // Example: productId 300 with header 0x10 encodes as 0x10 0xAC 0x02, because 300
             // splits into the 7-bit groups 0x2C and 0x02.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(productId, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.productId, writer);
         }
         // A repeated message field is written unpacked, with one header per element. A null list
         // writes nothing, the same as an empty one.
@@ -96,9 +93,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         }
         if (instance.nextAvailableChallengeYmdtSpecified) {
             // An int64 varint takes up to ten bytes. The value is passed through unchanged.
-            long nextAvailable = instance.nextAvailableChallengeYmdt;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(nextAvailable, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.nextAvailableChallengeYmdt, writer);
         }
         // Message fields have no Specified flag. Null alone decides whether field 5 is omitted.
         Protocol.Common.PBCommonSyncResponse syncResponse = instance.commonSyncResponse;
@@ -109,14 +105,12 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         if (instance.currentTodayChallengeCountSpecified) {
-            int todayCount = instance.currentTodayChallengeCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(todayCount, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.currentTodayChallengeCount, writer);
         }
         if (instance.challengeLimitCountSpecified) {
-            int limitCount = instance.challengeLimitCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(limitCount, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.challengeLimitCount, writer);
         }
         // Extension data kept from an earlier read is appended after all known fields, so unknown
         // fields come back at the end regardless of their number.
@@ -161,13 +155,12 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 // outer loop.
                 value = reader.FieldNumber;
                 do {
-                    System.Collections.Generic.List<Protocol.Gacha.PBGachaReward> target = rewardList;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Each element is read into a new reward because null is passed, so
                     // consecutive entries never merge into one another.
                     Protocol.Gacha.PBGachaReward reward = Read((Protocol.Gacha.PBGachaReward)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    target.Add(reward);
+                    rewardList.Add(reward);
                 } while (reader.TryReadFieldHeader(value));
             } else if (field == 4) {
                 if (null == instance) {
@@ -175,8 +168,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
-                long nextAvailable = reader.ReadInt64();
-                instance.nextAvailableChallengeYmdt = nextAvailable;
+                instance.nextAvailableChallengeYmdt = reader.ReadInt64();
                 instance.nextAvailableChallengeYmdtSpecified = true;
             } else if (field == 5) {
                 if (null == instance) {
@@ -186,9 +178,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 // A repeated field 5 is merged into the existing sub-message rather than replacing
                 // it. If the read returns null, the old value stays.
-                Protocol.Common.PBCommonSyncResponse existing = instance.commonSyncResponse;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Protocol.Common.PBCommonSyncResponse read = Read(existing, reader);
+                Protocol.Common.PBCommonSyncResponse read = Read(instance.commonSyncResponse, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 Protocol.Common.PBCommonSyncResponse syncResponse = read;
                 if (null != syncResponse) {
@@ -238,9 +229,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Protocol.Gacha.PBGachaProduct), instance.GetType());
         }
         if (instance.productIdSpecified) {
-            int productId = instance.productId;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(productId, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.productId, writer);
         }
         if (instance.challengeAssetTypeSpecified) {
             Protocol.Common.PBAssetType assetType = instance.challengeAssetType;
@@ -290,14 +280,12 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
         // Prices are int32 varints. Under protobuf int32 rules a negative price is sign-extended
         // to ten bytes on the wire.
         if (instance.challengePriceSpecified) {
-            int challengePrice = instance.challengePrice;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(challengePrice, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.challengePrice, writer);
         }
         if (instance.reChallengePriceSpecified) {
-            int reChallengePrice = instance.reChallengePrice;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(reChallengePrice, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.reChallengePrice, writer);
         }
         // A string field needs both its Specified flag and a non-null value. If it is Specified
         // but null, nothing is written.
@@ -323,20 +311,17 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if (instance.nextAvailableChallengeYmdtSpecified) {
-            long nextAvailable = instance.nextAvailableChallengeYmdt;
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(nextAvailable, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(instance.nextAvailableChallengeYmdt, writer);
         }
         if (instance.currentTodayChallengeCountSpecified) {
-            int todayCount = instance.currentTodayChallengeCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(todayCount, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.currentTodayChallengeCount, writer);
         }
         if (instance.challengeLimitCountSpecified) {
-            int limitCount = instance.challengeLimitCount;
             // Field 10 as a varint has header (10 << 3) | 0 = 0x50.
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(limitCount, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.challengeLimitCount, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -403,8 +388,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 }
-                Protocol.Common.PBAssetType challengeAssetType = assetType;
-                instance.challengeAssetType = challengeAssetType;
+                instance.challengeAssetType = assetType;
                 instance.challengeAssetTypeSpecified = true;
             } else if (field == 3) {
                 if (null == instance) {
@@ -465,8 +449,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
-                long nextAvailable = reader.ReadInt64();
-                instance.nextAvailableChallengeYmdt = nextAvailable;
+                instance.nextAvailableChallengeYmdt = reader.ReadInt64();
                 instance.nextAvailableChallengeYmdtSpecified = true;
             } else if (field == 9) {
                 if (null == instance) {
@@ -601,9 +584,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         if (instance.isNewItemSpecified) {
-            bool isNewItem = instance.isNewItem;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean(isNewItem, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(instance.isNewItem, writer);
         }
         if (instance.ownerSpecified) {
             string owner = instance.owner;
@@ -672,9 +654,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                 }
                 // A repeated field 1 merges into the existing nested reward. If the read returns
                 // null, the earlier reward is kept.
-                Protocol.Reward.PBReward existing = instance.reward;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Protocol.Reward.PBReward read = Read(existing, reader);
+                Protocol.Reward.PBReward read = Read(instance.reward, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 Protocol.Reward.PBReward reward = read;
                 if (null != reward) {
@@ -686,8 +667,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(created, reader);
                     instance = created;
                 }
-                bool isNewItem = reader.ReadBoolean();
-                instance.isNewItem = isNewItem;
+                instance.isNewItem = reader.ReadBoolean();
                 instance.isNewItemSpecified = true;
             } else if (field == 3) {
                 if (null == instance) {
@@ -747,8 +727,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 }
                 }
-                Protocol.Common.PBItemType readType = itemType;
-                instance.itemType = readType;
+                instance.itemType = itemType;
                 instance.itemTypeSpecified = true;
             } else {
                 if (null == instance) {

@@ -14,11 +14,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		// written when flagged, and any value is omitted when not flagged.
 		if (a.tabIdSpecified)
 		{
-			int num = a.tabId;
 			ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			// Negative int32 values are sign-extended to 64 bits as a varint, so they always take
 			// ten bytes.
-			ProtoWriter.WriteInt32(num, b);
+			ProtoWriter.WriteInt32(a.tabId, b);
 		}
 		if (a.tabImgSpecified)
 		{
@@ -33,9 +32,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		}
 		if (a.displayOrderSpecified)
 		{
-			int num2 = a.displayOrder;
 			ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			ProtoWriter.WriteInt32(num2, b);
+			ProtoWriter.WriteInt32(a.displayOrder, b);
 		}
 		global::Protocol.Gacha.PBGacha pBGacha = a.gacha;
 		if (pBGacha != null)
@@ -49,10 +47,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		}
 		if (a.isAvailableChallengeSpecified)
 		{
-			bool flag = a.isAvailableChallenge;
 			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 			// The bool travels as a varint 0 or 1.
-			ProtoWriter.WriteBoolean(flag, b);
+			ProtoWriter.WriteBoolean(a.isAvailableChallenge, b);
 		}
 		// Unknown fields kept from an earlier read are written after the known ones, so data this
 		// type does not model survives a read–write round trip.
@@ -77,8 +74,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBGachaTab, b);
 					a = pBGachaTab;
 				}
-				int num = b.ReadInt32();
-				a.tabId = num;
+				a.tabId = b.ReadInt32();
 				a.tabIdSpecified = true;
 				break;
 			}
@@ -107,8 +103,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBGachaTab3, b);
 					a = pBGachaTab3;
 				}
-				int num2 = b.ReadInt32();
-				a.displayOrder = num2;
+				a.displayOrder = b.ReadInt32();
 				a.displayOrderSpecified = true;
 				break;
 			}
@@ -141,8 +136,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBGachaTab5, b);
 					a = pBGachaTab5;
 				}
-				bool flag = b.ReadBoolean();
-				a.isAvailableChallenge = flag;
+				a.isAvailableChallenge = b.ReadBoolean();
 				a.isAvailableChallengeSpecified = true;
 				break;
 			}
@@ -231,13 +225,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int field2 = b.FieldNumber;
 				do
 				{
-					List<global::Protocol.Gacha.PBGachaTab> targetList = list;
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					// Passing null makes every element a fresh instance, so two entries on the
 					// wire never merge into one object.
 					global::Protocol.Gacha.PBGachaTab item = ProtoLibSerializer.Read((global::Protocol.Gacha.PBGachaTab) null, b);
 					ProtoReader.EndSubItem(token, b);
-					targetList.Add(item);
+					list.Add(item);
 				}
 				while (b.TryReadFieldHeader(field2));
 			}
@@ -425,11 +418,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int field2 = b.FieldNumber;
 				do
 				{
-					List<global::Protocol.Reward.PBReward> targetList = list;
 					SubItemToken token = ProtoReader.StartSubItem(b);
 					global::Protocol.Reward.PBReward item = ProtoLibSerializer.Read((global::Protocol.Reward.PBReward) null, b);
 					ProtoReader.EndSubItem(token, b);
-					targetList.Add(item);
+					list.Add(item);
 				}
 				while (b.TryReadFieldHeader(field2));
 				break;
@@ -590,9 +582,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		// nowYmdt is a plain int64 varint, not zigzag, so a negative value costs ten bytes.
 		if (a.nowYmdtSpecified)
 		{
-			long num = a.nowYmdt;
 			ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, b);
-			ProtoWriter.WriteInt64(num, b);
+			ProtoWriter.WriteInt64(a.nowYmdt, b);
 		}
 		// itemList is a single nested message, not a repeated field, so at most one field-10 entry
 		// is written.

@@ -130,21 +130,18 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
         {
             // WriteInt64 uses a plain varint, not zigzag. 300 takes two bytes, but any negative
             // value, even -1, takes ten.
-            long val = obj.currentThreshold;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.currentThreshold, writer);
         }
         if (obj.nextTargetThresholdSpecified)
         {
-            long val = obj.nextTargetThreshold;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.nextTargetThreshold, writer);
         }
         if (obj.beforeTargetThresholdSpecified)
         {
-            long val = obj.beforeTargetThreshold;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.beforeTargetThreshold, writer);
         }
         if (obj.progressTextSpecified)
         {
@@ -269,16 +266,14 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.modDatetimeSpecified)
         {
-            long val = obj.modDatetime;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.modDatetime, writer);
         }
         if (obj.finishedSpecified)
         {
             // WriteBoolean puts out a one-byte varint: 0 for false, 1 for true.
-            bool val = obj.finished;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(obj.finished, writer);
         }
         if (obj.rewardList != null)
         {
@@ -307,9 +302,8 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
         }
         if (obj.maxThresholdSpecified)
         {
-            long val = obj.maxThreshold;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.maxThreshold, writer);
         }
         // Unknown fields kept at read time are written last, after all the known ones.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -358,24 +352,21 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                         // The varint is read as a signed 64-bit value, matching WriteInt64 on the
                         // write side. A ten-byte encoding therefore gives back the same negative
                         // number.
-                        long val = reader.ReadInt64();
-                        obj.currentThreshold = val;
+                        obj.currentThreshold = reader.ReadInt64();
                         obj.currentThresholdSpecified = true;
                     }
                     continue;
                 case 5:
                     if (obj == null) { obj = new global::Protocol.Quest.PBQuestProgress(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
-                        long val = reader.ReadInt64();
-                        obj.nextTargetThreshold = val;
+                        obj.nextTargetThreshold = reader.ReadInt64();
                         obj.nextTargetThresholdSpecified = true;
                     }
                     continue;
                 case 6:
                     if (obj == null) { obj = new global::Protocol.Quest.PBQuestProgress(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
-                        long val = reader.ReadInt64();
-                        obj.beforeTargetThreshold = val;
+                        obj.beforeTargetThreshold = reader.ReadInt64();
                         obj.beforeTargetThresholdSpecified = true;
                     }
                     continue;
@@ -464,8 +455,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                 case 11:
                     if (obj == null) { obj = new global::Protocol.Quest.PBQuestProgress(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
-                        long val = reader.ReadInt64();
-                        obj.modDatetime = val;
+                        obj.modDatetime = reader.ReadInt64();
                         obj.modDatetimeSpecified = true;
                     }
                     continue;
@@ -473,8 +463,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                     if (obj == null) { obj = new global::Protocol.Quest.PBQuestProgress(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
                         // ReadBoolean takes any nonzero varint as true.
-                        bool val = reader.ReadBoolean();
-                        obj.finished = val;
+                        obj.finished = reader.ReadBoolean();
                         obj.finishedSpecified = true;
                     }
                     continue;
@@ -508,8 +497,7 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
                 case 15:
                     if (obj == null) { obj = new global::Protocol.Quest.PBQuestProgress(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     {
-                        long val = reader.ReadInt64();
-                        obj.maxThreshold = val;
+                        obj.maxThreshold = reader.ReadInt64();
                         obj.maxThresholdSpecified = true;
                     }
                     continue;

@@ -71,9 +71,8 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
       }
       if(instance.fileSizeSpecified)
       {
-        long value = instance.fileSize;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64 (value, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64 (instance.fileSize, writer);
       }
       if(instance.signatureSpecified)
       {
@@ -148,16 +147,14 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
       }
       if(instance.fullPackageSpecified)
       {
-        bool value = instance.fullPackage;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.Variant, writer);
         // A bool goes out as a single varint byte, 0 or 1.
-        global::ProtoBuf.ProtoWriter.WriteBoolean (value, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean (instance.fullPackage, writer);
       }
       if(instance.fileSizeSpecified)
       {
-        long value = instance.fileSize;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader (3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64 (value, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64 (instance.fileSize, writer);
       }
       if(instance.signatureSpecified)
       {
@@ -224,11 +221,10 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
       // and is kept as extension data.
       if(instance.resourceVersionSpecified)
       {
-        long value = instance.resourceVersion;
         // Varint encoding: a resourceVersion of 300 takes two bytes (0xAC 0x02), while any
         // negative value takes ten.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64 (value, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64 (instance.resourceVersion, writer);
       }
       if(instance.resolutionTypeSpecified)
       {
@@ -386,9 +382,8 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
 
       if(instance.maxResourceVersionSpecified)
       {
-        long value = instance.maxResourceVersion;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64 (value, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64 (instance.maxResourceVersion, writer);
       }
       if(instance.resourceList != null) {
         foreach (var value in instance.resourceList)
@@ -430,9 +425,8 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
       }
       if(instance.packageYnSpecified)
       {
-        bool value = instance.packageYn;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader (9, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean (value, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean (instance.packageYn, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData (instance, writer);
     }
@@ -569,9 +563,8 @@ public sealed partial class ProtoLibSerializer : global::ProtoBuf.Meta.TypeModel
       // to 127 cost one.
       if(instance.waveNoSpecified)
       {
-        int value = instance.waveNo;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32 (value, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32 (instance.waveNo, writer);
       }
       if(instance.pointOrderSpecified)
       {

@@ -81,8 +81,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                 case 4:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProduct(), source);
-                    int num16 = source.ReadInt32();
-                    obj.price = num16;
+                    obj.price = source.ReadInt32();
                     obj.priceSpecified = true;
                     break;
                 }
@@ -97,8 +96,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                 case 6:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProduct(), source);
-                    int num17 = source.ReadInt32();
-                    obj.purchaseLimit = num17;
+                    obj.purchaseLimit = source.ReadInt32();
                     obj.purchaseLimitSpecified = true;
                     break;
                 }
@@ -124,7 +122,6 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                     // and adds to the same list variable.
                     do
                     {
-                        List<PBShopProductReward> list2 = list;
                         // StartSubItem limits reading to the item's length prefix, so the nested
                         // Read stops at the item boundary. EndSubItem checks that exactly that
                         // many bytes were consumed.
@@ -132,31 +129,28 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                         // Each reward is read from null, so list entries never share an instance.
                         PBShopProductReward item = Read((PBShopProductReward)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list2.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(num18));
                     break;
                 }
                 case 9:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProduct(), source);
-                    int num19 = source.ReadInt32();
-                    obj.remainPurchaseCount = num19;
+                    obj.remainPurchaseCount = source.ReadInt32();
                     obj.remainPurchaseCountSpecified = true;
                     break;
                 }
                 case 10:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProduct(), source);
-                    int num20 = source.ReadInt32();
-                    obj.purchaseLimitCount = num20;
+                    obj.purchaseLimitCount = source.ReadInt32();
                     obj.purchaseLimitCountSpecified = true;
                     break;
                 }
                 case 11:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProduct(), source);
-                    int num21 = source.ReadInt32();
-                    obj.displayOrder = num21;
+                    obj.displayOrder = source.ReadInt32();
                     obj.displayOrderSpecified = true;
                     break;
                 }
@@ -440,32 +434,28 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
 
         if (obj.rewardIdSpecified)
         {
-            int num29 = obj.rewardId;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // Int32 values use plain varint encoding. A negative rewardId, itemGrade or amount is
             // sign-extended and takes ten bytes.
-            ProtoWriter.WriteInt32(num29, dest);
+            ProtoWriter.WriteInt32(obj.rewardId, dest);
         }
 
         if (obj.itemGradeSpecified)
         {
-            int num30 = obj.itemGrade;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num30, dest);
+            ProtoWriter.WriteInt32(obj.itemGrade, dest);
         }
 
         if (obj.rewardAmountSpecified)
         {
-            int num31 = obj.rewardAmount;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num31, dest);
+            ProtoWriter.WriteInt32(obj.rewardAmount, dest);
         }
 
         if (obj.rewardBonusAmountSpecified)
         {
-            int num32 = obj.rewardBonusAmount;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num32, dest);
+            ProtoWriter.WriteInt32(obj.rewardBonusAmount, dest);
         }
 
         // Kept unknown fields are written after all known fields, so their original position in
@@ -738,32 +728,28 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProductReward(), source);
-                    int num3 = source.ReadInt32();
-                    obj.rewardId = num3;
+                    obj.rewardId = source.ReadInt32();
                     obj.rewardIdSpecified = true;
                     break;
                 }
                 case 3:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProductReward(), source);
-                    int num4 = source.ReadInt32();
-                    obj.itemGrade = num4;
+                    obj.itemGrade = source.ReadInt32();
                     obj.itemGradeSpecified = true;
                     break;
                 }
                 case 4:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProductReward(), source);
-                    int num5 = source.ReadInt32();
-                    obj.rewardAmount = num5;
+                    obj.rewardAmount = source.ReadInt32();
                     obj.rewardAmountSpecified = true;
                     break;
                 }
                 case 5:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopProductReward(), source);
-                    int num6 = source.ReadInt32();
-                    obj.rewardBonusAmount = num6;
+                    obj.rewardBonusAmount = source.ReadInt32();
                     obj.rewardBonusAmountSpecified = true;
                     break;
                 }
@@ -845,24 +831,22 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                     // separate length-prefixed message, not a packed block.
                     do
                     {
-                        List<PBShopPurchaseReward> list2 = list;
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // Each element starts from null, so every entry becomes a new
                         // PBShopPurchaseReward.
                         PBShopPurchaseReward item = Read((PBShopPurchaseReward)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list2.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(num2));
                     break;
                 }
                 case 2:
                 {
                     if (obj == null) ProtoReader.NoteObject(obj = new PBShopPurchaseResponse(), source);
-                    Protocol.Common.PBCommonSyncResponse val = obj.commonSyncResponse;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // The existing commonSyncResponse is passed in, so a second field 2 in the
                     // stream merges into the instance already read instead of replacing it.
-                    Protocol.Common.PBCommonSyncResponse val2 = Read(val, source);
+                    Protocol.Common.PBCommonSyncResponse val2 = Read(obj.commonSyncResponse, source);
                     ProtoReader.EndSubItem(token, source);
                     Protocol.Common.PBCommonSyncResponse val3 = val2;
                     // A null result leaves any value already held untouched.

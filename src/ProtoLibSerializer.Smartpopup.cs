@@ -49,8 +49,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
 
                 // popupId is an int32 varint. A negative value takes 10 bytes on the wire and
                 // still reads back exactly.
-                int num2 = source.ReadInt32();
-                obj.popupId = num2;
+                obj.popupId = source.ReadInt32();
                 obj.popupIdSpecified = true;
                 break;
             }
@@ -170,8 +169,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                     obj = pBSmartpopup4;
                 }
 
-                int num2 = source.ReadInt32();
-                obj.priorityOrder = num2;
+                obj.priorityOrder = source.ReadInt32();
                 obj.priorityOrderSpecified = true;
                 break;
             }
@@ -197,13 +195,12 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 num = source.FieldNumber;
                 do
                 {
-                    List<PBSmartpopupContent> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each element is read with null, so every item is a fresh instance rather
                     // than a merge into the previous one.
                     PBSmartpopupContent item = Read((PBSmartpopupContent)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    list2.Add(item);
+                    list.Add(item);
                 } while (source.TryReadFieldHeader(num));
 
                 break;
@@ -259,11 +256,10 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 num = source.FieldNumber;
                 do
                 {
-                    List<PBReward> list4 = list3;
                     SubItemToken token2 = ProtoReader.StartSubItem(source);
                     PBReward item2 = Read((PBReward)null, source);
                     ProtoReader.EndSubItem(token2, source);
-                    list4.Add(item2);
+                    list3.Add(item2);
                 } while (source.TryReadFieldHeader(num));
 
                 break;
@@ -279,9 +275,8 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
 
                 // The existing homeNotice is passed in, so a second field 9 in the same message
                 // merges into the same object instead of replacing it.
-                PBSmartpopupHomeNotice pBSmartpopupHomeNotice = obj.homeNotice;
                 SubItemToken token3 = ProtoReader.StartSubItem(source);
-                PBSmartpopupHomeNotice pBSmartpopupHomeNotice2 = Read(pBSmartpopupHomeNotice, source);
+                PBSmartpopupHomeNotice pBSmartpopupHomeNotice2 = Read(obj.homeNotice, source);
                 ProtoReader.EndSubItem(token3, source);
                 PBSmartpopupHomeNotice pBSmartpopupHomeNotice3 = pBSmartpopupHomeNotice2;
                 if (pBSmartpopupHomeNotice3 != null)
@@ -423,11 +418,10 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 num = source.FieldNumber;
                 do
                 {
-                    List<PBReward> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PBReward item = Read((PBReward)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    list2.Add(item);
+                    list.Add(item);
                 } while (source.TryReadFieldHeader(num));
 
                 break;
@@ -441,11 +435,10 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                     obj = pBSmartpopupAcceptRewardResponse3;
                 }
 
-                PBCommonSyncResponse pBCommonSyncResponse = obj.commonSyncResponse;
                 SubItemToken token2 = ProtoReader.StartSubItem(source);
                 // The existing commonSyncResponse is passed in, so repeated occurrences of field 2
                 // merge into one object.
-                PBCommonSyncResponse pBCommonSyncResponse2 = Read(pBCommonSyncResponse, source);
+                PBCommonSyncResponse pBCommonSyncResponse2 = Read(obj.commonSyncResponse, source);
                 ProtoReader.EndSubItem(token2, source);
                 PBCommonSyncResponse pBCommonSyncResponse3 = pBCommonSyncResponse2;
                 if (pBCommonSyncResponse3 != null)
@@ -817,13 +810,12 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 num = source.FieldNumber;
                 do
                 {
-                    List<PBSmartpopup> list2 = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Each popup goes through the full PBSmartpopup reader, including its nested
                     // lists and unknown-field capture.
                     PBSmartpopup item = Read((PBSmartpopup)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    list2.Add(item);
+                    list.Add(item);
                 } while (source.TryReadFieldHeader(num));
 
                 break;
@@ -865,26 +857,23 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
 
     if (obj.newYnSpecified)
     {
-        bool val = obj.newYn;
         // Booleans go out as varint 0 or 1. The header for field 4 as a varint is (4 << 3) | 0 =
         // 32.
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(val, dest);
+        ProtoWriter.WriteBoolean(obj.newYn, dest);
     }
 
     if (obj.sendYnSpecified)
     {
-        bool val2 = obj.sendYn;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(val2, dest);
+        ProtoWriter.WriteBoolean(obj.sendYn, dest);
     }
 
     if (obj.rankSpecified)
     {
         // rank is an int32 varint. A negative rank costs 10 bytes on the wire.
-        int num = obj.rank;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
+        ProtoWriter.WriteInt32(obj.rank, dest);
     }
 
     ProtoWriter.AppendExtensionData(obj, dest);
@@ -907,9 +896,8 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
 
                 // The existing profile is passed in, so repeated field 1 entries merge into one
                 // PBProfile.
-                PBProfile pBProfile = obj.profile;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                PBProfile pBProfile2 = Read(pBProfile, source);
+                PBProfile pBProfile2 = Read(obj.profile, source);
                 ProtoReader.EndSubItem(token, source);
                 PBProfile pBProfile3 = pBProfile2;
                 if (pBProfile3 != null)
@@ -929,8 +917,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                 }
 
                 // Any nonzero varint reads as true.
-                bool val = source.ReadBoolean();
-                obj.newYn = val;
+                obj.newYn = source.ReadBoolean();
                 obj.newYnSpecified = true;
                 break;
             }
@@ -943,8 +930,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                     obj = pBFriend3;
                 }
 
-                bool val2 = source.ReadBoolean();
-                obj.sendYn = val2;
+                obj.sendYn = source.ReadBoolean();
                 obj.sendYnSpecified = true;
                 break;
             }
@@ -957,8 +943,7 @@ private static PBSmartpopup Read(PBSmartpopup obj, ProtoReader source)
                     obj = pBFriend4;
                 }
 
-                int num2 = source.ReadInt32();
-                obj.rank = num2;
+                obj.rank = source.ReadInt32();
                 obj.rankSpecified = true;
                 break;
             }

@@ -64,8 +64,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSendFriendPointResponse3, reader);
 					instance = pBSendFriendPointResponse3;
 				}
-				int dayTotalCount = reader.ReadInt32();
-				instance.dayTotalCount = dayTotalCount;
+				instance.dayTotalCount = reader.ReadInt32();
 				instance.dayTotalCountSpecified = true;
 				break;
 			}
@@ -77,8 +76,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSendFriendPointResponse4, reader);
 					instance = pBSendFriendPointResponse4;
 				}
-				int dayCount = reader.ReadInt32();
-				instance.dayCount = dayCount;
+				instance.dayCount = reader.ReadInt32();
 				instance.dayCountSpecified = true;
 				break;
 			}
@@ -90,8 +88,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSendFriendPointResponse5, reader);
 					instance = pBSendFriendPointResponse5;
 				}
-				bool result = reader.ReadBoolean();
-				instance.result = result;
+				instance.result = reader.ReadBoolean();
 				instance.resultSpecified = true;
 				break;
 			}
@@ -103,8 +100,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSendFriendPointResponse6, reader);
 					instance = pBSendFriendPointResponse6;
 				}
-				bool resultYn = reader.ReadBoolean();
-				instance.resultYn = resultYn;
+				instance.resultYn = reader.ReadBoolean();
 				instance.resultYnSpecified = true;
 				break;
 			}
@@ -116,8 +112,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSendFriendPointResponse7, reader);
 					instance = pBSendFriendPointResponse7;
 				}
-				bool test = reader.ReadBoolean();
-				instance.test = test;
+				instance.test = reader.ReadBoolean();
 				instance.testSpecified = true;
 				break;
 			}
@@ -132,11 +127,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				// The current syncResponse is passed in so that a repeated field 101 merges into
 				// the same object instead of replacing it. The header for field 101 with wire type
 				// 2 is (101 << 3) | 2 = 810, which takes two varint bytes.
-				PBCommonSyncResponse pBCommonSyncResponse = instance.syncResponse;
 				// StartSubItem limits the nested read to the length-prefixed span. EndSubItem then
 				// checks that exactly that span was consumed.
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				PBCommonSyncResponse pBCommonSyncResponse2 = Read(pBCommonSyncResponse, reader);
+				PBCommonSyncResponse pBCommonSyncResponse2 = Read(instance.syncResponse, reader);
 				ProtoReader.EndSubItem(token, reader);
 				PBCommonSyncResponse syncResponse = pBCommonSyncResponse2;
 				if (syncResponse != null)
@@ -184,11 +178,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		}
 		if (instance.stageIdSpecified)
 		{
-			int stageId = instance.stageId;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Int32 values are written as plain varints. A stageId of 300 takes two bytes, while
 			// any negative number takes ten.
-			ProtoWriter.WriteInt32(stageId, writer);
+			ProtoWriter.WriteInt32(instance.stageId, writer);
 		}
 		if (instance.stageTypeSpecified)
 		{
@@ -236,9 +229,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		}
 		if (instance.helperCountSpecified)
 		{
-			int helperCount = instance.helperCount;
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(helperCount, writer);
+			ProtoWriter.WriteInt32(instance.helperCount, writer);
 		}
 		if (instance.sceneNameSpecified)
 		{
@@ -253,34 +245,29 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		}
 		if (instance.limitTeamRankSpecified)
 		{
-			int limitTeamRank = instance.limitTeamRank;
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(limitTeamRank, writer);
+			ProtoWriter.WriteInt32(instance.limitTeamRank, writer);
 		}
 		if (instance.currentOpenYmdtSpecified)
 		{
 			// The Ymdt fields are written as 64-bit varints.
-			long currentOpenYmdt = instance.currentOpenYmdt;
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(currentOpenYmdt, writer);
+			ProtoWriter.WriteInt64(instance.currentOpenYmdt, writer);
 		}
 		if (instance.currentCloseYmdtSpecified)
 		{
-			long currentCloseYmdt = instance.currentCloseYmdt;
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(currentCloseYmdt, writer);
+			ProtoWriter.WriteInt64(instance.currentCloseYmdt, writer);
 		}
 		if (instance.nextOpenYmdtSpecified)
 		{
-			long nextOpenYmdt = instance.nextOpenYmdt;
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(nextOpenYmdt, writer);
+			ProtoWriter.WriteInt64(instance.nextOpenYmdt, writer);
 		}
 		if (instance.nextCloseYmdtSpecified)
 		{
-			long nextCloseYmdt = instance.nextCloseYmdt;
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(nextCloseYmdt, writer);
+			ProtoWriter.WriteInt64(instance.nextCloseYmdt, writer);
 		}
 		// Each reward rule gets its own field-11 header and length prefix, so the list is not
 		// packed. For wire type 2 the tag byte is (11 << 3) | 2 = 90. A null list and an empty
@@ -301,15 +288,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		}
 		if (instance.resetPriceSpecified)
 		{
-			int resetPrice = instance.resetPrice;
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(resetPrice, writer);
+			ProtoWriter.WriteInt32(instance.resetPrice, writer);
 		}
 		if (instance.eventStageSpecified)
 		{
-			bool eventStage = instance.eventStage;
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(eventStage, writer);
+			ProtoWriter.WriteBoolean(instance.eventStage, writer);
 		}
 		// Extension data kept from an earlier Read is written after all known fields.
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -338,8 +323,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStage, reader);
 					instance = pBSpecialStage;
 				}
-				int stageId = reader.ReadInt32();
-				instance.stageId = stageId;
+				instance.stageId = reader.ReadInt32();
 				instance.stageIdSpecified = true;
 				break;
 			}
@@ -437,8 +421,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStage, reader);
 					instance = pBSpecialStage;
 				}
-				int helperCount = reader.ReadInt32();
-				instance.helperCount = helperCount;
+				instance.helperCount = reader.ReadInt32();
 				instance.helperCountSpecified = true;
 				break;
 			}
@@ -468,8 +451,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStage, reader);
 					instance = pBSpecialStage;
 				}
-				int limitTeamRank = reader.ReadInt32();
-				instance.limitTeamRank = limitTeamRank;
+				instance.limitTeamRank = reader.ReadInt32();
 				instance.limitTeamRankSpecified = true;
 				break;
 			}
@@ -481,8 +463,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStage, reader);
 					instance = pBSpecialStage;
 				}
-				long currentOpenYmdt = reader.ReadInt64();
-				instance.currentOpenYmdt = currentOpenYmdt;
+				instance.currentOpenYmdt = reader.ReadInt64();
 				instance.currentOpenYmdtSpecified = true;
 				break;
 			}
@@ -494,8 +475,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStage, reader);
 					instance = pBSpecialStage;
 				}
-				long currentCloseYmdt = reader.ReadInt64();
-				instance.currentCloseYmdt = currentCloseYmdt;
+				instance.currentCloseYmdt = reader.ReadInt64();
 				instance.currentCloseYmdtSpecified = true;
 				break;
 			}
@@ -507,8 +487,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStage, reader);
 					instance = pBSpecialStage;
 				}
-				long nextOpenYmdt = reader.ReadInt64();
-				instance.nextOpenYmdt = nextOpenYmdt;
+				instance.nextOpenYmdt = reader.ReadInt64();
 				instance.nextOpenYmdtSpecified = true;
 				break;
 			}
@@ -520,8 +499,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStage, reader);
 					instance = pBSpecialStage;
 				}
-				long nextCloseYmdt = reader.ReadInt64();
-				instance.nextCloseYmdt = nextCloseYmdt;
+				instance.nextCloseYmdt = reader.ReadInt64();
 				instance.nextCloseYmdtSpecified = true;
 				break;
 			}
@@ -544,13 +522,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<PBSpecialStageRewardRule> list = rewardRuleList;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each rule is read into a fresh object, since the instance passed is null.
 					// Two rules on the wire therefore never merge into one.
 					PBSpecialStageRewardRule item = Read((PBSpecialStageRewardRule)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list.Add(item);
+					rewardRuleList.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
@@ -563,8 +540,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStage, reader);
 					instance = pBSpecialStage;
 				}
-				int resetPrice = reader.ReadInt32();
-				instance.resetPrice = resetPrice;
+				instance.resetPrice = reader.ReadInt32();
 				instance.resetPriceSpecified = true;
 				break;
 			}
@@ -576,8 +552,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStage, reader);
 					instance = pBSpecialStage;
 				}
-				bool eventStage = reader.ReadBoolean();
-				instance.eventStage =eventStage;
+				instance.eventStage =reader.ReadBoolean();
 				instance.eventStageSpecified = true;
 				break;
 			}
@@ -616,15 +591,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
 		}
 		if (instance.stageIdSpecified)
 		{
-			int stageId = instance.stageId;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(stageId, writer);
+			ProtoWriter.WriteInt32(instance.stageId, writer);
 		}
 		if (instance.priceSpecified)
 		{
-			int price = instance.price;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(price, writer);
+			ProtoWriter.WriteInt32(instance.price, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -651,8 +624,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStageEntranceResetRequest2, reader);
 					instance = pBSpecialStageEntranceResetRequest2;
 				}
-				int stageId = reader.ReadInt32();
-				instance.stageId = stageId;
+				instance.stageId = reader.ReadInt32();
 				instance.stageIdSpecified = true;
 				break;
 			}
@@ -664,8 +636,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStageEntranceResetRequest3, reader);
 					instance = pBSpecialStageEntranceResetRequest3;
 				}
-				int price = reader.ReadInt32();
-				instance.price = price;
+				instance.price = reader.ReadInt32();
 				instance.priceSpecified = true;
 				break;
 			}
@@ -741,9 +712,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 				}
 				// The existing status is passed in so that a repeated field 1 merges into it. A
 				// null result keeps the earlier value.
-				PBUserSpecialStageStatus pBUserSpecialStageStatus = instance.status;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				PBUserSpecialStageStatus pBUserSpecialStageStatus2 = Read(pBUserSpecialStageStatus, reader);
+				PBUserSpecialStageStatus pBUserSpecialStageStatus2 = Read(instance.status, reader);
 				ProtoReader.EndSubItem(token, reader);
 				PBUserSpecialStageStatus status = pBUserSpecialStageStatus2;
 				if (status != null)
@@ -760,9 +730,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStageEntranceResetResponse3, reader);
 					instance = pBSpecialStageEntranceResetResponse3;
 				}
-				PBCommonSyncResponse pBCommonSyncResponse = instance.syncResponse;
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				PBCommonSyncResponse pBCommonSyncResponse2 = Read(pBCommonSyncResponse, reader);
+				PBCommonSyncResponse pBCommonSyncResponse2 = Read(instance.syncResponse, reader);
 				ProtoReader.EndSubItem(token2, reader);
 				PBCommonSyncResponse syncResponse = pBCommonSyncResponse2;
 				if (syncResponse != null)
@@ -841,9 +810,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStageInfo2, reader);
 					instance = pBSpecialStageInfo2;
 				}
-				PBUserSpecialStageStatus pBUserSpecialStageStatus = instance.status;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				PBUserSpecialStageStatus pBUserSpecialStageStatus2 = Read(pBUserSpecialStageStatus, reader);
+				PBUserSpecialStageStatus pBUserSpecialStageStatus2 = Read(instance.status, reader);
 				ProtoReader.EndSubItem(token, reader);
 				PBUserSpecialStageStatus status = pBUserSpecialStageStatus2;
 				if (status != null)
@@ -860,9 +828,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
 					ProtoReader.NoteObject(pBSpecialStageInfo3, reader);
 					instance = pBSpecialStageInfo3;
 				}
-				PBSpecialStage pBSpecialStage = instance.specialStage;
 				SubItemToken token2 = ProtoReader.StartSubItem(reader);
-				PBSpecialStage pBSpecialStage2 = Read(pBSpecialStage, reader);
+				PBSpecialStage pBSpecialStage2 = Read(instance.specialStage, reader);
 				ProtoReader.EndSubItem(token2, reader);
 				PBSpecialStage specialStage = pBSpecialStage2;
 				if (specialStage != null)

@@ -43,11 +43,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 // here and keeps adding.
                 do
                 {
-                    List<Protocol.Stage.PBSpecialStageInfo> list = specialStageInfoList;
                     SubItemToken token = ProtoReader.StartSubItem(b);
                     Protocol.Stage.PBSpecialStageInfo item = ProtoLibSerializer.Read((Protocol.Stage.PBSpecialStageInfo)null, b);
                     ProtoReader.EndSubItem(token, b);
-                    list.Add(item);
+                    specialStageInfoList.Add(item);
                 }
                 while (b.TryReadFieldHeader(fieldNumber));
             }
@@ -68,11 +67,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 int fieldNumber = b.FieldNumber;
                 do
                 {
-                    List<Protocol.RuleSet.PBSpecialStageAdditionalEntranceCostRule> list = addtionalEntranceCostRuleList;
                     SubItemToken token2 = ProtoReader.StartSubItem(b);
                     Protocol.RuleSet.PBSpecialStageAdditionalEntranceCostRule item2 = ProtoLibSerializer.Read((Protocol.RuleSet.PBSpecialStageAdditionalEntranceCostRule)null, b);
                     ProtoReader.EndSubItem(token2, b);
-                    list.Add(item2);
+                    addtionalEntranceCostRuleList.Add(item2);
                 }
                 while (b.TryReadFieldHeader(fieldNumber));
             }
@@ -158,11 +156,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 int fieldNumber = b.FieldNumber;
                 do
                 {
-                    List<Protocol.Stage.PBUserSpecialStageStatus> list = status;
                     SubItemToken token = ProtoReader.StartSubItem(b);
                     Protocol.Stage.PBUserSpecialStageStatus item = ProtoLibSerializer.Read((Protocol.Stage.PBUserSpecialStageStatus)null, b);
                     ProtoReader.EndSubItem(token, b);
-                    list.Add(item);
+                    status.Add(item);
                 }
                 while (b.TryReadFieldHeader(fieldNumber));
             }
@@ -240,24 +237,21 @@ public sealed partial class ProtoLibSerializer : TypeModel
         // the value is 0.
         if (a.resetYmdtSpecified)
         {
-            long value5 = a.resetYmdt;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt64(value5, b);
+            ProtoWriter.WriteInt64(a.resetYmdt, b);
         }
         // false is still written as a value when isVirtualSpecified is set, so "sent as false"
         // stays distinct from "not sent".
         if (a.isVirtualSpecified)
         {
-            bool value6 = a.isVirtual;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(value6, b);
+            ProtoWriter.WriteBoolean(a.isVirtual, b);
         }
         // rank is written as a plain int32 varint, so a negative rank takes ten bytes on the wire.
         if (a.rankSpecified)
         {
-            int value7 = a.rank;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(value7, b);
+            ProtoWriter.WriteInt32(a.rank, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -314,9 +308,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 // The current character is passed in so that a repeated field 3 merges into the
                 // same object instead of replacing it.
-                Protocol.Character.PBCharacterDetail character = a.character;
                 SubItemToken token = ProtoReader.StartSubItem(b);
-                Protocol.Character.PBCharacterDetail readCharacter = ProtoLibSerializer.Read(character, b);
+                Protocol.Character.PBCharacterDetail readCharacter = ProtoLibSerializer.Read(a.character, b);
                 ProtoReader.EndSubItem(token, b);
                 Protocol.Character.PBCharacterDetail pBCharacterDetail = readCharacter;
                 // The read result is assigned only when it is non-null, so an existing character
@@ -350,8 +343,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     a = instance;
                 }
                 // The value is stored as read, with no range check.
-                long num2 = b.ReadInt64();
-                a.resetYmdt = num2;
+                a.resetYmdt = b.ReadInt64();
                 a.resetYmdtSpecified = true;
             }
             else if (num == 6)
@@ -362,8 +354,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     ProtoReader.NoteObject(instance, b);
                     a = instance;
                 }
-                bool flag = b.ReadBoolean();
-                a.isVirtual = flag;
+                a.isVirtual = b.ReadBoolean();
                 a.isVirtualSpecified = true;
             }
             else if (num == 7)
@@ -374,8 +365,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     ProtoReader.NoteObject(instance, b);
                     a = instance;
                 }
-                int num3 = b.ReadInt32();
-                a.rank = num3;
+                a.rank = b.ReadInt32();
                 a.rankSpecified = true;
             }
             else
@@ -478,15 +468,13 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (a.displayStageNoSpecified)
         {
-            int value7 = a.displayStageNo;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(value7, b);
+            ProtoWriter.WriteInt32(a.displayStageNo, b);
         }
         if (a.levelSpecified)
         {
-            int value8 = a.level;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(value8, b);
+            ProtoWriter.WriteInt32(a.level, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -573,9 +561,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 // The existing stage key is passed in so that repeated occurrences of field 5
                 // merge into one object.
-                Protocol.RuleSet.PBStageNormalKey highestClearedStage = a.highestClearedStage;
                 SubItemToken token = ProtoReader.StartSubItem(b);
-                Protocol.RuleSet.PBStageNormalKey readStage = ProtoLibSerializer.Read(highestClearedStage, b);
+                Protocol.RuleSet.PBStageNormalKey readStage = ProtoLibSerializer.Read(a.highestClearedStage, b);
                 ProtoReader.EndSubItem(token, b);
                 Protocol.RuleSet.PBStageNormalKey pBStageNormalKey = readStage;
                 if (pBStageNormalKey != null)
@@ -618,8 +605,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     a = instance;
                 }
                 // displayStageNo and level are stored as read, with no range check.
-                int displayStageNo = b.ReadInt32();
-                a.displayStageNo = displayStageNo;
+                a.displayStageNo = b.ReadInt32();
                 a.displayStageNoSpecified = true;
             }
             else if (num == 8)
@@ -630,8 +616,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     ProtoReader.NoteObject(instance, b);
                     a = instance;
                 }
-                int level = b.ReadInt32();
-                a.level = level;
+                a.level = b.ReadInt32();
                 a.levelSpecified = true;
             }
             else
@@ -669,23 +654,20 @@ public sealed partial class ProtoLibSerializer : TypeModel
         // false.
         if (a.isMyTeamSpecified)
         {
-            bool value = a.isMyTeam;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(value, b);
+            ProtoWriter.WriteBoolean(a.isMyTeam, b);
         }
         if (a.isSidekickSpecified)
         {
-            bool value2 = a.isSidekick;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(value2, b);
+            ProtoWriter.WriteBoolean(a.isSidekick, b);
         }
         // sidekickPrice is written as a plain int32 varint, so a negative price takes ten bytes on
         // the wire.
         if (a.sidekickPriceSpecified)
         {
-            int value3 = a.sidekickPrice;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(value3, b);
+            ProtoWriter.WriteInt32(a.sidekickPrice, b);
         }
         if (a.displayNameSpecified)
         {
@@ -698,9 +680,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (a.levelSpecified)
         {
-            int value5 = a.level;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(value5, b);
+            ProtoWriter.WriteInt32(a.level, b);
         }
         if (a.smallImageUrlSpecified)
         {
@@ -765,8 +746,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     ProtoReader.NoteObject(instance, b);
                     a = instance;
                 }
-                bool flag = b.ReadBoolean();
-                a.isMyTeam = flag;
+                a.isMyTeam = b.ReadBoolean();
                 a.isMyTeamSpecified = true;
             }
             else if (num == 2)
@@ -777,8 +757,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     ProtoReader.NoteObject(instance, b);
                     a = instance;
                 }
-                bool flag = b.ReadBoolean();
-                a.isSidekick = flag;
+                a.isSidekick = b.ReadBoolean();
                 a.isSidekickSpecified = true;
             }
             else if (num == 3)
@@ -789,8 +768,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     ProtoReader.NoteObject(instance, b);
                     a = instance;
                 }
-                int num2 = b.ReadInt32();
-                a.sidekickPrice = num2;
+                a.sidekickPrice = b.ReadInt32();
                 a.sidekickPriceSpecified = true;
             }
             else if (num == 4)
@@ -817,8 +795,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     ProtoReader.NoteObject(instance, b);
                     a = instance;
                 }
-                int level = b.ReadInt32();
-                a.level = level;
+                a.level = b.ReadInt32();
                 a.levelSpecified = true;
             }
             else if (num == 6)
@@ -861,9 +838,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 // The existing skill item is handed to the nested Read so that a repeated field 8
                 // merges into the same object.
-                Protocol.Item.PBItem skillItem = a.skillItem;
                 SubItemToken token = ProtoReader.StartSubItem(b);
-                Protocol.Item.PBItem readItem = ProtoLibSerializer.Read(skillItem, b);
+                Protocol.Item.PBItem readItem = ProtoLibSerializer.Read(a.skillItem, b);
                 ProtoReader.EndSubItem(token, b);
                 Protocol.Item.PBItem pBItem = readItem;
                 // A null result never clears an existing skillItem.
@@ -896,9 +872,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     a = instance;
                 }
                 // Same merge rule as field 8, applied to character in field 10.
-                Protocol.Character.PBCharacterDetail character = a.character;
                 SubItemToken token2 = ProtoReader.StartSubItem(b);
-                Protocol.Character.PBCharacterDetail readCharacter = ProtoLibSerializer.Read(character, b);
+                Protocol.Character.PBCharacterDetail readCharacter = ProtoLibSerializer.Read(a.character, b);
                 ProtoReader.EndSubItem(token2, b);
                 Protocol.Character.PBCharacterDetail pBCharacterDetail = readCharacter;
                 if (pBCharacterDetail != null)

@@ -80,13 +80,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     int listField = reader.FieldNumber;
                     do
                     {
-                        List<Protocol.Tutorial.PBTutorialProgressResponse> items = progressList;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Passing null makes the element reader create a fresh object, so every
                         // list entry is a distinct instance.
                         Protocol.Tutorial.PBTutorialProgressResponse item = Read((Protocol.Tutorial.PBTutorialProgressResponse)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        items.Add(item);
+                        progressList.Add(item);
                     } while (reader.TryReadFieldHeader(listField));
                 continue;
                 default:
@@ -137,39 +136,35 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (instance.thresholdSpecified)
         {
-            long threshold = instance.threshold;
             // Negative values are sign-extended to 64 bits, so any negative threshold takes 10
             // varint bytes plus its header. For example, -1 costs 11 bytes in total.
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             long value;
-            value = threshold;
+            value = instance.threshold;
             ProtoWriter.WriteInt64(value, writer);
         }
         if (instance.finishedSpecified)
         {
-            bool finished = instance.finished;
             // A bool goes out as a one-byte varint, 0 or 1.
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             bool value;
-            value = finished;
+            value = instance.finished;
             ProtoWriter.WriteBoolean(value, writer);
         }
         if (instance.chapterNoSpecified)
         {
-            int chapterNo = instance.chapterNo;
             // A negative int32 is also widened to 64 bits before varint encoding, so a chapter
             // number of -1 takes 10 bytes where 1 takes one.
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             int value;
-            value = chapterNo;
+            value = instance.chapterNo;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.stageNoSpecified)
         {
-            int stageNo = instance.stageNo;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             int value;
-            value = stageNo;
+            value = instance.stageNo;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.stageTypeSpecified)
@@ -245,10 +240,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (instance.maxThresholdSpecified)
         {
-            long maxThreshold = instance.maxThreshold;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             long value;
-            value = maxThreshold;
+            value = instance.maxThreshold;
             ProtoWriter.WriteInt64(value, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -287,11 +281,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     int friendField = reader.FieldNumber;
                     do
                     {
-                        List<Protocol.Stage.PBStageFriendHelper> friends = friendList;
                         SubItemToken friendToken = ProtoReader.StartSubItem(reader);
                         Protocol.Stage.PBStageFriendHelper friend = Read((Protocol.Stage.PBStageFriendHelper)null, reader);
                         ProtoReader.EndSubItem(friendToken, reader);
-                        friends.Add(friend);
+                        friendList.Add(friend);
                     } while (reader.TryReadFieldHeader(friendField));
                 continue;
                 case 2:
@@ -315,11 +308,10 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     int sidekickField = reader.FieldNumber;
                     do
                     {
-                        List<Protocol.Stage.PBStageSidekickHelper> sidekicks = sidekickList;
                         SubItemToken sidekickToken = ProtoReader.StartSubItem(reader);
                         Protocol.Stage.PBStageSidekickHelper sidekick = Read((Protocol.Stage.PBStageSidekickHelper)null, reader);
                         ProtoReader.EndSubItem(sidekickToken, reader);
-                        sidekicks.Add(sidekick);
+                        sidekickList.Add(sidekick);
                     } while (reader.TryReadFieldHeader(sidekickField));
                 continue;
                 default:
@@ -376,8 +368,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     // If field 2 appears twice, the last value wins, as protobuf requires for
                     // scalar fields; the same holds for the other scalars here.
-                    int chapterNo = reader.ReadInt32();
-                    instance.chapterNo = chapterNo;
+                    instance.chapterNo = reader.ReadInt32();
                     instance.chapterNoSpecified = true;
                 continue;
                 case 3:
@@ -387,8 +378,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    int stageNo = reader.ReadInt32();
-                    instance.stageNo = stageNo;
+                    instance.stageNo = reader.ReadInt32();
                     instance.stageNoSpecified = true;
                 continue;
                 case 4:
@@ -398,8 +388,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    int clearGrade = reader.ReadInt32();
-                    instance.clearGrade = clearGrade;
+                    instance.clearGrade = reader.ReadInt32();
                     instance.clearGradeSpecified = true;
                 continue;
                 case 5:
@@ -460,8 +449,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                             value = default(Protocol.Common.PBStageType);
                             break;
                     }
-                    Protocol.Common.PBStageType stageType = value;
-                    instance.stageType = stageType;
+                    instance.stageType = value;
                     instance.stageTypeSpecified = true;
                 continue;
                 case 6:
@@ -574,10 +562,8 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     // The existing character is passed in, so a repeated field 3 merges into the
                     // same object instead of replacing it, following protobuf's rule for embedded
                     // messages.
-                    Protocol.Character.PBCharacterDetail existingCharacter = instance.character;
-                    Protocol.Character.PBCharacterDetail characterArgument = existingCharacter;
                     SubItemToken characterToken = ProtoReader.StartSubItem(reader);
-                    Protocol.Character.PBCharacterDetail readCharacter = Read(characterArgument, reader);
+                    Protocol.Character.PBCharacterDetail readCharacter = Read(instance.character, reader);
                     ProtoReader.EndSubItem(characterToken, reader);
                     Protocol.Character.PBCharacterDetail character = readCharacter;
                     if (character != null)
@@ -592,8 +578,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    int price = reader.ReadInt32();
-                    instance.price = price;
+                    instance.price = reader.ReadInt32();
                     instance.priceSpecified = true;
                 continue;
                 case 5:
@@ -603,8 +588,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    int rank = reader.ReadInt32();
-                    instance.rank = rank;
+                    instance.rank = reader.ReadInt32();
                     instance.rankSpecified = true;
                 continue;
                 case 6:
@@ -663,26 +647,23 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (instance.chapterNoSpecified)
         {
-            int chapterNo = instance.chapterNo;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             int value;
-            value = chapterNo;
+            value = instance.chapterNo;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.stageNoSpecified)
         {
-            int stageNo = instance.stageNo;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             int value;
-            value = stageNo;
+            value = instance.stageNo;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.clearGradeSpecified)
         {
-            int clearGrade = instance.clearGrade;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             int value;
-            value = clearGrade;
+            value = instance.clearGrade;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.stageTypeSpecified)
@@ -799,18 +780,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (instance.priceSpecified)
         {
-            int price = instance.price;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             int value;
-            value = price;
+            value = instance.price;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.rankSpecified)
         {
-            int rank = instance.rank;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             int value;
-            value = rank;
+            value = instance.rank;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.imgUrlSpecified)
@@ -848,8 +827,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     // Each scalar is marked present as it arrives, so Write sends back exactly the
                     // fields that were received.
-                    int clearCount = reader.ReadInt32();
-                    instance.clearCount = clearCount;
+                    instance.clearCount = reader.ReadInt32();
                     instance.clearCountSpecified = true;
                 continue;
                 case 2:
@@ -859,8 +837,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    int clearFloor = reader.ReadInt32();
-                    instance.clearFloor = clearFloor;
+                    instance.clearFloor = reader.ReadInt32();
                     instance.clearFloorSpecified = true;
                 continue;
                 case 3:
@@ -870,8 +847,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    int entranceCount = reader.ReadInt32();
-                    instance.entranceCount = entranceCount;
+                    instance.entranceCount = reader.ReadInt32();
                     instance.entranceCountSpecified = true;
                 continue;
                 case 4:
@@ -881,8 +857,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    bool paid = reader.ReadBoolean();
-                    instance.paid = paid;
+                    instance.paid = reader.ReadBoolean();
                     instance.paidSpecified = true;
                 continue;
                 default:
@@ -916,34 +891,30 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         if (instance.clearCountSpecified)
         {
-            int clearCount = instance.clearCount;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             int value;
-            value = clearCount;
+            value = instance.clearCount;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.clearFloorSpecified)
         {
-            int clearFloor = instance.clearFloor;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             int value;
-            value = clearFloor;
+            value = instance.clearFloor;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.entranceCountSpecified)
         {
-            int entranceCount = instance.entranceCount;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             int value;
-            value = entranceCount;
+            value = instance.entranceCount;
             ProtoWriter.WriteInt32(value, writer);
         }
         if (instance.paidSpecified)
         {
-            bool paid = instance.paid;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             bool value;
-            value = paid;
+            value = instance.paid;
             ProtoWriter.WriteBoolean(value, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);

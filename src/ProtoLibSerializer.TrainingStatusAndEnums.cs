@@ -417,8 +417,7 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                         obj = __newObj;
                     }
                     
-                    double value = reader.ReadDouble();
-                    obj.value = value;
+                    obj.value = reader.ReadDouble();
                     obj.valueSpecified = true;
                     break;
                 }
@@ -569,8 +568,7 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                         obj = __newObj;
                     }
                     
-                    int capsuleGrade = reader.ReadInt32();
-                    obj.capsuleGrade = capsuleGrade;
+                    obj.capsuleGrade = reader.ReadInt32();
                     // Zero is stored and flagged as specified like any other value, so an explicit
                     // 0 on the wire differs from an absent field.
                     obj.capsuleGradeSpecified = true;
@@ -583,8 +581,7 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                         obj = __newObj;
                     }
                     
-                    int amount = reader.ReadInt32();
-                    obj.amount = amount;
+                    obj.amount = reader.ReadInt32();
                     obj.amountSpecified = true;
                     break;
                 }
@@ -595,8 +592,7 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                         obj = __newObj;
                     }
                     
-                    int maxAmount = reader.ReadInt32();
-                    obj.maxAmount = maxAmount;
+                    obj.maxAmount = reader.ReadInt32();
                     obj.maxAmountSpecified = true;
                     break;
                 }

@@ -41,8 +41,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                             global::Protocol.Tutorial.PBTutorialProgressResponse created = (obj = new global::Protocol.Tutorial.PBTutorialProgressResponse());
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                         }
-                        long threshold = source.ReadInt64();
-                        obj.threshold = threshold;
+                        obj.threshold = source.ReadInt64();
                         obj.thresholdSpecified = true;
                         break;
                     }
@@ -53,8 +52,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                             global::Protocol.Tutorial.PBTutorialProgressResponse created = (obj = new global::Protocol.Tutorial.PBTutorialProgressResponse());
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                         }
-                        bool finished = source.ReadBoolean();
-                        obj.finished = finished;
+                        obj.finished = source.ReadBoolean();
                         obj.finishedSpecified = true;
                         break;
                     }
@@ -67,8 +65,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                         }
                         // Read as a varint. A value outside the int range on the wire is not
                         // silently widened.
-                        int chapterNo = source.ReadInt32();
-                        obj.chapterNo = chapterNo;
+                        obj.chapterNo = source.ReadInt32();
                         obj.chapterNoSpecified = true;
                         break;
                     }
@@ -79,8 +76,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                             global::Protocol.Tutorial.PBTutorialProgressResponse created = (obj = new global::Protocol.Tutorial.PBTutorialProgressResponse());
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                         }
-                        int stageNo = source.ReadInt32();
-                        obj.stageNo = stageNo;
+                        obj.stageNo = source.ReadInt32();
                         obj.stageNoSpecified = true;
                         break;
                     }
@@ -181,8 +177,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                         }
                         // Stored independently of threshold. No relation between the two values is
                         // checked here.
-                        long maxThreshold = source.ReadInt64();
-                        obj.maxThreshold = maxThreshold;
+                        obj.maxThreshold = source.ReadInt64();
                         obj.maxThresholdSpecified = true;
                         break;
                     }
@@ -241,9 +236,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         // unset value is omitted.
         if (obj.finishedSpecified)
         {
-            bool finished = obj.finished;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(finished, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.finished, dest);
         }
         // Re-emits the unknown fields kept during Read, after the known ones, so a read-then-write
         // round trip loses nothing.
@@ -319,8 +313,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                         }
                         // The Specified flag records presence separately, so a received false is
                         // distinguishable from an absent field.
-                        bool flag = source.ReadBoolean();
-                        obj.finished = flag;
+                        obj.finished = source.ReadBoolean();
                         obj.finishedSpecified = true;
                         break;
                     }
@@ -361,9 +354,8 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj.characterSeqNoSpecified)
         {
-            int characterSeqNo = obj.characterSeqNo;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(characterSeqNo, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.characterSeqNo, dest);
         }
         if (obj.tutorialTypeFromClientSpecified)
         {
@@ -376,11 +368,10 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj.thresholdSpecified)
         {
-            long threshold = obj.threshold;
             // Varint encoding: 300 takes two bytes, while any negative threshold takes ten,
             // because the value is sign-extended to 64 bits.
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(threshold, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.threshold, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -414,8 +405,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                             global::Protocol.Tutorial.PBTutorialUpdateRequest created = (obj = new global::Protocol.Tutorial.PBTutorialUpdateRequest());
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                         }
-                        int characterSeqNo = source.ReadInt32();
-                        obj.characterSeqNo = characterSeqNo;
+                        obj.characterSeqNo = source.ReadInt32();
                         obj.characterSeqNoSpecified = true;
                         break;
                     }
@@ -441,8 +431,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                             global::Protocol.Tutorial.PBTutorialUpdateRequest created = (obj = new global::Protocol.Tutorial.PBTutorialUpdateRequest());
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                         }
-                        long threshold = source.ReadInt64();
-                        obj.threshold = threshold;
+                        obj.threshold = source.ReadInt64();
                         obj.thresholdSpecified = true;
                         break;
                     }
@@ -492,17 +481,15 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
         }
         if (obj.levelSpecified)
         {
-            int level = obj.level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(level, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.level, dest);
         }
         // experience is 64-bit while level is 32-bit. The two Write calls must keep those widths
         // to match ReadInt32 and ReadInt64 in Read.
         if (obj.experienceSpecified)
         {
-            long experience = obj.experience;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(experience, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.experience, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -553,8 +540,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                             global::Protocol.User.PBUserGameData created = (obj = new global::Protocol.User.PBUserGameData());
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                         }
-                        int level = source.ReadInt32();
-                        obj.level = level;
+                        obj.level = source.ReadInt32();
                         obj.levelSpecified = true;
                         break;
                     }
@@ -565,8 +551,7 @@ public sealed partial class ProtoLibSerializer : ProtoBuf.Meta.TypeModel
                             global::Protocol.User.PBUserGameData created = (obj = new global::Protocol.User.PBUserGameData());
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                         }
-                        long experience = source.ReadInt64();
-                        obj.experience = experience;
+                        obj.experience = source.ReadInt64();
                         obj.experienceSpecified = true;
                         break;
                     }
