@@ -10,116 +10,116 @@ public sealed partial class ProtoLibSerializer : TypeModel
   /// Writes a menu badge: menu type (1), display type (2), count (3) and modification time (4),
   /// each only when flagged as specified.
   /// </summary>
-  private static void Write(global::Protocol.Badge.PBMenuBadge a, ProtoWriter b)
+  private static void Write(global::Protocol.Badge.PBMenuBadge instance, ProtoWriter writer)
   {
     // Only the exact type is written; a subclass instance throws, since this writer knows only the
     // fields declared on PBMenuBadge and would drop any a subclass adds.
-    if (a.GetType() != typeof (global::Protocol.Badge.PBMenuBadge))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadge), a.GetType());
+    if (instance.GetType() != typeof (global::Protocol.Badge.PBMenuBadge))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadge), instance.GetType());
     // Each field goes out only when its Specified flag is true: a zero value with the flag set is
     // still written, and a value assigned without setting the flag is dropped.
-    if (a.menuTypeSpecified)
+    if (instance.menuTypeSpecified)
     {
-      global::Protocol.Common.PBBadgeMenuType pbBadgeMenuType = a.menuType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+      global::Protocol.Common.PBBadgeMenuType pbBadgeMenuType = instance.menuType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // These numbers are the wire values and must stay in step with the read switch; renumbering
       // the C# enum does not change them. A value outside the listed members throws instead of
       // writing an unknown number.
       switch (pbBadgeMenuType)
       {
         case global::Protocol.Common.PBBadgeMenuType.BADGE_TITLE:
-          global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_ROOKIE:
-          global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_COLLECT:
-          global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_COMBAT_RESULT:
-          global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_LEADER_SKILL:
-          global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_GET_CARD:
-          global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_GET_EGG:
-          global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_GET_ITEM:
-          global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_GET_GIFT:
-          global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_ACHIEVE:
-          global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_MYPAGE:
-          global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_ADV_CARD:
-          global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_HARUKA:
-          global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
           break;
         case global::Protocol.Common.PBBadgeMenuType.BADGE_ADV_ITEM:
-          global::ProtoBuf.ProtoWriter.WriteInt32(13, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, pbBadgeMenuType);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, pbBadgeMenuType);
           break;
       }
     }
-    if (a.displayTypeSpecified)
+    if (instance.displayTypeSpecified)
     {
-      global::Protocol.Common.PBBadgeDisplayType pbBadgeDisplayType = a.displayType;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+      global::Protocol.Common.PBBadgeDisplayType pbBadgeDisplayType = instance.displayType;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       switch (pbBadgeDisplayType)
       {
         case global::Protocol.Common.PBBadgeDisplayType.BADGEDISPLAY_NUMBER:
-          global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         case global::Protocol.Common.PBBadgeDisplayType.BADGEDISPLAY_EXCLAMATION:
-          global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, pbBadgeDisplayType);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, pbBadgeDisplayType);
           break;
       }
     }
-    if (a.countSpecified)
+    if (instance.countSpecified)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       // WriteInt32 writes a plain varint, not zigzag. A count of 5 is the two bytes 0x18 0x05,
       // where the header is (3 << 3) | 0 = 24. A negative count such as -1 is sign-extended and
       // takes ten bytes after the header.
-      global::ProtoBuf.ProtoWriter.WriteInt32(a.count, b);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.count, writer);
     }
-    if (a.modDatetimeSpecified)
+    if (instance.modDatetimeSpecified)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       // Written as an int64 varint; larger timestamps take more bytes, up to ten.
-      global::ProtoBuf.ProtoWriter.WriteInt64(a.modDatetime, b);
+      global::ProtoBuf.ProtoWriter.WriteInt64(instance.modDatetime, writer);
     }
     // Unknown fields kept by Read are emitted again after the known ones, so a message passing
     // through keeps fields this model does not declare.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   /// <summary>
-  /// Reads a menu badge, merging into a when it is not null; a repeated scalar field overwrites the
+  /// Reads a menu badge, merging into instance when it is not null; a repeated scalar field overwrites the
   /// earlier value.
   /// </summary>
-  private static global::Protocol.Badge.PBMenuBadge Read(global::Protocol.Badge.PBMenuBadge a, ProtoReader b)
+  private static global::Protocol.Badge.PBMenuBadge Read(global::Protocol.Badge.PBMenuBadge instance, ProtoReader reader)
   {
     int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the message, or at the length boundary set by
     // StartSubItem when reading a nested message, which ends the loop.
-    while ((fieldNumber = b.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
       switch (fieldNumber)
       {
@@ -128,12 +128,12 @@ public sealed partial class ProtoLibSerializer : TypeModel
           // The target is created on the first field and registered with the reader through
           // NoteObject before any value is stored on it; every case repeats this because any field
           // may arrive first.
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Badge.PBMenuBadge();
+            ProtoReader.NoteObject(instance, reader);
           }
-          int num1 = b.ReadInt32();
+          int num1 = reader.ReadInt32();
           global::Protocol.Common.PBBadgeMenuType pbBadgeMenuType = default (global::Protocol.Common.PBBadgeMenuType);
           // Wire numbers map back onto members one by one; any unlisted number throws instead of
           // being kept as a raw value.
@@ -182,21 +182,21 @@ public sealed partial class ProtoLibSerializer : TypeModel
               pbBadgeMenuType = global::Protocol.Common.PBBadgeMenuType.BADGE_ADV_ITEM;
               break;
             default:
-              b.ThrowEnumException(typeof (global::Protocol.Common.PBBadgeMenuType), num1);
+              reader.ThrowEnumException(typeof (global::Protocol.Common.PBBadgeMenuType), num1);
               break;
           }
-          a.menuType = pbBadgeMenuType;
-          a.menuTypeSpecified = true;
+          instance.menuType = pbBadgeMenuType;
+          instance.menuTypeSpecified = true;
           break;
         }
         case 2:
         {
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Badge.PBMenuBadge();
+            ProtoReader.NoteObject(instance, reader);
           }
-          int num2 = b.ReadInt32();
+          int num2 = reader.ReadInt32();
           global::Protocol.Common.PBBadgeDisplayType pbBadgeDisplayType = default (global::Protocol.Common.PBBadgeDisplayType);
           switch (num2)
           {
@@ -209,379 +209,379 @@ public sealed partial class ProtoLibSerializer : TypeModel
               pbBadgeDisplayType = global::Protocol.Common.PBBadgeDisplayType.BADGEDISPLAY_EXCLAMATION;
               break;
             default:
-              b.ThrowEnumException(typeof (global::Protocol.Common.PBBadgeDisplayType), num2);
+              reader.ThrowEnumException(typeof (global::Protocol.Common.PBBadgeDisplayType), num2);
               break;
           }
-          a.displayType = pbBadgeDisplayType;
-          a.displayTypeSpecified = true;
+          instance.displayType = pbBadgeDisplayType;
+          instance.displayTypeSpecified = true;
           break;
         }
         case 3:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Badge.PBMenuBadge();
+            ProtoReader.NoteObject(instance, reader);
           }
-          a.count = b.ReadInt32();
-          a.countSpecified = true;
+          instance.count = reader.ReadInt32();
+          instance.countSpecified = true;
           break;
         case 4:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Badge.PBMenuBadge();
+            ProtoReader.NoteObject(instance, reader);
           }
-          a.modDatetime = b.ReadInt64();
-          a.modDatetimeSpecified = true;
+          instance.modDatetime = reader.ReadInt64();
+          instance.modDatetimeSpecified = true;
           break;
         default:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Badge.PBMenuBadge();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Badge.PBMenuBadge();
+            ProtoReader.NoteObject(instance, reader);
           }
           // Unrecognised field numbers are stored as extension data so Write can reproduce them.
-          b.AppendExtensionData(a);
+          reader.AppendExtensionData(instance);
           break;
       }
     }
     // A message with no fields still yields a new instance, so Read never returns null.
-    if (a == null)
+    if (instance == null)
     {
-      a = new global::Protocol.Badge.PBMenuBadge();
-      ProtoReader.NoteObject(a, b);
+      instance = new global::Protocol.Badge.PBMenuBadge();
+      ProtoReader.NoteObject(instance, reader);
     }
-    return a;
+    return instance;
   }
 
   /// <summary>
   /// Writes the badge list as repeated field 1; a null list writes no badge records.
   /// </summary>
-  private static void Write(global::Protocol.Badge.PBMenuBadgeList a, ProtoWriter b)
+  private static void Write(global::Protocol.Badge.PBMenuBadgeList instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (global::Protocol.Badge.PBMenuBadgeList))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadgeList), a.GetType());
-    List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
+    if (instance.GetType() != typeof (global::Protocol.Badge.PBMenuBadgeList))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadgeList), instance.GetType());
+    List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = instance.menuBadgeList;
     if (pbMenuBadgeList != null)
     {
       foreach (global::Protocol.Badge.PBMenuBadge current in pbMenuBadgeList)
       {
         // Each badge is a length-delimited sub-message with header (1 << 3) | 2 = 10; StartSubItem
         // and EndSubItem bracket the nested Write so its length prefix can be filled in.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
-        Write(current, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+        Write(current, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static global::Protocol.Badge.PBMenuBadgeList Read(global::Protocol.Badge.PBMenuBadgeList a, ProtoReader b)
+  private static global::Protocol.Badge.PBMenuBadgeList Read(global::Protocol.Badge.PBMenuBadgeList instance, ProtoReader reader)
   {
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
       switch (fieldNumber)
       {
         case 1:
         {
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Badge.PBMenuBadgeList();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Badge.PBMenuBadgeList();
+            ProtoReader.NoteObject(instance, reader);
           }
-          List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
+          List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = instance.menuBadgeList;
           if (pbMenuBadgeList == null)
-            a.menuBadgeList = pbMenuBadgeList = new List<global::Protocol.Badge.PBMenuBadge>();
+            instance.menuBadgeList = pbMenuBadgeList = new List<global::Protocol.Badge.PBMenuBadge>();
           // Consecutive field-1 records are read in one pass: TryReadFieldHeader consumes the next
           // header only when it carries this same field number. A later field-1 record that is not
           // adjacent comes back through the outer switch.
-          int fieldNumber1 = b.FieldNumber;
+          int fieldNumber1 = reader.FieldNumber;
           do
           {
-            SubItemToken token = ProtoReader.StartSubItem(b);
+            SubItemToken token = ProtoReader.StartSubItem(reader);
             // Each element is read into a null target so it starts as a fresh object instead of
             // merging into an earlier badge.
-            global::Protocol.Badge.PBMenuBadge item = Read((global::Protocol.Badge.PBMenuBadge) null, b);
-            ProtoReader.EndSubItem(token, b);
+            global::Protocol.Badge.PBMenuBadge item = Read((global::Protocol.Badge.PBMenuBadge) null, reader);
+            ProtoReader.EndSubItem(token, reader);
             pbMenuBadgeList.Add(item);
           }
-          while (b.TryReadFieldHeader(fieldNumber1));
+          while (reader.TryReadFieldHeader(fieldNumber1));
           break;
         }
         default:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Badge.PBMenuBadgeList();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Badge.PBMenuBadgeList();
+            ProtoReader.NoteObject(instance, reader);
           }
-          b.AppendExtensionData(a);
+          reader.AppendExtensionData(instance);
           break;
       }
     }
-    if (a == null)
+    if (instance == null)
     {
-      a = new global::Protocol.Badge.PBMenuBadgeList();
-      ProtoReader.NoteObject(a, b);
+      instance = new global::Protocol.Badge.PBMenuBadgeList();
+      ProtoReader.NoteObject(instance, reader);
     }
-    return a;
+    return instance;
   }
 
   /// <summary>
   /// Same wire layout as PBMenuBadgeList: the badges are repeated field 1.
   /// </summary>
-  private static void Write(global::Protocol.Badge.PBMenuBadgeListResponse a, ProtoWriter b)
+  private static void Write(global::Protocol.Badge.PBMenuBadgeListResponse instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (global::Protocol.Badge.PBMenuBadgeListResponse))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadgeListResponse), a.GetType());
-    List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
+    if (instance.GetType() != typeof (global::Protocol.Badge.PBMenuBadgeListResponse))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Badge.PBMenuBadgeListResponse), instance.GetType());
+    List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = instance.menuBadgeList;
     if (pbMenuBadgeList != null)
     {
       foreach (global::Protocol.Badge.PBMenuBadge current in pbMenuBadgeList)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
-        Write(current, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+        Write(current, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
-  private static global::Protocol.Badge.PBMenuBadgeListResponse Read(global::Protocol.Badge.PBMenuBadgeListResponse a, ProtoReader b)
+  private static global::Protocol.Badge.PBMenuBadgeListResponse Read(global::Protocol.Badge.PBMenuBadgeListResponse instance, ProtoReader reader)
   {
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
       switch (fieldNumber)
       {
         case 1:
         {
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Badge.PBMenuBadgeListResponse();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Badge.PBMenuBadgeListResponse();
+            ProtoReader.NoteObject(instance, reader);
           }
-          List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = a.menuBadgeList;
+          List<global::Protocol.Badge.PBMenuBadge> pbMenuBadgeList = instance.menuBadgeList;
           if (pbMenuBadgeList == null)
-            a.menuBadgeList = pbMenuBadgeList = new List<global::Protocol.Badge.PBMenuBadge>();
-          int fieldNumber1 = b.FieldNumber;
+            instance.menuBadgeList = pbMenuBadgeList = new List<global::Protocol.Badge.PBMenuBadge>();
+          int fieldNumber1 = reader.FieldNumber;
           do
           {
-            SubItemToken token = ProtoReader.StartSubItem(b);
-            global::Protocol.Badge.PBMenuBadge item = Read((global::Protocol.Badge.PBMenuBadge) null, b);
-            ProtoReader.EndSubItem(token, b);
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            global::Protocol.Badge.PBMenuBadge item = Read((global::Protocol.Badge.PBMenuBadge) null, reader);
+            ProtoReader.EndSubItem(token, reader);
             pbMenuBadgeList.Add(item);
           }
-          while (b.TryReadFieldHeader(fieldNumber1));
+          while (reader.TryReadFieldHeader(fieldNumber1));
           break;
         }
         default:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Badge.PBMenuBadgeListResponse();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Badge.PBMenuBadgeListResponse();
+            ProtoReader.NoteObject(instance, reader);
           }
-          b.AppendExtensionData(a);
+          reader.AppendExtensionData(instance);
           break;
       }
     }
-    if (a == null)
+    if (instance == null)
     {
-      a = new global::Protocol.Badge.PBMenuBadgeListResponse();
-      ProtoReader.NoteObject(a, b);
+      instance = new global::Protocol.Badge.PBMenuBadgeListResponse();
+      ProtoReader.NoteObject(instance, reader);
     }
-    return a;
+    return instance;
   }
 
   /// <summary>
   /// Writes balancing settings: start (1) and end (2) stage ranges as sub-messages, then repeat,
   /// balancing sequence and auto-play flags.
   /// </summary>
-  private static void Write(global::Protocol.Balancing.PBBalancingEtc a, ProtoWriter b)
+  private static void Write(global::Protocol.Balancing.PBBalancingEtc instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (global::Protocol.Balancing.PBBalancingEtc))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Balancing.PBBalancingEtc), a.GetType());
-    global::Protocol.Balancing.PBStageRange pbStageRange1 = a.start;
+    if (instance.GetType() != typeof (global::Protocol.Balancing.PBBalancingEtc))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Balancing.PBBalancingEtc), instance.GetType());
+    global::Protocol.Balancing.PBStageRange pbStageRange1 = instance.start;
     if (pbStageRange1 != null)
     {
       // A null range is omitted entirely, unlike an empty range, which still writes the header
       // followed by a zero length byte.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pbStageRange1, b);
-      Write(pbStageRange1, b);
-      global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pbStageRange1, writer);
+      Write(pbStageRange1, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    global::Protocol.Balancing.PBStageRange pbStageRange2 = a.end;
+    global::Protocol.Balancing.PBStageRange pbStageRange2 = instance.end;
     if (pbStageRange2 != null)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pbStageRange2, b);
-      Write(pbStageRange2, b);
-      global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pbStageRange2, writer);
+      Write(pbStageRange2, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    if (a.repeatSpecified)
+    if (instance.repeatSpecified)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(a.repeat, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.repeat, writer);
     }
-    if (a.balancingSeqSpecified)
+    if (instance.balancingSeqSpecified)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(a.balancingSeq, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.balancingSeq, writer);
     }
-    if (a.autoPlaySpecified)
+    if (instance.autoPlaySpecified)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       // The bool goes out as a varint of 0 or 1.
-      global::ProtoBuf.ProtoWriter.WriteBoolean(a.autoPlay, b);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(instance.autoPlay, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   /// <summary>
-  /// Reads balancing settings; nested ranges merge into any range already on a.
+  /// Reads balancing settings; nested ranges merge into any range already on instance.
   /// </summary>
-  private static global::Protocol.Balancing.PBBalancingEtc Read(global::Protocol.Balancing.PBBalancingEtc a, ProtoReader b)
+  private static global::Protocol.Balancing.PBBalancingEtc Read(global::Protocol.Balancing.PBBalancingEtc instance, ProtoReader reader)
   {
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
       switch (fieldNumber)
       {
         case 1:
         {
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBBalancingEtc();
+            ProtoReader.NoteObject(instance, reader);
           }
-          SubItemToken token1 = ProtoReader.StartSubItem(b);
+          SubItemToken token1 = ProtoReader.StartSubItem(reader);
           // The current start range is passed in, so a repeated field-1 record merges into it
           // field by field rather than replacing it, following protocol-buffer merge rules for
           // embedded messages.
-          global::Protocol.Balancing.PBStageRange readRange1 = Read(a.start, b);
-          ProtoReader.EndSubItem(token1, b);
+          global::Protocol.Balancing.PBStageRange readRange1 = Read(instance.start, reader);
+          ProtoReader.EndSubItem(token1, reader);
           if (readRange1 != null)
-            a.start = readRange1;
+            instance.start = readRange1;
           break;
         }
         case 2:
         {
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBBalancingEtc();
+            ProtoReader.NoteObject(instance, reader);
           }
-          SubItemToken token2 = ProtoReader.StartSubItem(b);
-          global::Protocol.Balancing.PBStageRange readRange2 = Read(a.end, b);
-          ProtoReader.EndSubItem(token2, b);
+          SubItemToken token2 = ProtoReader.StartSubItem(reader);
+          global::Protocol.Balancing.PBStageRange readRange2 = Read(instance.end, reader);
+          ProtoReader.EndSubItem(token2, reader);
           if (readRange2 != null)
-            a.end = readRange2;
+            instance.end = readRange2;
           break;
         }
         case 3:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBBalancingEtc();
+            ProtoReader.NoteObject(instance, reader);
           }
-          a.repeat = b.ReadInt32();
-          a.repeatSpecified = true;
+          instance.repeat = reader.ReadInt32();
+          instance.repeatSpecified = true;
           break;
         case 4:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBBalancingEtc();
+            ProtoReader.NoteObject(instance, reader);
           }
-          a.balancingSeq = b.ReadInt32();
-          a.balancingSeqSpecified = true;
+          instance.balancingSeq = reader.ReadInt32();
+          instance.balancingSeqSpecified = true;
           break;
         case 5:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBBalancingEtc();
+            ProtoReader.NoteObject(instance, reader);
           }
-          a.autoPlay = b.ReadBoolean();
-          a.autoPlaySpecified = true;
+          instance.autoPlay = reader.ReadBoolean();
+          instance.autoPlaySpecified = true;
           break;
         default:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBBalancingEtc();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBBalancingEtc();
+            ProtoReader.NoteObject(instance, reader);
           }
-          b.AppendExtensionData(a);
+          reader.AppendExtensionData(instance);
           break;
       }
     }
-    if (a == null)
+    if (instance == null)
     {
-      a = new global::Protocol.Balancing.PBBalancingEtc();
-      ProtoReader.NoteObject(a, b);
+      instance = new global::Protocol.Balancing.PBBalancingEtc();
+      ProtoReader.NoteObject(instance, reader);
     }
-    return a;
+    return instance;
   }
 
   /// <summary>
   /// Writes a stage range: difficulty (1), chapter (2) and stage (3).
   /// </summary>
-  private static void Write(global::Protocol.Balancing.PBStageRange a, ProtoWriter b)
+  private static void Write(global::Protocol.Balancing.PBStageRange instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (global::Protocol.Balancing.PBStageRange))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Balancing.PBStageRange), a.GetType());
-    if (a.difficultySpecified)
+    if (instance.GetType() != typeof (global::Protocol.Balancing.PBStageRange))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Balancing.PBStageRange), instance.GetType());
+    if (instance.difficultySpecified)
     {
-      global::Protocol.Common.PBStageDifficultyType pbStageDifficultyType = a.difficulty;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+      global::Protocol.Common.PBStageDifficultyType pbStageDifficultyType = instance.difficulty;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // Difficulty wire values are 0 for normal and 1 for hard; anything else throws.
       switch (pbStageDifficultyType)
       {
         case global::Protocol.Common.PBStageDifficultyType.DIFFICULTY_NORMAL:
-          global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
           break;
         case global::Protocol.Common.PBStageDifficultyType.DIFFICULTY_HARD:
-          global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
           break;
         default:
-          global::ProtoBuf.ProtoWriter.ThrowEnumException(b, pbStageDifficultyType);
+          global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, pbStageDifficultyType);
           break;
       }
     }
-    if (a.chapterSpecified)
+    if (instance.chapterSpecified)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(a.chapter, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.chapter, writer);
     }
-    if (a.stageSpecified)
+    if (instance.stageSpecified)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(a.stage, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.stage, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   /// <summary>
   /// Reads a stage range; the difficulty number must be 0 or 1 or the read throws.
   /// </summary>
-  private static global::Protocol.Balancing.PBStageRange Read(global::Protocol.Balancing.PBStageRange a, ProtoReader b)
+  private static global::Protocol.Balancing.PBStageRange Read(global::Protocol.Balancing.PBStageRange instance, ProtoReader reader)
   {
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
       switch (fieldNumber)
       {
         case 1:
         {
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBStageRange();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBStageRange();
+            ProtoReader.NoteObject(instance, reader);
           }
-          int num1 = b.ReadInt32();
+          int num1 = reader.ReadInt32();
           global::Protocol.Common.PBStageDifficultyType stageDifficultyType = default (global::Protocol.Common.PBStageDifficultyType);
           switch (num1)
           {
@@ -592,173 +592,173 @@ public sealed partial class ProtoLibSerializer : TypeModel
               stageDifficultyType = global::Protocol.Common.PBStageDifficultyType.DIFFICULTY_HARD;
               break;
             default:
-              b.ThrowEnumException(typeof (global::Protocol.Common.PBStageDifficultyType), num1);
+              reader.ThrowEnumException(typeof (global::Protocol.Common.PBStageDifficultyType), num1);
               break;
           }
-          a.difficulty = stageDifficultyType;
-          a.difficultySpecified = true;
+          instance.difficulty = stageDifficultyType;
+          instance.difficultySpecified = true;
           break;
         }
         case 2:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBStageRange();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBStageRange();
+            ProtoReader.NoteObject(instance, reader);
           }
-          a.chapter = b.ReadInt32();
-          a.chapterSpecified = true;
+          instance.chapter = reader.ReadInt32();
+          instance.chapterSpecified = true;
           break;
         case 3:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBStageRange();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBStageRange();
+            ProtoReader.NoteObject(instance, reader);
           }
-          a.stage = b.ReadInt32();
-          a.stageSpecified = true;
+          instance.stage = reader.ReadInt32();
+          instance.stageSpecified = true;
           break;
         default:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Balancing.PBStageRange();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Balancing.PBStageRange();
+            ProtoReader.NoteObject(instance, reader);
           }
-          b.AppendExtensionData(a);
+          reader.AppendExtensionData(instance);
           break;
       }
     }
-    if (a == null)
+    if (instance == null)
     {
-      a = new global::Protocol.Balancing.PBStageRange();
-      ProtoReader.NoteObject(a, b);
+      instance = new global::Protocol.Balancing.PBStageRange();
+      ProtoReader.NoteObject(instance, reader);
     }
-    return a;
+    return instance;
   }
 
   /// <summary>
   /// Writes entry conditions: interval (1), level (2) and the enterable characters as repeated
   /// strings (3).
   /// </summary>
-  private static void Write(global::Protocol.Battle.PBBattleEntranceCondition a, ProtoWriter b)
+  private static void Write(global::Protocol.Battle.PBBattleEntranceCondition instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (global::Protocol.Battle.PBBattleEntranceCondition))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Battle.PBBattleEntranceCondition), a.GetType());
-    if (a.intervalSpecified)
+    if (instance.GetType() != typeof (global::Protocol.Battle.PBBattleEntranceCondition))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Battle.PBBattleEntranceCondition), instance.GetType());
+    if (instance.intervalSpecified)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(a.interval, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.interval, writer);
     }
-    if (a.levelSpecified)
+    if (instance.levelSpecified)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-      global::ProtoBuf.ProtoWriter.WriteInt32(a.level, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.level, writer);
     }
     // One length-prefixed field-3 record goes out per string; an empty list writes nothing, the
     // same as a null list.
-    List<string> strList = a.enterableCharacter;
+    List<string> strList = instance.enterableCharacter;
     if (strList != null)
     {
       foreach (string current in strList)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.ProtoWriter.WriteString(current, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.ProtoWriter.WriteString(current, writer);
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
   /// <summary>
   /// Reads entry conditions; repeated field-3 strings are collected in arrival order.
   /// </summary>
-  private static global::Protocol.Battle.PBBattleEntranceCondition Read(global::Protocol.Battle.PBBattleEntranceCondition a, ProtoReader b)
+  private static global::Protocol.Battle.PBBattleEntranceCondition Read(global::Protocol.Battle.PBBattleEntranceCondition instance, ProtoReader reader)
   {
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
       switch (fieldNumber)
       {
         case 1:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Battle.PBBattleEntranceCondition();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Battle.PBBattleEntranceCondition();
+            ProtoReader.NoteObject(instance, reader);
           }
-          a.interval = b.ReadInt32();
-          a.intervalSpecified = true;
+          instance.interval = reader.ReadInt32();
+          instance.intervalSpecified = true;
           break;
         case 2:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Battle.PBBattleEntranceCondition();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Battle.PBBattleEntranceCondition();
+            ProtoReader.NoteObject(instance, reader);
           }
-          a.level = b.ReadInt32();
-          a.levelSpecified = true;
+          instance.level = reader.ReadInt32();
+          instance.levelSpecified = true;
           break;
         case 3:
         {
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Battle.PBBattleEntranceCondition();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Battle.PBBattleEntranceCondition();
+            ProtoReader.NoteObject(instance, reader);
           }
-          List<string> stringList = a.enterableCharacter;
+          List<string> stringList = instance.enterableCharacter;
           if (stringList == null)
-            a.enterableCharacter = stringList = new List<string>();
+            instance.enterableCharacter = stringList = new List<string>();
           // Adjacent field-3 strings are gathered in one pass of this loop, as with the badge
           // lists.
-          int fieldNumber1 = b.FieldNumber;
+          int fieldNumber1 = reader.FieldNumber;
           do
-            stringList.Add(b.ReadString());
-          while (b.TryReadFieldHeader(fieldNumber1));
+            stringList.Add(reader.ReadString());
+          while (reader.TryReadFieldHeader(fieldNumber1));
           break;
         }
         default:
-          if (a == null)
+          if (instance == null)
           {
-            a = new global::Protocol.Battle.PBBattleEntranceCondition();
-            ProtoReader.NoteObject(a, b);
+            instance = new global::Protocol.Battle.PBBattleEntranceCondition();
+            ProtoReader.NoteObject(instance, reader);
           }
-          b.AppendExtensionData(a);
+          reader.AppendExtensionData(instance);
           break;
       }
     }
-    if (a == null)
+    if (instance == null)
     {
-      a = new global::Protocol.Battle.PBBattleEntranceCondition();
-      ProtoReader.NoteObject(a, b);
+      instance = new global::Protocol.Battle.PBBattleEntranceCondition();
+      ProtoReader.NoteObject(instance, reader);
     }
-    return a;
+    return instance;
   }
 
   /// <summary>
   /// Writes the battle home response: modes as repeated sub-messages (1) and the optional account
   /// status (2).
   /// </summary>
-  private static void Write(global::Protocol.Battle.PBBattleHomeResponse a, ProtoWriter b)
+  private static void Write(global::Protocol.Battle.PBBattleHomeResponse instance, ProtoWriter writer)
   {
-    if (a.GetType() != typeof (global::Protocol.Battle.PBBattleHomeResponse))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Battle.PBBattleHomeResponse), a.GetType());
-    List<global::Protocol.Battle.PBBattleMode> pbBattleModeList = a.modes;
+    if (instance.GetType() != typeof (global::Protocol.Battle.PBBattleHomeResponse))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.Battle.PBBattleHomeResponse), instance.GetType());
+    List<global::Protocol.Battle.PBBattleMode> pbBattleModeList = instance.modes;
     if (pbBattleModeList != null)
     {
       foreach (global::Protocol.Battle.PBBattleMode current in pbBattleModeList)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, b);
-        Write(current, b);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
+        Write(current, writer);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
     // The account is left out entirely when null.
-    global::Protocol.Asset.PBAssetStatus pbAssetStatus = a.account;
+    global::Protocol.Asset.PBAssetStatus pbAssetStatus = instance.account;
     if (pbAssetStatus != null)
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pbAssetStatus, b);
-      Write(pbAssetStatus, b);
-      global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pbAssetStatus, writer);
+      Write(pbAssetStatus, writer);
+      global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 }
