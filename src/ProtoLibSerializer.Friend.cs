@@ -88,11 +88,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
         // only way this loop ends. Fields may arrive in any order.
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            bool flag = num == 1;
-            if (flag)
+            if (num == 1)
             {
-                bool flag2 = obj == null;
-                if (flag2)
+                if (obj == null)
                 {
                     Protocol.Social.PBFriendListResponse pBFriendListResponse = new Protocol.Social.PBFriendListResponse();
                     // The new instance is registered with the reader before any field is read into
@@ -119,11 +117,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
             }
             else
             {
-                bool flag3 = num == 2;
-                if (flag3)
+                if (num == 2)
                 {
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    if (obj == null)
                     {
                         Protocol.Social.PBFriendListResponse pBFriendListResponse2 = new Protocol.Social.PBFriendListResponse();
                         ProtoReader.NoteObject(pBFriendListResponse2, reader);
@@ -136,11 +132,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 else
                 {
-                    bool flag5 = num == 3;
-                    if (flag5)
+                    if (num == 3)
                     {
-                        bool flag6 = obj == null;
-                        if (flag6)
+                        if (obj == null)
                         {
                             Protocol.Social.PBFriendListResponse pBFriendListResponse3 = new Protocol.Social.PBFriendListResponse();
                             ProtoReader.NoteObject(pBFriendListResponse3, reader);
@@ -151,11 +145,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     else
                     {
-                        bool flag7 = num == 4;
-                        if (flag7)
+                        if (num == 4)
                         {
-                            bool flag8 = obj == null;
-                            if (flag8)
+                            if (obj == null)
                             {
                                 Protocol.Social.PBFriendListResponse pBFriendListResponse4 = new Protocol.Social.PBFriendListResponse();
                                 ProtoReader.NoteObject(pBFriendListResponse4, reader);
@@ -178,11 +170,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         }
                         else
                         {
-                            bool flag9 = num == 101;
-                            if (flag9)
+                            if (num == 101)
                             {
-                                bool flag10 = obj == null;
-                                if (flag10)
+                                if (obj == null)
                                 {
                                     Protocol.Social.PBFriendListResponse pBFriendListResponse5 = new Protocol.Social.PBFriendListResponse();
                                     ProtoReader.NoteObject(pBFriendListResponse5, reader);
@@ -196,16 +186,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
                                 // 101 in the same payload merge into the instance already held
                                 // rather than replace it. The result is assigned only when
                                 // non-null, so an existing block is never overwritten with null.
-                                bool flag11 = pBCommonSyncResponse2 != null;
-                                if (flag11)
+                                if (pBCommonSyncResponse2 != null)
                                 {
                                     obj.syncResponse = pBCommonSyncResponse2;
                                 }
                             }
                             else
                             {
-                                bool flag12 = obj == null;
-                                if (flag12)
+                                if (obj == null)
                                 {
                                     Protocol.Social.PBFriendListResponse pBFriendListResponse6 = new Protocol.Social.PBFriendListResponse();
                                     ProtoReader.NoteObject(pBFriendListResponse6, reader);
@@ -223,8 +211,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         // Input with no fields at all still yields an empty instance, so this method never returns
         // null.
-        bool flag13 = obj == null;
-        if (flag13)
+        if (obj == null)
         {
             Protocol.Social.PBFriendListResponse pBFriendListResponse7 = new Protocol.Social.PBFriendListResponse();
             ProtoReader.NoteObject(pBFriendListResponse7, reader);
@@ -276,11 +263,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            bool flag = num == 1;
-            if (flag)
+            if (num == 1)
             {
-                bool flag2 = obj == null;
-                if (flag2)
+                if (obj == null)
                 {
                     Protocol.Social.PBInviteEvent pBInviteEvent = new Protocol.Social.PBInviteEvent();
                     ProtoReader.NoteObject(pBInviteEvent, reader);
@@ -291,11 +276,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
             }
             else
             {
-                bool flag3 = num == 2;
-                if (flag3)
+                if (num == 2)
                 {
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    if (obj == null)
                     {
                         Protocol.Social.PBInviteEvent pBInviteEvent2 = new Protocol.Social.PBInviteEvent();
                         ProtoReader.NoteObject(pBInviteEvent2, reader);
@@ -307,19 +290,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     Protocol.Reward.PBReward pBReward = ProtoLibSerializer.Read(obj.inviteEventReward, reader);
                     ProtoReader.EndSubItem(token, reader);
                     Protocol.Reward.PBReward pBReward2 = pBReward;
-                    bool flag5 = pBReward2 != null;
-                    if (flag5)
+                    if (pBReward2 != null)
                     {
                         obj.inviteEventReward = pBReward2;
                     }
                 }
                 else
                 {
-                    bool flag6 = num == 3;
-                    if (flag6)
+                    if (num == 3)
                     {
-                        bool flag7 = obj == null;
-                        if (flag7)
+                        if (obj == null)
                         {
                             Protocol.Social.PBInviteEvent pBInviteEvent3 = new Protocol.Social.PBInviteEvent();
                             ProtoReader.NoteObject(pBInviteEvent3, reader);
@@ -332,8 +312,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     else
                     {
-                        bool flag8 = obj == null;
-                        if (flag8)
+                        if (obj == null)
                         {
                             Protocol.Social.PBInviteEvent pBInviteEvent4 = new Protocol.Social.PBInviteEvent();
                             ProtoReader.NoteObject(pBInviteEvent4, reader);
@@ -344,8 +323,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
             }
         }
-        bool flag9 = obj == null;
-        if (flag9)
+        if (obj == null)
         {
             Protocol.Social.PBInviteEvent pBInviteEvent5 = new Protocol.Social.PBInviteEvent();
             ProtoReader.NoteObject(pBInviteEvent5, reader);
@@ -386,11 +364,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            bool flag = num == 1;
-            if (flag)
+            if (num == 1)
             {
-                bool flag2 = obj == null;
-                if (flag2)
+                if (obj == null)
                 {
                     Protocol.Social.PBInviteFriend pBInviteFriend = new Protocol.Social.PBInviteFriend();
                     ProtoReader.NoteObject(pBInviteFriend, reader);
@@ -402,19 +378,16 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 Protocol.Profile.PBProfile pBProfile = ProtoLibSerializer.Read(obj.profile, reader);
                 ProtoReader.EndSubItem(token, reader);
                 Protocol.Profile.PBProfile pBProfile2 = pBProfile;
-                bool flag3 = pBProfile2 != null;
-                if (flag3)
+                if (pBProfile2 != null)
                 {
                     obj.profile = pBProfile2;
                 }
             }
             else
             {
-                bool flag4 = num == 2;
-                if (flag4)
+                if (num == 2)
                 {
-                    bool flag5 = obj == null;
-                    if (flag5)
+                    if (obj == null)
                     {
                         Protocol.Social.PBInviteFriend pBInviteFriend2 = new Protocol.Social.PBInviteFriend();
                         ProtoReader.NoteObject(pBInviteFriend2, reader);
@@ -425,8 +398,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 else
                 {
-                    bool flag6 = obj == null;
-                    if (flag6)
+                    if (obj == null)
                     {
                         Protocol.Social.PBInviteFriend pBInviteFriend3 = new Protocol.Social.PBInviteFriend();
                         ProtoReader.NoteObject(pBInviteFriend3, reader);
@@ -436,8 +408,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
             }
         }
-        bool flag7 = obj == null;
-        if (flag7)
+        if (obj == null)
         {
             Protocol.Social.PBInviteFriend pBInviteFriend4 = new Protocol.Social.PBInviteFriend();
             ProtoReader.NoteObject(pBInviteFriend4, reader);
@@ -507,11 +478,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            bool flag = num == 1;
-            if (flag)
+            if (num == 1)
             {
-                bool flag2 = obj == null;
-                if (flag2)
+                if (obj == null)
                 {
                     Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse = new Protocol.Social.PBInviteFriendListResponse();
                     ProtoReader.NoteObject(pBInviteFriendListResponse, reader);
@@ -536,11 +505,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
             }
             else
             {
-                bool flag3 = num == 2;
-                if (flag3)
+                if (num == 2)
                 {
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    if (obj == null)
                     {
                         Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse2 = new Protocol.Social.PBInviteFriendListResponse();
                         ProtoReader.NoteObject(pBInviteFriendListResponse2, reader);
@@ -565,11 +532,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 else
                 {
-                    bool flag5 = num == 3;
-                    if (flag5)
+                    if (num == 3)
                     {
-                        bool flag6 = obj == null;
-                        if (flag6)
+                        if (obj == null)
                         {
                             Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse3 = new Protocol.Social.PBInviteFriendListResponse();
                             ProtoReader.NoteObject(pBInviteFriendListResponse3, reader);
@@ -582,11 +547,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     else
                     {
-                        bool flag7 = num == 4;
-                        if (flag7)
+                        if (num == 4)
                         {
-                            bool flag8 = obj == null;
-                            if (flag8)
+                            if (obj == null)
                             {
                                 Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse4 = new Protocol.Social.PBInviteFriendListResponse();
                                 ProtoReader.NoteObject(pBInviteFriendListResponse4, reader);
@@ -597,11 +560,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         }
                         else
                         {
-                            bool flag9 = num == 5;
-                            if (flag9)
+                            if (num == 5)
                             {
-                                bool flag10 = obj == null;
-                                if (flag10)
+                                if (obj == null)
                                 {
                                     Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse5 = new Protocol.Social.PBInviteFriendListResponse();
                                     ProtoReader.NoteObject(pBInviteFriendListResponse5, reader);
@@ -612,11 +573,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                             }
                             else
                             {
-                                bool flag11 = num == 6;
-                                if (flag11)
+                                if (num == 6)
                                 {
-                                    bool flag12 = obj == null;
-                                    if (flag12)
+                                    if (obj == null)
                                     {
                                         Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse6 = new Protocol.Social.PBInviteFriendListResponse();
                                         ProtoReader.NoteObject(pBInviteFriendListResponse6, reader);
@@ -627,8 +586,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                                 }
                                 else
                                 {
-                                    bool flag13 = obj == null;
-                                    if (flag13)
+                                    if (obj == null)
                                     {
                                         Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse7 = new Protocol.Social.PBInviteFriendListResponse();
                                         ProtoReader.NoteObject(pBInviteFriendListResponse7, reader);
@@ -642,8 +600,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
             }
         }
-        bool flag14 = obj == null;
-        if (flag14)
+        if (obj == null)
         {
             Protocol.Social.PBInviteFriendListResponse pBInviteFriendListResponse8 = new Protocol.Social.PBInviteFriendListResponse();
             ProtoReader.NoteObject(pBInviteFriendListResponse8, reader);
@@ -664,8 +621,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (obj.messageSpecified)
         {
             string text = obj.message;
-            bool flag2 = text != null;
-            if (flag2)
+            if (text != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 // Written as a length-prefixed string under tag (1 << 3) | 2 = 10.
@@ -729,11 +685,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            bool flag = num == 1;
-            if (flag)
+            if (num == 1)
             {
-                bool flag2 = obj == null;
-                if (flag2)
+                if (obj == null)
                 {
                     Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse = new Protocol.Social.PBInviteFriendResponse();
                     ProtoReader.NoteObject(pBInviteFriendResponse, reader);
@@ -742,8 +696,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 // The null check keeps any message already on obj. The flag is set whenever field
                 // 1 appears, whether or not a value was assigned.
                 string text = reader.ReadString();
-                bool flag3 = text != null;
-                if (flag3)
+                if (text != null)
                 {
                     obj.message = text;
                 }
@@ -753,11 +706,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
             }
             else
             {
-                bool flag4 = num == 2;
-                if (flag4)
+                if (num == 2)
                 {
-                    bool flag5 = obj == null;
-                    if (flag5)
+                    if (obj == null)
                     {
                         Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse2 = new Protocol.Social.PBInviteFriendResponse();
                         ProtoReader.NoteObject(pBInviteFriendResponse2, reader);
@@ -768,11 +719,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
                 else
                 {
-                    bool flag6 = num == 3;
-                    if (flag6)
+                    if (num == 3)
                     {
-                        bool flag7 = obj == null;
-                        if (flag7)
+                        if (obj == null)
                         {
                             Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse3 = new Protocol.Social.PBInviteFriendResponse();
                             ProtoReader.NoteObject(pBInviteFriendResponse3, reader);
@@ -783,11 +732,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                     }
                     else
                     {
-                        bool flag8 = num == 4;
-                        if (flag8)
+                        if (num == 4)
                         {
-                            bool flag9 = obj == null;
-                            if (flag9)
+                            if (obj == null)
                             {
                                 Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse4 = new Protocol.Social.PBInviteFriendResponse();
                                 ProtoReader.NoteObject(pBInviteFriendResponse4, reader);
@@ -812,11 +759,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                         }
                         else
                         {
-                            bool flag10 = num == 5;
-                            if (flag10)
+                            if (num == 5)
                             {
-                                bool flag11 = obj == null;
-                                if (flag11)
+                                if (obj == null)
                                 {
                                     Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse5 = new Protocol.Social.PBInviteFriendResponse();
                                     ProtoReader.NoteObject(pBInviteFriendResponse5, reader);
@@ -829,11 +774,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                             }
                             else
                             {
-                                bool flag12 = num == 6;
-                                if (flag12)
+                                if (num == 6)
                                 {
-                                    bool flag13 = obj == null;
-                                    if (flag13)
+                                    if (obj == null)
                                     {
                                         Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse6 = new Protocol.Social.PBInviteFriendResponse();
                                         ProtoReader.NoteObject(pBInviteFriendResponse6, reader);
@@ -844,11 +787,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                                 }
                                 else
                                 {
-                                    bool flag14 = num == 7;
-                                    if (flag14)
+                                    if (num == 7)
                                     {
-                                        bool flag15 = obj == null;
-                                        if (flag15)
+                                        if (obj == null)
                                         {
                                             Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse7 = new Protocol.Social.PBInviteFriendResponse();
                                             ProtoReader.NoteObject(pBInviteFriendResponse7, reader);
@@ -859,11 +800,9 @@ public sealed partial class ProtoLibSerializer : TypeModel
                                     }
                                     else
                                     {
-                                        bool flag16 = num == 101;
-                                        if (flag16)
+                                        if (num == 101)
                                         {
-                                            bool flag17 = obj == null;
-                                            if (flag17)
+                                            if (obj == null)
                                             {
                                                 Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse8 = new Protocol.Social.PBInviteFriendResponse();
                                                 ProtoReader.NoteObject(pBInviteFriendResponse8, reader);
@@ -876,16 +815,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
                                             Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse = ProtoLibSerializer.Read(obj.syncResponse, reader);
                                             ProtoReader.EndSubItem(token2, reader);
                                             Protocol.Common.PBCommonSyncResponse pBCommonSyncResponse2 = pBCommonSyncResponse;
-                                            bool flag18 = pBCommonSyncResponse2 != null;
-                                            if (flag18)
+                                            if (pBCommonSyncResponse2 != null)
                                             {
                                                 obj.syncResponse = pBCommonSyncResponse2;
                                             }
                                         }
                                         else
                                         {
-                                            bool flag19 = obj == null;
-                                            if (flag19)
+                                            if (obj == null)
                                             {
                                                 Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse9 = new Protocol.Social.PBInviteFriendResponse();
                                                 ProtoReader.NoteObject(pBInviteFriendResponse9, reader);
@@ -901,8 +838,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
                 }
             }
         }
-        bool flag20 = obj == null;
-        if (flag20)
+        if (obj == null)
         {
             Protocol.Social.PBInviteFriendResponse pBInviteFriendResponse10 = new Protocol.Social.PBInviteFriendResponse();
             ProtoReader.NoteObject(pBInviteFriendResponse10, reader);
@@ -926,8 +862,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (obj.messageSpecified)
         {
             string text = obj.message;
-            bool flag2 = text != null;
-            if (flag2)
+            if (text != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 ProtoWriter.WriteString(text, writer);
