@@ -509,7 +509,7 @@ public sealed partial class ProtoLibSerializer : TypeModel
         if (instance.GetType() != typeof(PBUserBattleRank))
             TypeModel.ThrowUnexpectedSubtype(typeof(PBUserBattleRank), instance.GetType());
         // This one local is reused as scratch for every string field below.
-        string tmp1r;
+        string text;
         // A string field needs both its flag set and a non-null value. A set flag with a null
         // string writes nothing.
         if (!instance.userIdSpecified)
@@ -517,14 +517,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         else
         {
-            tmp1r = instance.userId;
-            if (tmp1r == null)
+            text = instance.userId;
+            if (text == null)
             {
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(tmp1r, dest);
+                ProtoWriter.WriteString(text, dest);
             }
         }
         if (instance.characterSeqNoSpecified)
@@ -583,14 +583,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         else
         {
-            tmp1r = instance.displayName;
-            if (tmp1r == null)
+            text = instance.displayName;
+            if (text == null)
             {
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-                ProtoWriter.WriteString(tmp1r, dest);
+                ProtoWriter.WriteString(text, dest);
             }
         }
         if (!instance.profileImgUrlSpecified)
@@ -598,14 +598,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         else
         {
-            tmp1r = instance.profileImgUrl;
-            if (tmp1r == null)
+            text = instance.profileImgUrl;
+            if (text == null)
             {
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-                ProtoWriter.WriteString(tmp1r, dest);
+                ProtoWriter.WriteString(text, dest);
             }
         }
         if (!instance.gradeNameSpecified)
@@ -613,14 +613,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         else
         {
-            tmp1r = instance.gradeName;
-            if (tmp1r == null)
+            text = instance.gradeName;
+            if (text == null)
             {
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-                ProtoWriter.WriteString(tmp1r, dest);
+                ProtoWriter.WriteString(text, dest);
             }
         }
         if (instance.teamRankSpecified)
@@ -633,14 +633,14 @@ public sealed partial class ProtoLibSerializer : TypeModel
         }
         else
         {
-            tmp1r = instance.leagueType;
-            if (tmp1r == null)
+            text = instance.leagueType;
+            if (text == null)
             {
             }
             else
             {
                 ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
-                ProtoWriter.WriteString(tmp1r, dest);
+                ProtoWriter.WriteString(text, dest);
             }
         }
         if (instance.leagueGradeSpecified)

@@ -248,9 +248,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                     // NoteObject before any member is set. That keeps the reader's object tracking
                     // in step with the object being filled.
                     if (obj == null) {
-                        PBCharacterTrainingTotalStatus __newObj = new PBCharacterTrainingTotalStatus();
-                        ProtoReader.NoteObject(__newObj, reader);
-                        obj = __newObj;
+                        PBCharacterTrainingTotalStatus created = new PBCharacterTrainingTotalStatus();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     
                     // The number is read as a varint int32 and mapped back through the same table
@@ -412,9 +412,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                 }
                 case 2: {
                     if (obj == null) {
-                        PBCharacterTrainingTotalStatus __newObj = new PBCharacterTrainingTotalStatus();
-                        ProtoReader.NoteObject(__newObj, reader);
-                        obj = __newObj;
+                        PBCharacterTrainingTotalStatus created = new PBCharacterTrainingTotalStatus();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     
                     obj.value = reader.ReadDouble();
@@ -425,9 +425,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                 // appends them again, so data from a newer peer survives a read-then-write round
                 // trip.
                 default:if(obj == null) {
-                        PBCharacterTrainingTotalStatus __newObj = new PBCharacterTrainingTotalStatus();
-                        ProtoReader.NoteObject(__newObj, reader);
-                        obj = __newObj;
+                        PBCharacterTrainingTotalStatus created = new PBCharacterTrainingTotalStatus();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     
                     reader.AppendExtensionData(obj); break;
@@ -437,9 +437,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
         // A message with no fields still returns a new instance, never null. All its Specified
         // flags are false.
         if(obj == null) {
-            PBCharacterTrainingTotalStatus __newObj = new PBCharacterTrainingTotalStatus();
-            ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            PBCharacterTrainingTotalStatus created = new PBCharacterTrainingTotalStatus();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -520,9 +520,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
             switch (fieldNumber) {
                 case 1: {
                     if (obj == null) {
-                        PBTrainingCapsuleStatus __newObj = new PBTrainingCapsuleStatus();
-                        ProtoReader.NoteObject(__newObj, reader);
-                        obj = __newObj;
+                        PBTrainingCapsuleStatus created = new PBTrainingCapsuleStatus();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     
                     PBTrainingCapsuleType val;
@@ -563,9 +563,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                 }
                 case 2: {
                     if (obj == null) {
-                        PBTrainingCapsuleStatus __newObj = new PBTrainingCapsuleStatus();
-                        ProtoReader.NoteObject(__newObj, reader);
-                        obj = __newObj;
+                        PBTrainingCapsuleStatus created = new PBTrainingCapsuleStatus();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     
                     obj.capsuleGrade = reader.ReadInt32();
@@ -576,9 +576,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                 }
                 case 3: {
                     if (obj == null) {
-                        PBTrainingCapsuleStatus __newObj = new PBTrainingCapsuleStatus();
-                        ProtoReader.NoteObject(__newObj, reader);
-                        obj = __newObj;
+                        PBTrainingCapsuleStatus created = new PBTrainingCapsuleStatus();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     
                     obj.amount = reader.ReadInt32();
@@ -587,9 +587,9 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                 }
                 case 4: {
                     if (obj == null) {
-                        PBTrainingCapsuleStatus __newObj = new PBTrainingCapsuleStatus();
-                        ProtoReader.NoteObject(__newObj, reader);
-                        obj = __newObj;
+                        PBTrainingCapsuleStatus created = new PBTrainingCapsuleStatus();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     
                     obj.maxAmount = reader.ReadInt32();
@@ -597,18 +597,18 @@ public sealed partial class ProtoLibSerializer : TypeModel {
                     break;
                 }
                 default: if (obj == null) {
-                        PBTrainingCapsuleStatus __newObj = new PBTrainingCapsuleStatus();
-                        ProtoReader.NoteObject(__newObj, reader);
-                        obj = __newObj;
+                        PBTrainingCapsuleStatus created = new PBTrainingCapsuleStatus();
+                        ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     
                     reader.AppendExtensionData(obj); break;
             }
         }
         if (obj == null) {
-            PBTrainingCapsuleStatus __newObj = new PBTrainingCapsuleStatus();
-            ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            PBTrainingCapsuleStatus created = new PBTrainingCapsuleStatus();
+            ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         
         return obj;
